@@ -593,7 +593,7 @@ namespace AccountingProduction
             this.dgRashodproduct.TabIndex = 2;
             this.dgRashodproduct.CellValidated += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgRashodproduct_CellValidated);
             this.dgRashodproduct.CellValidating += new System.Windows.Forms.DataGridViewCellValidatingEventHandler(this.dgRashodproduct_CellValidating);
-            this.dgRashodproduct.DataError += new System.Windows.Forms.DataGridViewDataErrorEventHandler(this.dgWork_DataError);
+            this.dgRashodproduct.DataError += new System.Windows.Forms.DataGridViewDataErrorEventHandler(this.dgRashodproduct_DataError);
             // 
             // rASHODPRODUCTIDDataGridViewTextBoxColumn
             // 

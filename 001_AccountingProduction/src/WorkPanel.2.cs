@@ -3,7 +3,6 @@ using System.Data;
 using System.Windows.Forms;
 using System.ComponentModel;
 using System.Drawing.Drawing2D;
-using Reports;
 
 namespace AccountingProduction
 {

@@ -326,7 +326,7 @@ namespace AccountingProduction
                 // support. Then all three delete buttons are reset, because the failing case may
                 // not have reached its own reset.
                 if (MessageBox.Show("Ошибка в программе, сообщить разработчикам для исправления?", "Внимание!", MessageBoxButtons.OKCancel) == DialogResult.OK)
-                    ErrorReporter.SendSupport(excep.Message, excep.StackTrace);
+                    temp.SendSupport(excep.Message, excep.StackTrace);
                 butDelWork.BackColor = Color.White;
                 butDelSvt.BackColor = Color.White;
                 butDelSpr.BackColor = Color.White;
@@ -396,7 +396,7 @@ namespace AccountingProduction
         private void GridView_DataError(object sender, DataGridViewDataErrorEventArgs e)
         {
             if (MessageBox.Show("Ошибка в программе, сообщить разработчикам для исправления?", "Внимание!", MessageBoxButtons.OKCancel) == DialogResult.OK)
-                ErrorReporter.SendSupport(e.Exception.Message, e.Exception.StackTrace);
+                temp.SendSupport(e.Exception.Message, e.Exception.StackTrace);
         }
 
         private void butCopyOrder_Click(object sender, EventArgs e)
@@ -464,7 +464,7 @@ namespace AccountingProduction
             catch (Exception e)
             {
                if (MessageBox.Show("Ошибка в программе, сообщить разработчикам для исправления?", "Внимание!", MessageBoxButtons.OKCancel) == DialogResult.OK)
-                    ErrorReporter.SendSupport(e.Message, e.StackTrace);
+                    temp.SendSupport(e.Message, e.StackTrace);
             }
         }
         /// <summary>
@@ -623,7 +623,7 @@ namespace AccountingProduction
             catch (Exception excep)
             {
                 if (MessageBox.Show("Ошибка в программе, сообщить разработчикам для исправления?", "Внимание!", MessageBoxButtons.OKCancel) == DialogResult.OK)
-                    ErrorReporter.SendSupport(excep.Message, excep.StackTrace);
+                    temp.SendSupport(excep.Message, excep.StackTrace);
             }
         }
 
@@ -732,7 +732,7 @@ namespace AccountingProduction
             catch (Exception excep)
             {
                 if (MessageBox.Show("Ошибка в программе, сообщить разработчикам для исправления?", "Внимание!", MessageBoxButtons.OKCancel) == DialogResult.OK)
-                    ErrorReporter.SendSupport(excep.Message, excep.StackTrace);
+                    temp.SendSupport(excep.Message, excep.StackTrace);
             }
         }
     }

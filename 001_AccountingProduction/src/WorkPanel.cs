@@ -2,10 +2,8 @@ using System;
 using System.Windows.Forms;
 using System.Data.SqlServerCe;
 using System.Drawing;
-using DGV;
 using System.Diagnostics;
 using System.Runtime.Serialization.Json;
-using Reports;
 
 namespace AccountingProduction
 {
