@@ -96,7 +96,7 @@ namespace AccountingProduction
                                             using (WebClient client = new WebClient())
                                             {
                                                 client.DownloadFileCompleted += new AsyncCompletedEventHandler(DownloadFileCompletedNow);
-                                                Uri uri = new Uri("http://updates.example/update/AccOFprod/Update.exe");
+                                                Uri uri = new Uri(Properties.Settings.Default.updateUrl);
                                                 client.DownloadFileAsync(uri, Application.StartupPath + "\\Update.exe");
                                             }
                                             break;
