@@ -177,7 +177,7 @@ namespace System.Data.SqlServerCe
 
         public SqlDbType SqlDbType { get; set; }
         public override DbType DbType { get; set; }
-        public override ParameterDirection Direction { get; set; }
+        public override ParameterDirection Direction { get; set; } = ParameterDirection.Input;
         public override bool IsNullable { get; set; }
         public override string ParameterName { get; set; }
         public override int Size { get; set; }
