@@ -724,8 +724,8 @@ namespace AccountingProduction
             // 
             // tEMPLATEPRODUCTBindingSource
             // 
-            this.tEMPLATEPRODUCTBindingSource.DataMember = "FK_TEMPLATEPRODUCT_TEMPLATE";
             this.tEMPLATEPRODUCTBindingSource.DataSource = this.tEMPLATEBindingSource;
+            this.tEMPLATEPRODUCTBindingSource.DataMember = "FK_TEMPLATEPRODUCT_TEMPLATE";
             // 
             // tEMPLATEBindingSource
             // 
@@ -864,8 +864,8 @@ namespace AccountingProduction
             // tEMPLATESIZESBindingSource
             // 
             this.tEMPLATESIZESBindingSource.AllowNew = true;
-            this.tEMPLATESIZESBindingSource.DataMember = "FK_TEMPLATE_TEMPLATESIZES";
             this.tEMPLATESIZESBindingSource.DataSource = this.tEMPLATEBindingSource;
+            this.tEMPLATESIZESBindingSource.DataMember = "FK_TEMPLATE_TEMPLATESIZES";
             // 
             // pnlMaster
             // 
@@ -1079,9 +1079,8 @@ namespace AccountingProduction
             // 
             // rASHODBindingSource
             // 
-            this.rASHODBindingSource.DataMember = "FK_RASHOD_ORDER";
             this.rASHODBindingSource.DataSource = this.oRDERBindingSource;
-            this.rASHODBindingSource.Sort = "TYPE_ID, NOMER";
+            this.rASHODBindingSource.DataMember = "FK_RASHOD_ORDER";
             // 
             // rASHODTableAdapter
             // 
@@ -1089,8 +1088,8 @@ namespace AccountingProduction
             // 
             // rASHODPRODUCTBindingSource
             // 
-            this.rASHODPRODUCTBindingSource.DataMember = "FK_RASHODPRODUCT_RASHOD";
             this.rASHODPRODUCTBindingSource.DataSource = this.rASHODBindingSource;
+            this.rASHODPRODUCTBindingSource.DataMember = "FK_RASHODPRODUCT_RASHOD";
             // 
             // rASHODPRODUCTTableAdapter
             // 
@@ -1107,9 +1106,8 @@ namespace AccountingProduction
             // 
             // tEMPLATEPERBindingSource
             // 
-            this.tEMPLATEPERBindingSource.DataMember = "FK_TEMPLATEPER_ORDERPER";
             this.tEMPLATEPERBindingSource.DataSource = this.oRDERPERBindingSource;
-            this.tEMPLATEPERBindingSource.Sort = "TYPE_ID, NOMER";
+            this.tEMPLATEPERBindingSource.DataMember = "FK_TEMPLATEPER_ORDERPER";
             // 
             // tEMPLATEPERTableAdapter
             // 
@@ -1130,13 +1128,13 @@ namespace AccountingProduction
             // 
             // rASHODWORKBindingSource
             // 
-            this.rASHODWORKBindingSource.DataMember = "FK_RASHODWORK_RASHOD";
             this.rASHODWORKBindingSource.DataSource = this.rASHODBindingSource;
+            this.rASHODWORKBindingSource.DataMember = "FK_RASHODWORK_RASHOD";
             // 
             // tEMPLATEWORKBindingSource
             // 
-            this.tEMPLATEWORKBindingSource.DataMember = "FK_TEMPLATEWORK_TEMPLATES";
             this.tEMPLATEWORKBindingSource.DataSource = this.tEMPLATEBindingSource;
+            this.tEMPLATEWORKBindingSource.DataMember = "FK_TEMPLATEWORK_TEMPLATES";
             // 
             // tEMPLATEWORKTableAdapter
             // 
@@ -1179,9 +1177,11 @@ namespace AccountingProduction
             ((System.ComponentModel.ISupportInitialize)(this.eDIZMBindingSource)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.oRDERBindingSource)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.rASHODBindingSource)).EndInit();
+            this.rASHODBindingSource.Sort = "TYPE_ID, NOMER";
             ((System.ComponentModel.ISupportInitialize)(this.rASHODPRODUCTBindingSource)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.oRDERPERBindingSource)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.tEMPLATEPERBindingSource)).EndInit();
+            this.tEMPLATEPERBindingSource.Sort = "TYPE_ID, NOMER";
             ((System.ComponentModel.ISupportInitialize)(this.wORKBindingSource)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.rASHODWORKBindingSource)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.tEMPLATEWORKBindingSource)).EndInit();

@@ -262,8 +262,8 @@ namespace AccountingProduction
             // 
             // rASHODBindingSource
             // 
-            this.rASHODBindingSource.DataMember = "FK_RASHOD_ORDER";
             this.rASHODBindingSource.DataSource = this.oRDERBindingSource;
+            this.rASHODBindingSource.DataMember = "FK_RASHOD_ORDER";
             // 
             // oRDERBindingSource
             // 
@@ -432,8 +432,8 @@ namespace AccountingProduction
             // 
             // rASHODPRODUCTBindingSource
             // 
-            this.rASHODPRODUCTBindingSource.DataMember = "FK_RASHODPRODUCT_RASHOD";
             this.rASHODPRODUCTBindingSource.DataSource = this.rASHODBindingSource;
+            this.rASHODPRODUCTBindingSource.DataMember = "FK_RASHODPRODUCT_RASHOD";
             // 
             // sVOISTVAPRODUCTBindingSource
             // 
@@ -535,8 +535,8 @@ namespace AccountingProduction
             // 
             // rASHODWORKBindingSource
             // 
-            this.rASHODWORKBindingSource.DataMember = "FK_RASHODWORK_RASHOD";
             this.rASHODWORKBindingSource.DataSource = this.rASHODBindingSource;
+            this.rASHODWORKBindingSource.DataMember = "FK_RASHODWORK_RASHOD";
             // 
             // gbProduct
             // 

@@ -417,8 +417,8 @@ namespace AccountingProduction
             // 
             // fKINVENTORYPRODUCTINVENTORYBindingSource
             // 
-            this.fKINVENTORYPRODUCTINVENTORYBindingSource.DataMember = "FK_INVENTORYPRODUCT_INVENTORY";
             this.fKINVENTORYPRODUCTINVENTORYBindingSource.DataSource = this.iNVENTORYBindingSource;
+            this.fKINVENTORYPRODUCTINVENTORYBindingSource.DataMember = "FK_INVENTORYPRODUCT_INVENTORY";
             // 
             // iNVENTORYBindingSource
             // 

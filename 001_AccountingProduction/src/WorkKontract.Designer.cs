@@ -390,8 +390,8 @@ namespace AccountingProduction
             // 
             // kONTRACTPRODUCTBindingSource
             // 
-            this.kONTRACTPRODUCTBindingSource.DataMember = "FK_KONTRACTPRODUCT_KONTRACT";
             this.kONTRACTPRODUCTBindingSource.DataSource = this.kONTRACTBindingSource;
+            this.kONTRACTPRODUCTBindingSource.DataMember = "FK_KONTRACTPRODUCT_KONTRACT";
             // 
             // dgKontract
             // 

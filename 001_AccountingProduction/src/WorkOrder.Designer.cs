@@ -915,9 +915,8 @@ namespace AccountingProduction
       // 
       // rASHODBindingSource
       // 
-      this.rASHODBindingSource.DataMember = "FK_RASHOD_ORDER";
       this.rASHODBindingSource.DataSource = this.oRDERBindingSource;
-      this.rASHODBindingSource.Sort = "TYPE_ID, NOMER";
+      this.rASHODBindingSource.DataMember = "FK_RASHOD_ORDER";
       this.rASHODBindingSource.CurrentChanged += new System.EventHandler(this.rASHODBindingSource_CurrentChanged);
       // 
       // pnlUp
@@ -1148,18 +1147,18 @@ namespace AccountingProduction
       // 
       // rASHODPRODUCTBindingSource
       // 
-      this.rASHODPRODUCTBindingSource.DataMember = "FK_RASHODPRODUCT_RASHOD";
       this.rASHODPRODUCTBindingSource.DataSource = this.rASHODBindingSource;
+      this.rASHODPRODUCTBindingSource.DataMember = "FK_RASHODPRODUCT_RASHOD";
       // 
       // tEMPLATEPERBindingSource
       // 
-      this.tEMPLATEPERBindingSource.DataMember = "FK_TEMPLATEPER_ORDERPER";
       this.tEMPLATEPERBindingSource.DataSource = this.oRDERPERBindingSource;
+      this.tEMPLATEPERBindingSource.DataMember = "FK_TEMPLATEPER_ORDERPER";
       // 
       // tEMPLATEPRODUCTBindingSource
       // 
-      this.tEMPLATEPRODUCTBindingSource.DataMember = "FK_TEMPLATEPRODUCT_TEMPLATE";
       this.tEMPLATEPRODUCTBindingSource.DataSource = this.tEMPLATEBindingSource;
+      this.tEMPLATEPRODUCTBindingSource.DataMember = "FK_TEMPLATEPRODUCT_TEMPLATE";
       // 
       // tEMPLATEPRODUCTTableAdapter
       // 
@@ -1198,8 +1197,8 @@ namespace AccountingProduction
       // 
       // rASHODWORKBindingSource
       // 
-      this.rASHODWORKBindingSource.DataMember = "FK_RASHODWORK_RASHOD";
       this.rASHODWORKBindingSource.DataSource = this.rASHODBindingSource;
+      this.rASHODWORKBindingSource.DataMember = "FK_RASHODWORK_RASHOD";
       // 
       // wORKBindingSource
       // 
@@ -1212,8 +1211,8 @@ namespace AccountingProduction
       // 
       // tEMPLATEWORKBindingSource
       // 
-      this.tEMPLATEWORKBindingSource.DataMember = "FK_TEMPLATEWORK_TEMPLATES";
       this.tEMPLATEWORKBindingSource.DataSource = this.tEMPLATEBindingSource;
+      this.tEMPLATEWORKBindingSource.DataMember = "FK_TEMPLATEWORK_TEMPLATES";
       // 
       // tEMPLATEWORKTableAdapter
       // 
@@ -1261,6 +1260,7 @@ namespace AccountingProduction
       ((System.ComponentModel.ISupportInitialize)(this.tYPEBindingSource)).EndInit();
       ((System.ComponentModel.ISupportInitialize)(this.tEMPLATEBindingSource)).EndInit();
       ((System.ComponentModel.ISupportInitialize)(this.rASHODBindingSource)).EndInit();
+      this.rASHODBindingSource.Sort = "TYPE_ID, NOMER";
       this.pnlUp.ResumeLayout(false);
       this.pnlUp.PerformLayout();
       ((System.ComponentModel.ISupportInitialize)(this.sUMMANumericUpDown)).EndInit();

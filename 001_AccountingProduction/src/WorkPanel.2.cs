@@ -17,7 +17,7 @@ namespace AccountingProduction
         {
             // Unbind first so the columns of the previously shown list are cleared from an unbound
             // grid and nothing still points at the old source.
-            dgWork.DataSource = "";
+            dgWork.DataSource = null;
 
             // The filter is rebuilt below from the current controls, so the old one is dropped
             // rather than extended.
@@ -96,7 +96,7 @@ namespace AccountingProduction
         /// </summary>
         private void loadbutPrihod()
         {
-            dgWork.DataSource = "";
+            dgWork.DataSource = null;
 
             // The contract combo column below resolves KONTRACT_ID through kONTRACTBindingSource.
             // A filter left on it by the contracts list would hide contracts outside that filter,
@@ -175,7 +175,7 @@ namespace AccountingProduction
         /// </summary>
         private void loadbutKontract()
         {
-            dgWork.DataSource = "";
+            dgWork.DataSource = null;
 
             kONTRACTBindingSource.RemoveFilter();
             kONTRACTBindingSource.Sort = "DT Desc";
@@ -240,7 +240,7 @@ namespace AccountingProduction
         /// </summary>
         private void loadbutInv()
         {
-            dgWork.DataSource = "";
+            dgWork.DataSource = null;
 
             iNVENTORYBindingSource.RemoveFilter();
             iNVENTORYBindingSource.Sort = "DT Desc";
@@ -298,7 +298,7 @@ namespace AccountingProduction
         /// </summary>
         private void loadbutSvtProd()
         {
-            dgSvt.DataSource = "";
+            dgSvt.DataSource = null;
 
             sVOISTVAPRODUCTBindingSource.RemoveFilter();
             sVOISTVAPRODUCTBindingSource.RemoveSort();
@@ -327,7 +327,7 @@ namespace AccountingProduction
         /// </summary>
         private void loadbutTemplate()
         {
-            dgSvt.DataSource = "";
+            dgSvt.DataSource = null;
 
             tEMPLATEBindingSource.RemoveFilter();
             tEMPLATEBindingSource.RemoveSort();
@@ -363,7 +363,7 @@ namespace AccountingProduction
         /// </summary>
         private void loadbutOrderper()
         {
-            dgSvt.DataSource = "";
+            dgSvt.DataSource = null;
 
             oRDERPERBindingSource.RemoveFilter();
             oRDERPERBindingSource.RemoveSort();
@@ -398,7 +398,7 @@ namespace AccountingProduction
         /// </summary>
         private void loadbutOrg()
         {
-            dgSpr.DataSource = "";
+            dgSpr.DataSource = null;
 
             // oRGBindingSource also feeds the organization combo columns of the work grids. The
             // filter set here stays on it until the next load clears it.
@@ -423,7 +423,7 @@ namespace AccountingProduction
 
         private void loadbutPostavshik()
         {
-            dgSpr.DataSource = "";
+            dgSpr.DataSource = null;
 
             pOSTAVSHIKBindingSource.RemoveFilter();
             pOSTAVSHIKBindingSource.RemoveSort();
@@ -446,7 +446,7 @@ namespace AccountingProduction
 
         private void loadbutClient()
         {
-            dgSpr.DataSource = "";
+            dgSpr.DataSource = null;
 
             cLIENTBindingSource.RemoveFilter();
             cLIENTBindingSource.RemoveSort();
@@ -469,7 +469,7 @@ namespace AccountingProduction
 
         private void loadbutPodrazd()
         {
-            dgSpr.DataSource = "";
+            dgSpr.DataSource = null;
 
             pODRAZDBindingSource.RemoveFilter();
             pODRAZDBindingSource.RemoveSort();
@@ -490,7 +490,7 @@ namespace AccountingProduction
 
         private void loadbutType()
         {
-            dgSpr.DataSource = "";
+            dgSpr.DataSource = null;
 
             tYPEBindingSource.RemoveFilter();
             tYPEBindingSource.RemoveSort();
@@ -511,7 +511,7 @@ namespace AccountingProduction
 
         private void loadbutEdizm()
         {
-            dgSpr.DataSource = "";
+            dgSpr.DataSource = null;
 
             eDIZMBindingSource.RemoveFilter();
             eDIZMBindingSource.RemoveSort();
@@ -534,7 +534,7 @@ namespace AccountingProduction
 
         private void loadbutProduct()
         {
-            dgSpr.DataSource = "";
+            dgSpr.DataSource = null;
 
             pRODUCTBindingSource.RemoveFilter();
             pRODUCTBindingSource.RemoveSort();
@@ -556,7 +556,7 @@ namespace AccountingProduction
 
         private void loadbutWork()
         {
-            dgSpr.DataSource = "";
+            dgSpr.DataSource = null;
 
             wORKBindingSource.RemoveFilter();
             wORKBindingSource.RemoveSort();

@@ -418,8 +418,8 @@ namespace AccountingProduction
             // 
             // pRIHODPRODUCTBindingSource
             // 
-            this.pRIHODPRODUCTBindingSource.DataMember = "FK_PRIHODPRODUCT_PRIHOD";
             this.pRIHODPRODUCTBindingSource.DataSource = this.pRIHODBindingSource;
+            this.pRIHODPRODUCTBindingSource.DataMember = "FK_PRIHODPRODUCT_PRIHOD";
             this.pRIHODPRODUCTBindingSource.CurrentChanged += new System.EventHandler(this.pRIHODPRODUCTBindingSource_CurrentChanged);
             // 
             // dgPrihod

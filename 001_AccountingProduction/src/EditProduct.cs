@@ -1,0 +1,78 @@
+using System;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace AccountingProduction
+{
+    public partial class EditProduct : Form
+    {
+        Template temp = new Template();
+        private Object id = 0;
+
+        public EditProduct(object id)
+        {
+            InitializeComponent();
+            this.id = id;
+        }
+
+        private void EditProduct_Load(object sender, EventArgs e)
+        {
+            this.pRODUCTTableAdapter.Fill(this.productionDataSet.PRODUCT);
+            if (id != null)
+            {
+                pRODUCTBindingSource.Position = pRODUCTBindingSource.Find("PRODUCT_ID", id);
+            }
+            else
+            {
+                productionDataSet.PRODUCT.AddPRODUCTRow(productionDataSet.PRODUCT.NewPRODUCTRow());
+                pRODUCTBindingSource.MoveLast();
+            }
+        }
+
+        private void butOk_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                if (CheckTitle(true))
+                {
+                    this.Validate();
+                    this.pRODUCTBindingSource.EndEdit();
+                    this.tableAdapterManager.UpdateAll(this.productionDataSet);
+                }
+            }
+            catch (Exception ex)
+            {
+                if (MessageBox.Show("Ошибка в программе, сообщить разработчикам для исправления?", "Внимание!", MessageBoxButtons.OKCancel) == DialogResult.OK)
+                {
+                    temp.SendSupport(ex.Message, ex.StackTrace);
+                }
+            }
+        }
+
+        private bool CheckTitle(Boolean show)
+        {
+            if (tITLETextBox.Text == "")
+            {
+                tITLETextBox.BackColor = Color.Yellow;
+                if (show)
+                {
+                    MessageBox.Show("Поле 'Наименование' не может быть пустым!", "Возникли следующие ошибки!");
+                }
+                return false;
+            }
+            tITLETextBox.BackColor = Color.White;
+            return true;
+        }
+
+        private void EditProduct_FormClosing(object sender, FormClosingEventArgs e)
+        {
+            if (this.DialogResult == DialogResult.OK)
+            {
+                if (!CheckTitle(false))
+                {
+                    e.Cancel = true;
+                }
+            }
+        }
+    }
+}
