@@ -74,9 +74,9 @@ namespace AccountingProduction.Tests
     }
 
     /// <summary>
-    /// Runs a test's UI work on its own STA thread; each modal window that opens meanwhile
-    /// (message boxes and dialogs) is handed, in order, to the next of the given answers.
-    /// A window with no answer left is cancelled.
+    /// Runs a test's UI work on its own STA thread; each window that opens meanwhile (message boxes,
+    /// dialogs, a form run by Application.Run) is handed, in order, to the next of the given answers.
+    /// A dialog with no answer left is cancelled.
     /// </summary>
     public static class Ui
     {
@@ -97,7 +97,7 @@ namespace AccountingProduction.Tests
                 {
                     foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
                     {
-                        if (!f.Modal || !f.Visible || !seen.Add(f))
+                        if (!f.Visible || !seen.Add(f))
                             continue;
                         string text = MessageText(f);
                         if (text != null)
