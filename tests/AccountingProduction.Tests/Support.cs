@@ -102,10 +102,10 @@ namespace AccountingProduction.Tests
                         string text = MessageText(f);
                         if (text != null)
                             Messages.Add(text);
-                        if (queue.Count > 0)
-                            queue.Dequeue()(f);
-                        else
-                            f.DialogResult = DialogResult.Cancel;
+                        // Posted, so that a window the answer opens is met by the next tick.
+                        Action<Form> answer = queue.Count > 0 ? queue.Dequeue() : Answer(DialogResult.Cancel);
+                        Form form = f;
+                        form.BeginInvoke((Action)(() => answer(form)));
                     }
                 };
                 timer.Start();
