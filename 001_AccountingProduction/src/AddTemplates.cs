@@ -1177,11 +1177,11 @@ namespace AccountingProduction
             ((System.ComponentModel.ISupportInitialize)(this.eDIZMBindingSource)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.oRDERBindingSource)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.rASHODBindingSource)).EndInit();
-            this.rASHODBindingSource.Sort = "TYPE_ID, NOMER";
+            if (this.rASHODBindingSource.SupportsSorting) this.rASHODBindingSource.Sort = "TYPE_ID, NOMER";
             ((System.ComponentModel.ISupportInitialize)(this.rASHODPRODUCTBindingSource)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.oRDERPERBindingSource)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.tEMPLATEPERBindingSource)).EndInit();
-            this.tEMPLATEPERBindingSource.Sort = "TYPE_ID, NOMER";
+            if (this.tEMPLATEPERBindingSource.SupportsSorting) this.tEMPLATEPERBindingSource.Sort = "TYPE_ID, NOMER";
             ((System.ComponentModel.ISupportInitialize)(this.wORKBindingSource)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.rASHODWORKBindingSource)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.tEMPLATEWORKBindingSource)).EndInit();
