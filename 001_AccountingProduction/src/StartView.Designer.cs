@@ -82,8 +82,8 @@ namespace AccountingProduction
             // pnlTitle
             // 
             this.pnlTitle.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.pnlTitle.Controls.Add(this.lbVersion);
             this.pnlTitle.Controls.Add(this.lbTitle);
+            this.pnlTitle.Controls.Add(this.lbVersion);
             this.pnlTitle.Dock = System.Windows.Forms.DockStyle.Fill;
             this.pnlTitle.Location = new System.Drawing.Point(0, 0);
             this.pnlTitle.Name = "pnlTitle";

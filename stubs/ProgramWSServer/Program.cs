@@ -6,7 +6,8 @@
 //   import   - stores the task in tasks.xml in the data folder, answers 0 and its id (the one it already has when
 //              re-sent, else a new one);
 //   remove   - deletes the stored task by id (0; 1 when there is none).
-// - GET http://127.0.0.1:<port>/update/<application>/Update.exe serves the stand-in updater (stubs/Update).
+// - GET http://127.0.0.1:<port>/update/<application>/Update.exe serves the stand-in updater (stubs/Update), read at
+//   start, so that a download into the folder it came from does not change what is served.
 // Usage: ProgramWSServer.exe [port (8731)] [data folder (data beside the exe)] [updater (Update.exe beside the exe)]
 // It runs until it is killed.
 using System;
@@ -26,6 +27,7 @@ namespace ProgramWSServer
         static string errorsFile;
         static string tasksFile;
         static string updateFile;
+        static byte[] updater;
 
         static void Main(string[] args)
         {
@@ -33,6 +35,7 @@ namespace ProgramWSServer
             int port = args.Length > 0 ? Convert.ToInt32(args[0]) : 8731;
             string dataDir = Path.GetFullPath(args.Length > 1 ? args[1] : Path.Combine(baseDir, "data"));
             updateFile = Path.GetFullPath(args.Length > 2 ? args[2] : Path.Combine(baseDir, "Update.exe"));
+            updater = File.ReadAllBytes(updateFile);
 
             Directory.CreateDirectory(dataDir);
             errorsFile = Path.Combine(dataDir, "errors.log");
@@ -70,7 +73,7 @@ namespace ProgramWSServer
             if (context.Request.HttpMethod == "GET" && path.StartsWith("/update/") && path.EndsWith("/Update.exe"))
             {
                 Console.WriteLine("GET " + path);
-                byte[] file = File.ReadAllBytes(updateFile);
+                byte[] file = updater;
                 response.ContentType = "application/octet-stream";
                 response.ContentLength64 = file.Length;
                 response.OutputStream.Write(file, 0, file.Length);
