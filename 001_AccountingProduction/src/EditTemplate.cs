@@ -43,6 +43,7 @@ namespace AccountingProduction
                 row["WIDTH"] = 0;
                 row["HEIGHT"] = 0;
                 tEMPLATEBindingSource.EndEdit();
+                tEMPLATEBindingSource.MoveLast();
                 pODRAZD_IDComboBox.SelectedIndex = -1;
             }
             // The material and work lists are tied to the template once its row is current.

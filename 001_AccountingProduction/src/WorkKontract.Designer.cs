@@ -398,7 +398,6 @@ namespace AccountingProduction
             this.dgKontract.AllowUserToResizeColumns = false;
             this.dgKontract.AllowUserToResizeRows = false;
             this.dgKontract.AutoGenerateColumns = false;
-            this.dgKontract.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.AllCells;
             this.dgKontract.BackgroundColor = System.Drawing.Color.LightGray;
             dataGridViewCellStyle1.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
             dataGridViewCellStyle1.BackColor = System.Drawing.Color.White;
@@ -416,6 +415,7 @@ namespace AccountingProduction
             this.kOLDataGridViewTextBoxColumn,
             this.cENDataGridViewTextBoxColumn,
             this.sUMMADataGridViewTextBoxColumn});
+            this.dgKontract.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.AllCells;
             this.dgKontract.DataSource = this.kONTRACTPRODUCTBindingSource;
             dataGridViewCellStyle2.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
             dataGridViewCellStyle2.BackColor = System.Drawing.Color.Azure;

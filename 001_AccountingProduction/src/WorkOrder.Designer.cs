@@ -1260,7 +1260,7 @@ namespace AccountingProduction
       ((System.ComponentModel.ISupportInitialize)(this.tYPEBindingSource)).EndInit();
       ((System.ComponentModel.ISupportInitialize)(this.tEMPLATEBindingSource)).EndInit();
       ((System.ComponentModel.ISupportInitialize)(this.rASHODBindingSource)).EndInit();
-      this.rASHODBindingSource.Sort = "TYPE_ID, NOMER";
+      if (this.rASHODBindingSource.SupportsSorting) this.rASHODBindingSource.Sort = "TYPE_ID, NOMER";
       this.pnlUp.ResumeLayout(false);
       this.pnlUp.PerformLayout();
       ((System.ComponentModel.ISupportInitialize)(this.sUMMANumericUpDown)).EndInit();

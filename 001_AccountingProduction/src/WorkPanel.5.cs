@@ -200,6 +200,9 @@ namespace AccountingProduction
                             rASHODTableAdapter.FillByDate(productionDataSet.RASHOD, BeginDatePicker.Value, dtEnd.Value);
                             rASHODPRODUCTTableAdapter.FillByDate(productionDataSet.RASHODPRODUCT, BeginDatePicker.Value, dtEnd.Value);
                             rASHODWORKTableAdapter.FillByDate(productionDataSet.RASHODWORK, BeginDatePicker.Value, dtEnd.Value);
+                            // Mono binds these two to the RASHOD list itself until their member is set again.
+                            rASHODPRODUCTBindingSource.DataMember = "FK_RASHODPRODUCT_RASHOD";
+                            rASHODWORKBindingSource.DataMember = "FK_RASHODWORK_RASHOD";
 
                             oRDERTableAdapter.Adapter.RowUpdated += new SqlCeRowUpdatedEventHandler(OnRowCopyOrder);
                             rASHODTableAdapter.Adapter.RowUpdated += new SqlCeRowUpdatedEventHandler(OnRowCopyRashod);

@@ -427,7 +427,6 @@ namespace AccountingProduction
             this.dgPrihod.AllowUserToResizeColumns = false;
             this.dgPrihod.AllowUserToResizeRows = false;
             this.dgPrihod.AutoGenerateColumns = false;
-            this.dgPrihod.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.AllCells;
             this.dgPrihod.BackgroundColor = System.Drawing.Color.LightGray;
             dataGridViewCellStyle1.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
             dataGridViewCellStyle1.BackColor = System.Drawing.Color.White;
@@ -445,6 +444,7 @@ namespace AccountingProduction
             this.kOLDataGridViewTextBoxColumn,
             this.cENDataGridViewTextBoxColumn,
             this.sUMMADataGridViewTextBoxColumn});
+            this.dgPrihod.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.AllCells;
             this.dgPrihod.DataSource = this.pRIHODPRODUCTBindingSource;
             dataGridViewCellStyle2.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
             dataGridViewCellStyle2.BackColor = System.Drawing.Color.Azure;
