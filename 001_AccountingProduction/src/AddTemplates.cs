@@ -97,6 +97,8 @@ namespace AccountingProduction
                                     // rASHODBindingSource is a child of the order positioned in
                                     // Load, so AddNew links the new line to that order.
                                     DataRowView rashodRow = (DataRowView)rASHODBindingSource.AddNew();
+                                    // Mono's AddNew leaves the current row where it was, and EndEdit ends the current row.
+                                    rASHODBindingSource.Position = rASHODBindingSource.IndexOf(rashodRow);
                                     rashodRow["TYPE_ID"] = cbxType.SelectedValue;
                                     rashodRow["TEMPLATE_ID"] = table.Rows[i]["TEMPLATE_ID"];
                                     rashodRow["WIDTH"] = templateSizeRow["WIDTH"];
@@ -105,6 +107,8 @@ namespace AccountingProduction
                                     rashodRow["NUM"] = table.Rows[i]["NUM"];
                                     rashodRow["NOMER"] = nomer;
                                     rASHODBindingSource.EndEdit();
+                                    // Mono's line materials and works follow a first line only when the lines are reset.
+                                    rASHODBindingSource.ResetBindings(true);
                                     //кол-во материалов
                                     if (tEMPLATEPRODUCTBindingSource.Current != null)
                                     {
@@ -120,6 +124,7 @@ namespace AccountingProduction
                                             DataRowView edizmRow = (DataRowView)eDIZMBindingSource.Current;
 
                                             DataRowView rashodProdRow = (DataRowView)rASHODPRODUCTBindingSource.AddNew();
+                                            rASHODPRODUCTBindingSource.Position = rASHODPRODUCTBindingSource.IndexOf(rashodProdRow);
                                             // The link is written from rashodRow itself rather
                                             // than left to whichever RASHOD row is current once
                                             // the sort places the committed row.
@@ -153,6 +158,7 @@ namespace AccountingProduction
                                             DataRowView templateWorkRow = (DataRowView)tEMPLATEWORKBindingSource.Current;
 
                                             DataRowView rashodWorkRow = (DataRowView)rASHODWORKBindingSource.AddNew();
+                                            rASHODWORKBindingSource.Position = rASHODWORKBindingSource.IndexOf(rashodWorkRow);
                                             rashodWorkRow["RASHOD_ID"] = rashodRow["RASHOD_ID"];
                                             rashodWorkRow["WORK_ID"] = templateWorkRow["WORK_ID"];
                                             rashodWorkRow["KOL"] = templateWorkRow["KOL"];
@@ -179,6 +185,8 @@ namespace AccountingProduction
                                     DataRowView templateSizeRow = (DataRowView)tEMPLATESIZESBindingSource.Current;
 
                                     DataRowView perRow = (DataRowView)tEMPLATEPERBindingSource.AddNew();
+                                    // Mono's AddNew leaves the current row where it was, and EndEdit ends the current row.
+                                    tEMPLATEPERBindingSource.Position = tEMPLATEPERBindingSource.IndexOf(perRow);
                                     perRow["TYPE_ID"] = cbxType.SelectedValue;
                                     perRow["TEMPLATE_ID"] = table.Rows[i]["TEMPLATE_ID"];
                                     perRow["WIDTH"] = templateSizeRow["WIDTH"];

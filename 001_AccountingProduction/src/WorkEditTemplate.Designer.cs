@@ -489,7 +489,6 @@ namespace AccountingProduction
             this.dgWork.AllowUserToResizeColumns = false;
             this.dgWork.AllowUserToResizeRows = false;
             this.dgWork.AutoGenerateColumns = false;
-            this.dgWork.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.AllCells;
             this.dgWork.BackgroundColor = System.Drawing.Color.AliceBlue;
             dataGridViewCellStyle3.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
             dataGridViewCellStyle3.BackColor = System.Drawing.Color.White;
@@ -507,6 +506,7 @@ namespace AccountingProduction
             this.kOLDataGridViewNumericBoxColumn,
             this.cENDataGridViewNumericBoxColumn,
             this.sUMMADataGridViewNumericBoxColumn});
+            this.dgWork.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.AllCells;
             this.dgWork.DataSource = this.rASHODWORKBindingSource;
             dataGridViewCellStyle4.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
             dataGridViewCellStyle4.BackColor = System.Drawing.Color.Azure;
@@ -556,7 +556,6 @@ namespace AccountingProduction
             this.dgRashodproduct.AllowUserToResizeColumns = false;
             this.dgRashodproduct.AllowUserToResizeRows = false;
             this.dgRashodproduct.AutoGenerateColumns = false;
-            this.dgRashodproduct.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.AllCells;
             this.dgRashodproduct.BackgroundColor = System.Drawing.Color.AliceBlue;
             dataGridViewCellStyle1.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
             dataGridViewCellStyle1.BackColor = System.Drawing.Color.White;
@@ -573,6 +572,7 @@ namespace AccountingProduction
             this.sVOISTVAPRODUCTIDDataGridViewComboBoxColumn,
             this.kOLDataGridViewTextBoxColumn,
             this.kOLFDataGridViewTextBoxColumn});
+            this.dgRashodproduct.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.AllCells;
             this.dgRashodproduct.DataSource = this.rASHODPRODUCTBindingSource;
             dataGridViewCellStyle2.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
             dataGridViewCellStyle2.BackColor = System.Drawing.Color.AliceBlue;

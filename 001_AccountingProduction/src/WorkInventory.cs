@@ -71,6 +71,8 @@ namespace AccountingProduction
             for (int i = 0; i < this.productionDataSet.SALDO.Rows.Count; i++)
             {
                 DataRowView row = (DataRowView)this.iNVENTORYPRODUCTBindingSource.AddNew();
+                // Mono's AddNew leaves the current row where it was, and EndEdit ends the current row.
+                this.iNVENTORYPRODUCTBindingSource.Position = this.iNVENTORYPRODUCTBindingSource.IndexOf(row);
                 row["SVOISTVAPRODUCT_ID"] = this.productionDataSet.SALDO.Rows[i]["SVOISTVAPRODUCT_ID"];
                 row["KOL"] = this.productionDataSet.SALDO.Rows[i]["SALDO"];
                 row["CEN"] = this.productionDataSet.SALDO.Rows[i]["CEN"];

@@ -58,6 +58,9 @@ namespace AccountingProduction
           productionDataSet.ORDER.AddORDERRow(productionDataSet.ORDER.NewORDERRow());
           oRDERBindingSource.MoveLast();
         }
+        // Mono binds these two to the RASHOD list itself until their member is set again.
+        rASHODPRODUCTBindingSource.DataMember = "FK_RASHODPRODUCT_RASHOD";
+        rASHODWORKBindingSource.DataMember = "FK_RASHODWORK_RASHOD";
         // The bound combo would otherwise preselect the first ready-made set.
         this.cbxOrderper.SelectedIndex = -1;
       }
@@ -353,6 +356,8 @@ namespace AccountingProduction
           // The new line takes a provisional RASHOD_ID from the data set. The real key replaces it
           // on save.
           DataRowView rowrash = (DataRowView)rASHODBindingSource.AddNew();
+          // Mono's AddNew leaves the current row where it was, and EndEdit ends the current row.
+          rASHODBindingSource.Position = rASHODBindingSource.IndexOf(rowrash);
           rowrash["TYPE_ID"] = rowper["TYPE_ID"];
           rowrash["TEMPLATE_ID"] = rowper["TEMPLATE_ID"];
           rowrash["WIDTH"] = rowper["WIDTH"];
@@ -363,6 +368,8 @@ namespace AccountingProduction
           // The line is committed before its products and works are added, so they can reference
           // it.
           rASHODBindingSource.EndEdit();
+          // Mono's line materials and works follow a first line only when the lines are reset.
+          rASHODBindingSource.ResetBindings(true);
           // Positioning the template drives the template product and template work sources, which
           // are its children.
           tEMPLATEBindingSource.Position = tEMPLATEBindingSource.Find("TEMPLATE_ID", rowper["TEMPLATE_ID"]);
@@ -382,6 +389,7 @@ namespace AccountingProduction
               eDIZMBindingSource.Position = eDIZMBindingSource.Find("EDIZM_ID", rowsvoi["EDIZM_ID"]);
               DataRowView rowedim = (DataRowView)eDIZMBindingSource.Current;
               DataRowView row1 = (DataRowView)rASHODPRODUCTBindingSource.AddNew();
+              rASHODPRODUCTBindingSource.Position = rASHODPRODUCTBindingSource.IndexOf(row1);
               row1["RASHOD_ID"] = rowrash["RASHOD_ID"];
               row1["SVOISTVAPRODUCT_ID"] = rowprod["SVOISTVAPRODUCT_ID"];
               // Quantities are scaled from the template's own size to the set line's size using
@@ -395,6 +403,7 @@ namespace AccountingProduction
               tEMPLATEWORKBindingSource.Position = j;
               DataRowView rowwork = (DataRowView)tEMPLATEWORKBindingSource.Current;
               DataRowView row1 = (DataRowView)rASHODWORKBindingSource.AddNew();
+              rASHODWORKBindingSource.Position = rASHODWORKBindingSource.IndexOf(row1);
               row1["RASHOD_ID"] = rowrash["RASHOD_ID"];
               row1["WORK_ID"] = rowwork["WORK_ID"];
               row1["KOL"] = rowwork["KOL"];
