@@ -36,15 +36,15 @@ namespace AccountingProduction.Tests
         {
             int film = Db.Insert("INSERT INTO PRODUCT (TITLE, KOD) VALUES ('Пленка', '02')");
 
-            Assert.Equal(DialogResult.OK, Show(() => new EditSvtProd(null), f =>
+            Assert.Equal(DialogResult.OK, Ui.Show(() => new EditSvtProd(null), f =>
             {
-                Pick(f, "cbxProduct", film);
-                Pick(f, "cbxEdizm", ed);
+                Ui.Pick(f, "cbxProduct", film);
+                Ui.Pick(f, "cbxEdizm", ed);
                 Set(f, "sVOISTVAPRODUCTBindingSource", "PRODUCT_ID", film, "EDIZM_ID", ed, "CEN", 12.5m, "OTHOD", 5m);
-                Ok(f);
+                Ui.Ok(f);
             }));
 
-            Is(One("SELECT EDIZM_ID, CEN, OTHOD FROM SVOISTVAPRODUCT WHERE PRODUCT_ID = @p0", film), ed, 12.5m, 5m);
+            Is(Db.One("SELECT EDIZM_ID, CEN, OTHOD FROM SVOISTVAPRODUCT WHERE PRODUCT_ID = @p0", film), ed, 12.5m, 5m);
         }
 
         [Fact]
@@ -57,10 +57,10 @@ namespace AccountingProduction.Tests
         [Fact]
         public void EditTemplateSavesTheTemplateWithItsNormsAndWorks()
         {
-            Assert.Equal(DialogResult.OK, Show(() => new EditTemplate(null), f =>
+            Assert.Equal(DialogResult.OK, Ui.Show(() => new EditTemplate(null), f =>
             {
                 Ui.Field<TextBox>(f, "tITLETextBox").Text = "Вывеска";
-                Pick(f, "pODRAZD_IDComboBox", pod);
+                Ui.Pick(f, "pODRAZD_IDComboBox", pod);
                 Set(f, "tEMPLATEBindingSource", "TITLE", "Вывеска", "PODRAZD_ID", pod, "WIDTH", 1000, "HEIGHT", 500, "NUM", "A1", "TEHKARTA", "Резать");
                 ProductionDataSet ds = Ui.Field<ProductionDataSet>(f, "productionDataSet");
                 object key = ((DataRowView)Ui.Field<BindingSource>(f, "tEMPLATEBindingSource").Current)["TEMPLATE_ID"];
@@ -68,12 +68,12 @@ namespace AccountingProduction.Tests
                 Ui.Click(f, "dgTemplateproduct_CellValidated", new DataGridViewCellEventArgs(3, 0));
                 Line(f, "tEMPLATEWORKBindingSource", ds.TEMPLATEWORK, null, key, work, 2m);
                 Ui.Click(f, "dgWork_CellValidated", new DataGridViewCellEventArgs(2, 0));
-                Ok(f);
+                Ui.Ok(f);
             }));
 
             int id = Convert.ToInt32(Db.Scalar("SELECT TEMPLATE_ID FROM TEMPLATE WHERE TITLE = 'Вывеска' AND PODRAZD_ID = @p0 AND WIDTH = 1000 AND HEIGHT = 500 AND NUM = 'A1' AND TEHKARTA = 'Резать'", pod));
-            Is(One("SELECT SVOISTVAPRODUCT_ID, KOL, KOLF FROM TEMPLATEPRODUCT WHERE TEMPLATE_ID = @p0", id), svt, 10, 11);
-            Is(One("SELECT WORK_ID, KOL, CEN, SUMMA FROM TEMPLATEWORK WHERE TEMPLATE_ID = @p0", id), work, 2, 250, 500);
+            Is(Db.One("SELECT SVOISTVAPRODUCT_ID, KOL, KOLF FROM TEMPLATEPRODUCT WHERE TEMPLATE_ID = @p0", id), svt, 10, 11);
+            Is(Db.One("SELECT WORK_ID, KOL, CEN, SUMMA FROM TEMPLATEWORK WHERE TEMPLATE_ID = @p0", id), work, 2, 250, 500);
         }
 
         [Fact]
@@ -88,30 +88,30 @@ namespace AccountingProduction.Tests
         {
             int t = Db.Insert("INSERT INTO TEMPLATE (PODRAZD_ID, TITLE, WIDTH, HEIGHT, NUM) VALUES (@p0, 'Макет', 1000, 500, 'M1')", pod);
 
-            Assert.Equal(DialogResult.OK, Show(() => new EditOrderper(null), f =>
+            Assert.Equal(DialogResult.OK, Ui.Show(() => new EditOrderper(null), f =>
             {
                 Ui.Field<TextBox>(f, "tITLETextBox").Text = "Набор";
-                Pick(f, "oRG_IDComboBox", org);
-                Pick(f, "pODRAZD_IDComboBox", pod);
+                Ui.Pick(f, "oRG_IDComboBox", org);
+                Ui.Pick(f, "pODRAZD_IDComboBox", pod);
                 Set(f, "oRDERPERBindingSource", "TITLE", "Набор", "ORG_ID", org, "PODRAZD_ID", pod);
                 Ui.Field<Button>(f, "butAddTemplate").PerformClick();
-                Ok(f);
+                Ui.Ok(f);
             }, f =>
             {
                 // AddTemplates: the type, then the template ticked; beginning the tick gives it a size of its own.
                 // Under Mono the sizes grid commits its empty new row whenever its list moves, so that row is off.
                 Ui.Field<DataGridView>(f, "dgSize").AllowUserToAddRows = false;
-                Pick(f, "cbxType", typ);
+                Ui.Pick(f, "cbxType", typ);
                 BindingSource templates = Ui.Field<BindingSource>(f, "tEMPLATEBindingSource");
                 templates.Position = templates.Find("TEMPLATE_ID", t);
                 Ui.Click(f, "dgTemplate_CellBeginEdit", new DataGridViewCellCancelEventArgs(Ui.Field<DataGridViewColumn>(f, "vIBORDataGridViewCheckBoxColumn").Index, templates.Position));
                 ((DataRowView)templates.Current)["VIBOR"] = true;
                 templates.EndEdit();
-                Ok(f);
+                Ui.Ok(f);
             }));
 
             int id = Convert.ToInt32(Db.Scalar("SELECT ORDERPER_ID FROM ORDERPER WHERE TITLE = 'Набор' AND ORG_ID = @p0 AND PODRAZD_ID = @p1", org, pod));
-            Is(One("SELECT TYPE_ID, TEMPLATE_ID, WIDTH, HEIGHT, [COUNT], NUM, NOMER FROM TEMPLATEPER WHERE ORDERPER_ID = @p0", id), typ, t, 1000, 500, 1, "M1", 1);
+            Is(Db.One("SELECT TYPE_ID, TEMPLATE_ID, WIDTH, HEIGHT, [COUNT], NUM, NOMER FROM TEMPLATEPER WHERE ORDERPER_ID = @p0", id), typ, t, 1000, 500, 1, "M1", 1);
         }
 
         [Fact]
@@ -124,15 +124,15 @@ namespace AccountingProduction.Tests
         [Fact]
         public void EditTaskSendsATaskMarkedForMailAndKeepsItsId()
         {
-            Assert.Equal(DialogResult.OK, Show(() => new EditTask(null, user), f =>
+            Assert.Equal(DialogResult.OK, Ui.Show(() => new EditTask(null, user), f =>
             {
                 Ui.Field<TextBox>(f, "cOMMENTTextBox").Text = "Позвонить заказчику";
                 Ui.Field<CheckBox>(f, "iS_MAILCheckBox").Checked = true;
                 Set(f, "tASKSBindingSource", "COMMENT", "Позвонить заказчику", "IS_MAIL", true, "ALARM", 15);
-                Ok(f);
+                Ui.Ok(f);
             }));
 
-            DataRow task = One("SELECT USER_ID, COMMENT, ALARM, IMPORT_ID FROM TASKS");
+            DataRow task = Db.One("SELECT USER_ID, COMMENT, ALARM, IMPORT_ID FROM TASKS");
             Is(task, user, "Позвонить заказчику", 15);
             string sent = File.ReadAllText(Path.Combine(server.Data, "tasks.xml"));
             Assert.NotEqual("", Convert.ToString(task["IMPORT_ID"]));
@@ -165,11 +165,11 @@ namespace AccountingProduction.Tests
             string[] titles = new string[2];
             DataTable[] shown = new DataTable[2];
 
-            Show(() => new Cutting(), f =>
+            Ui.Show(() => new Cutting(), f =>
             {
                 Ui.Field<DateTimePicker>(f, "dtDate").Value = day;
                 Ui.Field<NumericUpDown>(f, "nudWidth").Value = 1000;
-                Ok(f);
+                Ui.Ok(f);
             }, Ui.Answer(DialogResult.OK), Preview(titles, shown, 0), Preview(titles, shown, 1));
 
             Assert.Equal(new[] { "Не помещаются на полотно и не вошли в раскрой изделия:\r\n - Заказ №" + o2 + " Изделие:В (Размер:1500X200)\r\n" }, Ui.Messages);
@@ -181,26 +181,11 @@ namespace AccountingProduction.Tests
             Is(shown[0].Rows[0], o1, 2, "M", "Б", "Иванов", 400, 500, 1);
         }
 
-        static DialogResult Show(Func<Form> dialog, params Action<Form>[] answers)
-        {
-            DialogResult result = DialogResult.None;
-            Exception failed = null;
-            // An answer's failure would only open Mono's error dialog; it is kept and thrown here.
-            Ui.Run(() => { using (Form f = dialog()) result = f.ShowDialog(); }, answers.Select(a => (Action<Form>)(f =>
-            {
-                try { a(f); }
-                catch (Exception ex) { failed = failed ?? ex; f.DialogResult = DialogResult.Cancel; }
-            })).ToArray());
-            if (failed != null)
-                throw new Exception("Answer failed", failed);
-            return result;
-        }
-
         /// <summary>OK on the empty card: the message, and the card stays open until cancelled.</summary>
         static void Refuses(Func<Form> dialog, string message)
         {
             bool open = false;
-            Assert.Equal(DialogResult.Cancel, Show(dialog, f => { Ok(f); open = f.Visible; f.DialogResult = DialogResult.Cancel; }, Ui.Answer(DialogResult.OK)));
+            Assert.Equal(DialogResult.Cancel, Ui.Show(dialog, f => { Ui.Ok(f); open = f.Visible; f.DialogResult = DialogResult.Cancel; }, Ui.Answer(DialogResult.OK)));
             Assert.True(open);
             Assert.Equal(new[] { message }, Ui.Messages);
         }
@@ -214,16 +199,6 @@ namespace AccountingProduction.Tests
                 shown[i] = (DataTable)f.Controls.OfType<TabControl>().Single().TabPages[0].Controls.OfType<DataGridView>().Single().DataSource;
                 f.DialogResult = DialogResult.OK;
             };
-        }
-
-        static void Ok(Form f)
-        {
-            Ui.Field<Button>(f, "butOk").PerformClick();
-        }
-
-        static void Pick(Form f, string combo, object value)
-        {
-            Ui.Field<ComboBox>(f, combo).SelectedValue = value;
         }
 
         static void Set(Form f, string source, params object[] pairs)
@@ -246,10 +221,6 @@ namespace AccountingProduction.Tests
             return Convert.ToInt32(Db.Scalar("SELECT COUNT(*) FROM [" + table + "]"));
         }
 
-        static DataRow One(string sql, params object[] values)
-        {
-            return Db.Query(sql, values).Rows.Cast<DataRow>().Single();
-        }
 
         /// <summary>The row's values, column by column; numbers compared as decimals.</summary>
         static void Is(DataRow row, params object[] expected)

@@ -57,27 +57,27 @@ namespace AccountingProduction.Tests
         [Fact]
         public void AnOrderIsMadeFromTemplatesWithMaterialsByFormulaAndWorks()
         {
-            Assert.Equal(DialogResult.OK, Show(() => new WorkOrder(Beg, End, Today, null, user), f =>
+            Assert.Equal(DialogResult.OK, Ui.Show(() => new WorkOrder(Beg, End, Today, null, user), f =>
             {
                 Header(f);
                 Set(f, "oRDERBindingSource", "COMMENT", "Срочно");
                 Ui.Field<Button>(f, "butAddWork").PerformClick();
-                Ok(f);
+                Ui.Ok(f);
             }, f =>
             {
                 // «Выбор изделий для заказа»: the type; the template's sizes 2000×500 ×3 and 3000×1000 ×1; the template ticked.
-                Pick(f, "cbxType", typ);
+                Ui.Pick(f, "cbxType", typ);
                 BindingSource templates = Ui.Field<BindingSource>(f, "tEMPLATEBindingSource");
                 templates.Position = templates.Find("TEMPLATE_ID", tmpl);
                 Line(f, "tEMPLATESIZESBindingSource", "WIDTH", 2000, "HEIGHT", 500, "COUNT", 3);
                 Line(f, "tEMPLATESIZESBindingSource", "WIDTH", 3000, "HEIGHT", 1000);
                 Ui.Click(f, "dgTemplate_CellBeginEdit", new DataGridViewCellCancelEventArgs(Ui.Field<DataGridViewColumn>(f, "vIBORDataGridViewCheckBoxColumn").Index, templates.Position));
                 Set(f, "tEMPLATEBindingSource", "VIBOR", true);
-                Ok(f);
+                Ui.Ok(f);
             }));
 
             Assert.Empty(Ui.Messages);
-            int order = Convert.ToInt32(Is(One("SELECT ORDER_ID, DT, DT_CLOSE, ORG_ID, CLIENT_ID, PODRAZD_ID, USER_ID, COMMENT FROM [ORDER] WHERE ORDER_ID <> @p0", first), null, Today, Today, org, client, pod, user, "Срочно")[0]);
+            int order = Convert.ToInt32(Is(Db.One("SELECT ORDER_ID, DT, DT_CLOSE, ORG_ID, CLIENT_ID, PODRAZD_ID, USER_ID, COMMENT FROM [ORDER] WHERE ORDER_ID <> @p0", first), null, Today, Today, org, client, pod, user, "Срочно")[0]);
             DataTable lines = Db.Query("SELECT RASHOD_ID, TYPE_ID, TEMPLATE_ID, WIDTH, HEIGHT, [COUNT], NUM, NOMER FROM RASHOD WHERE ORDER_ID = @p0 ORDER BY NOMER", order);
             Assert.Equal(2, lines.Rows.Count);
             Is(lines.Rows[0], null, typ, tmpl, 2000, 500, 3, "A1", 1);
@@ -86,7 +86,7 @@ namespace AccountingProduction.Tests
             Materials(lines.Rows[0][0], film, 1, 1.1, paint, 2, 2.2, tape, 5, 5);
             Materials(lines.Rows[1][0], film, 3, 3.3, paint, 2, 2.2, tape, 8, 8);
             foreach (DataRow line in lines.Rows)
-                Is(One("SELECT WORK_ID, KOL, CEN, SUMMA FROM RASHODWORK WHERE RASHOD_ID = @p0", line[0]), print, 1, 5, 5);
+                Is(Db.One("SELECT WORK_ID, KOL, CEN, SUMMA FROM RASHODWORK WHERE RASHOD_ID = @p0", line[0]), print, 1, 5, 5);
         }
 
         [Fact]
@@ -95,19 +95,19 @@ namespace AccountingProduction.Tests
             int set = Db.Insert("INSERT INTO ORDERPER (TITLE, ORG_ID, PODRAZD_ID) VALUES ('Набор', @p0, @p1)", org, pod);
             Db.Exec("INSERT INTO TEMPLATEPER (ORDERPER_ID, TYPE_ID, TEMPLATE_ID, WIDTH, HEIGHT, [COUNT], NUM, NOMER) VALUES (@p0, @p1, @p2, 2000, 1000, 2, 'M1', 1)", set, typ, tmpl);
 
-            Assert.Equal(DialogResult.OK, Show(() => new WorkOrder(Beg, End, Today, null, user), f =>
+            Assert.Equal(DialogResult.OK, Ui.Show(() => new WorkOrder(Beg, End, Today, null, user), f =>
             {
                 Header(f);
                 Assert.True(Ui.Field<ComboBox>(f, "cbxOrderper").Enabled);
-                Pick(f, "cbxOrderper", set);
+                Ui.Pick(f, "cbxOrderper", set);
                 Ui.Field<Button>(f, "butAddTemplateper").PerformClick();
-                Ok(f);
+                Ui.Ok(f);
             }));
 
-            DataRow line = One("SELECT RASHOD_ID, TYPE_ID, TEMPLATE_ID, WIDTH, HEIGHT, [COUNT], NUM, NOMER FROM RASHOD WHERE ORDER_ID <> @p0", first);
+            DataRow line = Db.One("SELECT RASHOD_ID, TYPE_ID, TEMPLATE_ID, WIDTH, HEIGHT, [COUNT], NUM, NOMER FROM RASHOD WHERE ORDER_ID <> @p0", first);
             Is(line, null, typ, tmpl, 2000, 1000, 2, "M1", 1);
             Materials(line[0], film, 2, 2.2, paint, 2, 2.2, tape, 6, 6);
-            Is(One("SELECT WORK_ID, KOL, CEN, SUMMA FROM RASHODWORK WHERE RASHOD_ID = @p0", line[0]), print, 1, 5, 5);
+            Is(Db.One("SELECT WORK_ID, KOL, CEN, SUMMA FROM RASHODWORK WHERE RASHOD_ID = @p0", line[0]), print, 1, 5, 5);
         }
 
         [Fact]
@@ -116,10 +116,10 @@ namespace AccountingProduction.Tests
             int order = Order();
             int line = Item(order, 1, 0);
 
-            Assert.Equal(DialogResult.OK, Show(() => new WorkOrder(Beg, End, Today, order, user), f =>
+            Assert.Equal(DialogResult.OK, Ui.Show(() => new WorkOrder(Beg, End, Today, order, user), f =>
             {
                 Ui.Field<Button>(f, "butEditWork").PerformClick();
-                Ok(f);
+                Ui.Ok(f);
             }, f =>
             {
                 // «Редактор изделий»: new sizes and waste; printing added; paint 2 → 4 rescales every material; tape added.
@@ -132,14 +132,14 @@ namespace AccountingProduction.Tests
                 Ui.Click(f, "dgRashodproduct_CellValidating", Validating(kol, materials.Position, "4"));
                 Line(f, "rASHODPRODUCTBindingSource", "SVOISTVAPRODUCT_ID", tape, "KOL", 2m);
                 Ui.Click(f, "dgRashodproduct_CellValidated", new DataGridViewCellEventArgs(kol, materials.Position));
-                Ok(f);
+                Ui.Ok(f);
             }, Ui.Answer(DialogResult.Yes)));
 
             Assert.Equal(new[] { "Пересчитывать все материалы в макете?" }, Ui.Messages);
-            Is(One("SELECT WIDTH, HEIGHT, [COUNT], NUM, OTHOD FROM RASHOD WHERE RASHOD_ID = @p0", line), 2000, 500, 3, "A2", 5);
+            Is(Db.One("SELECT WIDTH, HEIGHT, [COUNT], NUM, OTHOD FROM RASHOD WHERE RASHOD_ID = @p0", line), 2000, 500, 3, "A2", 5);
             Materials(line, film, 1, 1, paint, 4, 4, tape, 2, 2.1);
             Is(Db.Query("SELECT WORK_ID, KOL, CEN, SUMMA FROM RASHODWORK WHERE RASHOD_ID = @p0 ORDER BY RASHODWORK_ID", line).Rows[1], print, 3, 5, 15);
-            Is(One("SELECT USER_ID FROM [ORDER] WHERE ORDER_ID = @p0 AND DT_CHANGE IS NOT NULL", order), user);
+            Is(Db.One("SELECT USER_ID FROM [ORDER] WHERE ORDER_ID = @p0 AND DT_CHANGE IS NOT NULL", order), user);
         }
 
         [Fact]
@@ -148,11 +148,11 @@ namespace AccountingProduction.Tests
             int order = Order();
             int kept = Item(order, 1, 0), deleted = Item(order, 2, 0);
 
-            Assert.Equal(DialogResult.OK, Show(() => new WorkOrder(Beg, End, Today, order, user), f =>
+            Assert.Equal(DialogResult.OK, Ui.Show(() => new WorkOrder(Beg, End, Today, order, user), f =>
             {
                 Select(f, deleted);
                 Ui.Field<Button>(f, "butDelWork").PerformClick();
-                Ok(f);
+                Ui.Ok(f);
             }));
 
             Assert.Equal(new object[] { kept }, Db.Query("SELECT RASHOD_ID FROM RASHOD WHERE ORDER_ID = @p0", order).Rows.Cast<DataRow>().Select(r => r[0]).ToArray());
@@ -166,7 +166,7 @@ namespace AccountingProduction.Tests
             int order = Order();
             int a = Item(order, 1, 0), b = Item(order, 2, 0), c = Item(order, 3, 0), d = Item(order, 4, 0);
 
-            Assert.Equal(DialogResult.OK, Show(() => new WorkOrder(Beg, End, Today, order, user), f =>
+            Assert.Equal(DialogResult.OK, Ui.Show(() => new WorkOrder(Beg, End, Today, order, user), f =>
             {
                 // The first line can't go up; then B goes up, C goes down.
                 Select(f, a);
@@ -175,7 +175,7 @@ namespace AccountingProduction.Tests
                 Ui.Field<Button>(f, "butUp").PerformClick();
                 Select(f, c);
                 Ui.Field<Button>(f, "butDown").PerformClick();
-                Ok(f);
+                Ui.Ok(f);
             }));
 
             Assert.Equal(new object[] { b, a, d, c }, Db.Query("SELECT RASHOD_ID FROM RASHOD WHERE ORDER_ID = @p0 ORDER BY NOMER", order).Rows.Cast<DataRow>().Select(r => r[0]).ToArray());
@@ -188,10 +188,10 @@ namespace AccountingProduction.Tests
             Item(order, 1, 10);
             Item(order, 2, 5);
 
-            Assert.Equal(DialogResult.OK, Show(() => new WorkOrder(Beg, End, Today, order, user), f =>
+            Assert.Equal(DialogResult.OK, Ui.Show(() => new WorkOrder(Beg, End, Today, order, user), f =>
             {
                 Ui.Field<Button>(f, "butClearOthod").PerformClick();
-                Ok(f);
+                Ui.Ok(f);
             }, Ui.Answer(DialogResult.OK)));
 
             Assert.Equal(new[] { "Очистить процент отхода на всех изделиях?" }, Ui.Messages);
@@ -206,7 +206,7 @@ namespace AccountingProduction.Tests
             string[] titles = new string[5];
             DataTable[] shown = new DataTable[5];
 
-            Show(() => new WorkOrder(Beg, End, Today, order, user), f =>
+            Ui.Show(() => new WorkOrder(Beg, End, Today, order, user), f =>
             {
                 ContextMenuStrip menu = Ui.Field<ContextMenuStrip>(f, "cmPrint");
                 for (int i = 0; i < menu.Items.Count; i++)
@@ -236,22 +236,22 @@ namespace AccountingProduction.Tests
         {
             decimal total = 0;
 
-            Assert.Equal(DialogResult.OK, Show(() => new WorkPrihod(Beg, End, Today, null, user), f =>
+            Assert.Equal(DialogResult.OK, Ui.Show(() => new WorkPrihod(Beg, End, Today, null, user), f =>
             {
                 Set(f, "pRIHODBindingSource", "ORG_ID", org, "POSTAVSHIK_ID", post, "NUMNAKL", "N1");
-                Pick(f, "cbxOrg", org);
-                Pick(f, "cbxPostavshik", post);
+                Ui.Pick(f, "cbxOrg", org);
+                Ui.Pick(f, "cbxPostavshik", post);
                 Ui.Click(f, "SelectChange");
                 // A line left without a material is dropped; film comes at the card's price, paint by its sum.
                 Receive(f, "KOL", 1m);
                 Receive(f, "SVOISTVAPRODUCT_ID", film, "KOL", 10m);
                 Receive(f, "SVOISTVAPRODUCT_ID", paint, "KOL", 4m, "SUMMA", 14m);
                 total = Ui.Field<NumericUpDown>(f, "sUMMANumericUpDown").Value;
-                Ok(f);
+                Ui.Ok(f);
             }));
 
             Assert.Equal(114m, total);
-            int prihod = Convert.ToInt32(Is(One("SELECT PRIHOD_ID, DT, ORG_ID, POSTAVSHIK_ID, NUMNAKL, USER_ID FROM PRIHOD WHERE NUMNAKL = 'N1'"), null, Today, org, post, "N1", user)[0]);
+            int prihod = Convert.ToInt32(Is(Db.One("SELECT PRIHOD_ID, DT, ORG_ID, POSTAVSHIK_ID, NUMNAKL, USER_ID FROM PRIHOD WHERE NUMNAKL = 'N1'"), null, Today, org, post, "N1", user)[0]);
             DataTable lines = Db.Query("SELECT SVOISTVAPRODUCT_ID, KOL, CEN, SUMMA FROM PRIHODPRODUCT WHERE PRIHOD_ID = @p0 ORDER BY SVOISTVAPRODUCT_ID", prihod);
             Assert.Equal(2, lines.Rows.Count);
             Is(lines.Rows[0], film, 10, 10, 100);
@@ -271,11 +271,11 @@ namespace AccountingProduction.Tests
             DataTable due = null;
             object[] shown = null;
 
-            Assert.Equal(DialogResult.OK, Show(() => new WorkPrihod(Beg, End, Today, null, user), f =>
+            Assert.Equal(DialogResult.OK, Ui.Show(() => new WorkPrihod(Beg, End, Today, null, user), f =>
             {
                 Ui.Field<CheckBox>(f, "chkKontract").Checked = true;
                 Set(f, "pRIHODBindingSource", "KONTRACT_ID", k, "NUMNAKL", "N3");
-                Pick(f, "KONTRACTComboBox", k);
+                Ui.Pick(f, "KONTRACTComboBox", k);
                 shown = new[] { Ui.Field<ComboBox>(f, "cbxOrg").SelectedValue, Ui.Field<ComboBox>(f, "cbxPostavshik").SelectedValue };
                 BindingSource lines = Ui.Field<BindingSource>(f, "pRIHODPRODUCTBindingSource");
                 due = Listed(lines);
@@ -283,14 +283,14 @@ namespace AccountingProduction.Tests
                 lines.Position = lines.Find("SVOISTVAPRODUCT_ID", film);
                 Set(f, "pRIHODPRODUCTBindingSource", "KOL", 12m);
                 Ui.Click(f, "dgPrihod_CellValidated", new DataGridViewCellEventArgs(Ui.Field<DataGridViewColumn>(f, "kOLDataGridViewTextBoxColumn").Index, lines.Position));
-                Ok(f);
+                Ui.Ok(f);
             }));
 
             Assert.Equal(new object[] { org, post }, shown);
             Assert.Equal(2, due.Rows.Count);
             Is(due.Select("SVOISTVAPRODUCT_ID = " + film).Single(), null, null, null, 15, 9, 135);
             Is(due.Select("SVOISTVAPRODUCT_ID = " + paint).Single(), null, null, null, 10, 3, 30);
-            int prihod = Convert.ToInt32(One("SELECT PRIHOD_ID FROM PRIHOD WHERE NUMNAKL = 'N3' AND KONTRACT_ID = @p0", k)[0]);
+            int prihod = Convert.ToInt32(Db.One("SELECT PRIHOD_ID FROM PRIHOD WHERE NUMNAKL = 'N3' AND KONTRACT_ID = @p0", k)[0]);
             DataTable received = Db.Query("SELECT SVOISTVAPRODUCT_ID, KOL, CEN, SUMMA FROM PRIHODPRODUCT WHERE PRIHOD_ID = @p0 ORDER BY SVOISTVAPRODUCT_ID", prihod);
             Is(received.Rows[0], film, 12, 9, 108);
             Is(received.Rows[1], paint, 10, 3, 30);
@@ -305,11 +305,11 @@ namespace AccountingProduction.Tests
             decimal total = 0;
             bool open = false;
 
-            Assert.Equal(DialogResult.OK, Show(() => new WorkKontract(Beg, End, Today, null, user), f =>
+            Assert.Equal(DialogResult.OK, Ui.Show(() => new WorkKontract(Beg, End, Today, null, user), f =>
             {
                 Set(f, "kONTRACTBindingSource", "ORG_ID", org, "POSTAVSHIK_ID", post, "NUMKONTR", "К-2");
-                Pick(f, "cbxOrg", org);
-                Pick(f, "cbxPostavshik", post);
+                Ui.Pick(f, "cbxOrg", org);
+                Ui.Pick(f, "cbxPostavshik", post);
                 Ui.Click(f, "SelectChange");
                 open = Ui.Field<DataGridView>(f, "dgKontract").Enabled;
                 int kol = Ui.Field<DataGridViewColumn>(f, "kOLDataGridViewTextBoxColumn").Index;
@@ -318,12 +318,12 @@ namespace AccountingProduction.Tests
                 Line(f, "kONTRACTPRODUCTBindingSource", "SVOISTVAPRODUCT_ID", paint, "KOL", 10m, "CEN", 3.5m);
                 Ui.Click(f, "dgKontrakt_CellValidated", new DataGridViewCellEventArgs(kol, 1));
                 total = Ui.Field<NumericUpDown>(f, "sUMMANumericUpDown").Value;
-                Ok(f);
+                Ui.Ok(f);
             }));
 
             Assert.True(open);
             Assert.Equal(235m, total);
-            int k = Convert.ToInt32(Is(One("SELECT KONTRACT_ID, DT, ORG_ID, POSTAVSHIK_ID, USER_ID FROM KONTRACT WHERE NUMKONTR = 'К-2'"), null, Today, org, post, user)[0]);
+            int k = Convert.ToInt32(Is(Db.One("SELECT KONTRACT_ID, DT, ORG_ID, POSTAVSHIK_ID, USER_ID FROM KONTRACT WHERE NUMKONTR = 'К-2'"), null, Today, org, post, user)[0]);
             DataTable lines = Db.Query("SELECT SVOISTVAPRODUCT_ID, KOL, CEN, SUMMA FROM KONTRACTPRODUCT WHERE KONTRACT_ID = @p0 ORDER BY SVOISTVAPRODUCT_ID", k);
             Is(lines.Rows[0], film, 20, 10, 200);
             Is(lines.Rows[1], paint, 10, 3.5, 35);
@@ -331,7 +331,7 @@ namespace AccountingProduction.Tests
             // A receipt on it: the contract opens with its organisation, supplier and lines locked.
             Db.Exec("INSERT INTO PRIHOD (DT, ORG_ID, POSTAVSHIK_ID, NUMNAKL, SUMMA, KONTRACT_ID, USER_ID, DT_CHANGE) VALUES (@p0, @p1, @p2, 'N4', 0, @p3, @p4, @p0)", Today, org, post, k, user);
             bool[] locked = null;
-            Show(() => new WorkKontract(Beg, End, Today, k, user), f =>
+            Ui.Show(() => new WorkKontract(Beg, End, Today, k, user), f =>
             {
                 // Under Xvfb the dialog has the focus only after Shown, so its check is made again.
                 Ui.Click(f, "WorkKontract_Shown");
@@ -350,23 +350,23 @@ namespace AccountingProduction.Tests
             Db.Exec("INSERT INTO INVENTORYPRODUCT (INVENTORY_ID, SVOISTVAPRODUCT_ID, KOL, CEN, SUMMA) VALUES (@p0, @p1, 5, 3, 15)", counted, paint);
             DataTable balance = null;
 
-            Assert.Equal(DialogResult.OK, Show(() => new WorkInventory(Beg, End, Today, null, user), f =>
+            Assert.Equal(DialogResult.OK, Ui.Show(() => new WorkInventory(Beg, End, Today, null, user), f =>
             {
                 Set(f, "iNVENTORYBindingSource", "ORG_ID", org, "NUMINV", "И-2");
-                Pick(f, "cbxOrg", org);
+                Ui.Pick(f, "cbxOrg", org);
                 BindingSource lines = Ui.Field<BindingSource>(f, "iNVENTORYPRODUCTBindingSource");
                 balance = Listed(lines);
                 // 12 m² of film are found.
                 lines.Position = lines.Find("SVOISTVAPRODUCT_ID", film);
                 Set(f, "iNVENTORYPRODUCTBindingSource", "KOL", 12m);
                 Ui.Click(f, "dgInventory_CellValidated", new DataGridViewCellEventArgs(Ui.Field<DataGridViewColumn>(f, "kOLDataGridViewTextBoxColumn").Index, lines.Position));
-                Ok(f);
+                Ui.Ok(f);
             }));
 
             Assert.Equal(2, balance.Rows.Count);
             Is(balance.Select("SVOISTVAPRODUCT_ID = " + film).Single(), null, null, null, 2, 10, 20);
             Is(balance.Select("SVOISTVAPRODUCT_ID = " + paint).Single(), null, null, null, 1, 3, 3);
-            int inventory = Convert.ToInt32(Is(One("SELECT INVENTORY_ID, DT, ORG_ID, NUMINV, USER_ID FROM INVENTORY WHERE NUMINV = 'И-2'"), null, Today, org, "И-2", user)[0]);
+            int inventory = Convert.ToInt32(Is(Db.One("SELECT INVENTORY_ID, DT, ORG_ID, NUMINV, USER_ID FROM INVENTORY WHERE NUMINV = 'И-2'"), null, Today, org, "И-2", user)[0]);
             DataTable counted2 = Db.Query("SELECT SVOISTVAPRODUCT_ID, KOL, CEN, SUMMA FROM INVENTORYPRODUCT WHERE INVENTORY_ID = @p0 ORDER BY SVOISTVAPRODUCT_ID", inventory);
             Assert.Equal(2, counted2.Rows.Count);
             Is(counted2.Rows[0], film, 12, 10, 120);
@@ -379,7 +379,7 @@ namespace AccountingProduction.Tests
             bool refused = false;
             object[] after = null;
 
-            Show(() => new WorkOrder(Beg, End, Today, null, user), f =>
+            Ui.Show(() => new WorkOrder(Beg, End, Today, null, user), f =>
             {
                 Ui.Field<Button>(f, "butAddOrg").PerformClick();
                 after = new object[] { Ui.Field<ComboBox>(f, "cbxOrg").Items.Count, Ui.Field<ComboBox>(f, "cbxOrg").SelectedIndex };
@@ -387,11 +387,11 @@ namespace AccountingProduction.Tests
             }, f =>
             {
                 // «Сохранить» on the empty card is refused; then the name is typed.
-                Ok(f);
+                Ui.Ok(f);
                 refused = f.Visible;
                 Ui.Field<TextBox>(f, "tITLETextBox").Text = "Гамма";
                 Set(f, "oRGBindingSource", "TITLE", "Гамма", "PHONE", "333-33-33");
-                Ok(f);
+                Ui.Ok(f);
             }, Ui.Answer(DialogResult.OK));
 
             Assert.True(refused);
@@ -416,13 +416,13 @@ namespace AccountingProduction.Tests
             };
             foreach (var e in editors)
             {
-                Assert.Equal(DialogResult.OK, Show(() => e.Make(null), f => Card(f, e.Source, new object[] { "TITLE", "Новая запись" }.Concat(e.Extra).ToArray())));
-                DataRow saved = One("SELECT * FROM [" + e.Table + "] WHERE TITLE = 'Новая запись'");
+                Assert.Equal(DialogResult.OK, Ui.Show(() => e.Make(null), f => Card(f, e.Source, new object[] { "TITLE", "Новая запись" }.Concat(e.Extra).ToArray())));
+                DataRow saved = Db.One("SELECT * FROM [" + e.Table + "] WHERE TITLE = 'Новая запись'");
                 for (int i = 0; i < e.Extra.Length; i += 2)
                     Assert.True(Convert.ToString(e.Extra[i + 1]) == Convert.ToString(saved[(string)e.Extra[i]]) || Convert.ToDecimal(e.Extra[i + 1]) == Convert.ToDecimal(saved[(string)e.Extra[i]]), e.Table + "." + e.Extra[i]);
                 object id = saved[e.Table + "_ID"];
 
-                Assert.Equal(DialogResult.OK, Show(() => e.Make(id), f => Card(f, e.Source, "TITLE", "Изменённая запись")));
+                Assert.Equal(DialogResult.OK, Ui.Show(() => e.Make(id), f => Card(f, e.Source, "TITLE", "Изменённая запись")));
                 Assert.Equal("Изменённая запись", Db.Scalar("SELECT TITLE FROM [" + e.Table + "] WHERE " + e.Table + "_ID = @p0", id));
             }
             Assert.Empty(Ui.Messages);
@@ -499,18 +499,18 @@ namespace AccountingProduction.Tests
         {
             Ui.Field<TextBox>(f, "tITLETextBox").Text = (string)pairs[1];
             if (f is EditEdizm)
-                Pick(f, "cbxFormula", 3);
+                Ui.Pick(f, "cbxFormula", 3);
             Set(f, source, pairs);
-            Ok(f);
+            Ui.Ok(f);
         }
 
         /// <summary>The order's organisation, customer and department chosen, which opens its items.</summary>
         void Header(Form f)
         {
             Set(f, "oRDERBindingSource", "ORG_ID", org, "CLIENT_ID", client, "PODRAZD_ID", pod);
-            Pick(f, "cbxOrg", org);
-            Pick(f, "cbxClient", client);
-            Pick(f, "cbxPodrazd", pod);
+            Ui.Pick(f, "cbxOrg", org);
+            Ui.Pick(f, "cbxClient", client);
+            Ui.Pick(f, "cbxPodrazd", pod);
             Ui.Click(f, "SelectChange");
         }
 
@@ -520,35 +520,10 @@ namespace AccountingProduction.Tests
             lines.Position = lines.Find("RASHOD_ID", line);
         }
 
-        static DialogResult Show(Func<Form> dialog, params Action<Form>[] answers)
-        {
-            DialogResult result = DialogResult.None;
-            Exception failed = null;
-            // An answer's failure would only open Mono's error dialog; it is kept and thrown here.
-            Ui.Run(() => { using (Form f = dialog()) result = f.ShowDialog(); }, answers.Select(a => (Action<Form>)(f =>
-            {
-                try { a(f); }
-                catch (Exception ex) { failed = failed ?? ex; f.DialogResult = DialogResult.Cancel; }
-            })).ToArray());
-            if (failed != null)
-                throw new Exception("Answer failed", failed);
-            return result;
-        }
-
         static DataGridViewCellValidatingEventArgs Validating(int column, int row, object value)
         {
             return (DataGridViewCellValidatingEventArgs)Activator.CreateInstance(typeof(DataGridViewCellValidatingEventArgs),
                 BindingFlags.Instance | BindingFlags.NonPublic, null, new object[] { column, row, value }, null);
-        }
-
-        static void Ok(Form f)
-        {
-            Ui.Field<Button>(f, "butOk").PerformClick();
-        }
-
-        static void Pick(Form f, string combo, object value)
-        {
-            Ui.Field<ComboBox>(f, combo).SelectedValue = value;
         }
 
         /// <summary>The current row of a binding source edited, as its bound controls or grid cells would.</summary>
@@ -586,11 +561,6 @@ namespace AccountingProduction.Tests
         {
             for (int i = 0; i < pairs.Length; i += 2)
                 row[(string)pairs[i]] = pairs[i + 1];
-        }
-
-        static DataRow One(string sql, params object[] values)
-        {
-            return Db.Query(sql, values).Rows.Cast<DataRow>().Single();
         }
     }
 }

@@ -56,6 +56,11 @@ namespace AccountingProduction.Tests
             }
         }
 
+        public static DataRow One(string sql, params object[] values)
+        {
+            return Query(sql, values).Rows.Cast<DataRow>().Single();
+        }
+
         public static object Scalar(string sql, params object[] values)
         {
             DataTable table = Query(sql, values);
@@ -127,6 +132,32 @@ namespace AccountingProduction.Tests
         {
             FieldInfo field = f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
             return field == null ? null : (string)field.GetValue(f);
+        }
+
+        /// <summary>Shows a dialog as its caller does; an answer that fails cancels its window and is thrown here.</summary>
+        public static DialogResult Show(Func<Form> dialog, params Action<Form>[] answers)
+        {
+            DialogResult result = DialogResult.None;
+            Exception failed = null;
+            // An answer's failure would only open Mono's error dialog; it is kept and thrown here.
+            Run(() => { using (Form f = dialog()) result = f.ShowDialog(); }, answers.Select(a => (Action<Form>)(f =>
+            {
+                try { a(f); }
+                catch (Exception ex) { failed = failed ?? ex; f.DialogResult = DialogResult.Cancel; }
+            })).ToArray());
+            if (failed != null)
+                throw new Exception("Answer failed", failed);
+            return result;
+        }
+
+        public static void Ok(Form f)
+        {
+            Field<Button>(f, "butOk").PerformClick();
+        }
+
+        public static void Pick(Form f, string combo, object value)
+        {
+            Field<ComboBox>(f, combo).SelectedValue = value;
         }
 
         public static Action<Form> Answer(DialogResult result)
