@@ -38,6 +38,7 @@ namespace AccountingProduction
                 if (CheckTitle(true))
                 {
                     this.Validate();
+                    temp.WriteBindings(this);
                     this.eDIZMBindingSource.EndEdit();
                     this.tableAdapterManager.UpdateAll(this.productionDataSet);
                 }

@@ -56,6 +56,7 @@ namespace AccountingProduction
             if (oRG_IDComboBox.SelectedIndex != -1 && pODRAZD_IDComboBox.SelectedIndex != -1)
             {
                 this.Validate();
+                temp.WriteBindings(this);
                 oRDERPERBindingSource.EndEdit();
                 DataRowView row = (DataRowView)oRDERPERBindingSource.Current;
                 using (AddTemplates td = new AddTemplates(productionDataSet, row["ORDERPER_ID"], pODRAZD_IDComboBox.SelectedValue, false))
@@ -81,6 +82,7 @@ namespace AccountingProduction
                 if (CheckOrderper(true))
                 {
                     this.Validate();
+                    temp.WriteBindings(this);
                     oRDERPERBindingSource.EndEdit();
                     tEMPLATEPERBindingSource.EndEdit();
                     this.tableAdapterManager.UpdateAll(this.productionDataSet);

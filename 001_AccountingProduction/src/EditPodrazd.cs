@@ -36,6 +36,7 @@ namespace AccountingProduction
                 if (CheckTitle(true))
                 {
                     this.Validate();
+                    temp.WriteBindings(this);
                     this.pODRAZDBindingSource.EndEdit();
                     this.tableAdapterManager.UpdateAll(this.productionDataSet);
                 }

@@ -40,6 +40,7 @@ namespace AccountingProduction
                 if (CheckSvtProd(true))
                 {
                     this.Validate();
+                    temp.WriteBindings(this);
                     this.sVOISTVAPRODUCTBindingSource.EndEdit();
                     this.tableAdapterManager.UpdateAll(this.productionDataSet);
                 }

@@ -52,6 +52,7 @@ namespace AccountingProduction
                 if (CheckTask(true))
                 {
                     this.Validate();
+                    temp.WriteBindings(this);
                     tASKSBindingSource.EndEdit();
                     this.tASKSTableAdapter.Update(this.productionDataSet.TASKS);
                 }

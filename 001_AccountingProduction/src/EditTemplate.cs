@@ -58,6 +58,7 @@ namespace AccountingProduction
                 if (CheckTemplate(true))
                 {
                     this.Validate();
+                    temp.WriteBindings(this);
                     tEMPLATEBindingSource.EndEdit();
                     tEMPLATEPRODUCTBindingSource.EndEdit();
                     tEMPLATEWORKBindingSource.EndEdit();

@@ -50,6 +50,7 @@ namespace AccountingProduction
                 if (CheckUser(true))
                 {
                     this.Validate();
+                    temp.WriteBindings(this);
                     this.uSERSBindingSource.EndEdit();
                     this.tableAdapterManager.UpdateAll(this.productionDataSet);
                 }

@@ -241,6 +241,21 @@ namespace AccountingProduction
             }
         }
 
+        // Mono's Validate and EndEdit write no bound control's value into its row: this writes each value that differs.
+        public void WriteBindings(Control control)
+        {
+            foreach (Binding binding in control.DataBindings)
+            {
+                if (binding.BindingManagerBase.Count == 0)
+                    continue;
+                object value = control.GetType().GetProperty(binding.PropertyName).GetValue(control, null);
+                if (Convert.ToString(value) != Convert.ToString(((DataRowView)binding.BindingManagerBase.Current)[binding.BindingMemberInfo.BindingField]))
+                    binding.WriteValue();
+            }
+            foreach (Control child in control.Controls)
+                WriteBindings(child);
+        }
+
         public DateTime GetLastTime(DateTime dt)
         {
             return new DateTime(dt.Year, dt.Month, dt.Day, 23, 59, 59, 0);

@@ -38,6 +38,7 @@ namespace AccountingProduction
         {
             // Validate commits the open cell before EndEdit pushes the rows into the dataset.
             this.Validate();
+            temp.WriteBindings(this);
             rASHODBindingSource.EndEdit();
             rASHODPRODUCTBindingSource.EndEdit();
             rASHODWORKBindingSource.EndEdit();

@@ -94,6 +94,7 @@ namespace AccountingProduction
             try
             {
                 this.Validate();
+                temp.WriteBindings(this);
                 this.iNVENTORYBindingSource.EndEdit();
                 this.iNVENTORYPRODUCTBindingSource.EndEdit();
                 // SetChanges edits rows through the binding source, so EndEdit runs again
@@ -170,6 +171,7 @@ namespace AccountingProduction
                 butAddOrg.Enabled = false;
                 dgInventory.BackgroundColor = Color.AliceBlue;
                 dgInventory.Enabled = true;
+                temp.WriteBindings(this);
                 this.iNVENTORYBindingSource.ResetBindings(true);
                 // Balances are loaded only when the inventory has no lines yet, so existing
                 // quantities are never overwritten.

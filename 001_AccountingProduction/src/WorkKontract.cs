@@ -81,6 +81,7 @@ namespace AccountingProduction
                 CheckChanges();
                 GetAllSumma();
                 this.Validate();
+                temp.WriteBindings(this);
                 kONTRACTBindingSource.EndEdit();
                 kONTRACTPRODUCTBindingSource.EndEdit();
                 // SetChanges writes through DataRowView, so the second pair of EndEdit calls

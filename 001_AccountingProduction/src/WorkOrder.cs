@@ -83,6 +83,7 @@ namespace AccountingProduction
         // database.
         CheckChanges();
         this.Validate();
+        temp.WriteBindings(this);
         oRDERBindingSource.EndEdit();
         rASHODBindingSource.EndEdit();
         rASHODPRODUCTBindingSource.EndEdit();       
@@ -224,6 +225,7 @@ namespace AccountingProduction
           cbxOrg.Enabled = false; butAddOrg.Enabled = false;
           cbxPodrazd.Enabled = false; butAddPodrazd.Enabled = false;
           cbxClient.Enabled = false; butAddClient.Enabled = false;
+          temp.WriteBindings(this);
           oRDERBindingSource.EndEdit();
           // Commits the header and refreshes the bindings so the child line sources follow the
           // committed order row.

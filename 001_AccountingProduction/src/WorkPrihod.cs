@@ -77,6 +77,7 @@ namespace AccountingProduction
                 GetAllSumma();
                 //Проверка на ввод
                 this.Validate();
+                temp.WriteBindings(this);
                 pRIHODBindingSource.EndEdit();
                 pRIHODPRODUCTBindingSource.EndEdit();
 
@@ -344,6 +345,7 @@ namespace AccountingProduction
 
                     // Commits the organization and supplier taken from the contract before lines
                     // are added.
+                    temp.WriteBindings(this);
                     pRIHODBindingSource.EndEdit();
                     
                     // Lines are generated only for an invoice that has none yet. Existing lines

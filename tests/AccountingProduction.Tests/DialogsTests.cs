@@ -38,9 +38,7 @@ namespace AccountingProduction.Tests
 
             Assert.Equal(DialogResult.OK, Ui.Show(() => new EditSvtProd(null), f =>
             {
-                Ui.Pick(f, "cbxProduct", film);
-                Ui.Pick(f, "cbxEdizm", ed);
-                Set(f, "sVOISTVAPRODUCTBindingSource", "PRODUCT_ID", film, "EDIZM_ID", ed, "CEN", 12.5m, "OTHOD", 5m);
+                Ui.Enter(f, "sVOISTVAPRODUCTBindingSource", "PRODUCT_ID", film, "EDIZM_ID", ed, "CEN", 12.5m, "OTHOD", 5m);
                 Ui.Ok(f);
             }));
 
@@ -59,9 +57,7 @@ namespace AccountingProduction.Tests
         {
             Assert.Equal(DialogResult.OK, Ui.Show(() => new EditTemplate(null), f =>
             {
-                Ui.Field<TextBox>(f, "tITLETextBox").Text = "Вывеска";
-                Ui.Pick(f, "pODRAZD_IDComboBox", pod);
-                Set(f, "tEMPLATEBindingSource", "TITLE", "Вывеска", "PODRAZD_ID", pod, "WIDTH", 1000, "HEIGHT", 500, "NUM", "A1", "TEHKARTA", "Резать");
+                Ui.Enter(f, "tEMPLATEBindingSource", "TITLE", "Вывеска", "PODRAZD_ID", pod, "WIDTH", 1000, "HEIGHT", 500, "NUM", "A1", "TEHKARTA", "Резать");
                 ProductionDataSet ds = Ui.Field<ProductionDataSet>(f, "productionDataSet");
                 object key = ((DataRowView)Ui.Field<BindingSource>(f, "tEMPLATEBindingSource").Current)["TEMPLATE_ID"];
                 Line(f, "tEMPLATEPRODUCTBindingSource", ds.TEMPLATEPRODUCT, null, key, svt, 10m);
@@ -90,10 +86,7 @@ namespace AccountingProduction.Tests
 
             Assert.Equal(DialogResult.OK, Ui.Show(() => new EditOrderper(null), f =>
             {
-                Ui.Field<TextBox>(f, "tITLETextBox").Text = "Набор";
-                Ui.Pick(f, "oRG_IDComboBox", org);
-                Ui.Pick(f, "pODRAZD_IDComboBox", pod);
-                Set(f, "oRDERPERBindingSource", "TITLE", "Набор", "ORG_ID", org, "PODRAZD_ID", pod);
+                Ui.Enter(f, "oRDERPERBindingSource", "TITLE", "Набор", "ORG_ID", org, "PODRAZD_ID", pod);
                 Ui.Field<Button>(f, "butAddTemplate").PerformClick();
                 Ui.Ok(f);
             }, f =>
@@ -128,7 +121,7 @@ namespace AccountingProduction.Tests
             {
                 Ui.Field<TextBox>(f, "cOMMENTTextBox").Text = "Позвонить заказчику";
                 Ui.Field<CheckBox>(f, "iS_MAILCheckBox").Checked = true;
-                Set(f, "tASKSBindingSource", "COMMENT", "Позвонить заказчику", "IS_MAIL", true, "ALARM", 15);
+                Ui.Enter(f, "tASKSBindingSource", "COMMENT", "Позвонить заказчику", "IS_MAIL", true, "ALARM", 15);
                 Ui.Ok(f);
             }));
 
@@ -199,13 +192,6 @@ namespace AccountingProduction.Tests
                 shown[i] = (DataTable)f.Controls.OfType<TabControl>().Single().TabPages[0].Controls.OfType<DataGridView>().Single().DataSource;
                 f.DialogResult = DialogResult.OK;
             };
-        }
-
-        static void Set(Form f, string source, params object[] pairs)
-        {
-            DataRowView row = (DataRowView)Ui.Field<BindingSource>(f, source).Current;
-            for (int i = 0; i < pairs.Length; i += 2)
-                row[(string)pairs[i]] = pairs[i + 1];
         }
 
         /// <summary>A line of a card's grid, made current as the grid's edited row is.</summary>

@@ -15,7 +15,7 @@ namespace AccountingProduction.Tests
     /// supplier, a type, film (m², by area, 10% waste), paint (pieces, constant), tape (m, by perimeter, 5% waste),
     /// printing at 5, the template «Макет А» 1000×500 with its norms and printing, an order of 2 March with an item
     /// (film 0.5 and paint 2, twice), a receipt of 2 March and one of February of 10 m² of film at 8.
-    /// Under Mono bound controls don't push their values, so a pick also sets the bound row; and a binding source
+    /// Under Mono a binding source
     /// tells of its current row (and its relation-bound lists follow) only when it moves, not when its first row
     /// comes, so each dialog opens in a month that has a document before the one it shows (and, for the grids that let
     /// the user add rows, one without lines).
@@ -60,7 +60,7 @@ namespace AccountingProduction.Tests
             Assert.Equal(DialogResult.OK, Ui.Show(() => new WorkOrder(Beg, End, Today, null, user), f =>
             {
                 Header(f);
-                Set(f, "oRDERBindingSource", "COMMENT", "Срочно");
+                Ui.Enter(f, "oRDERBindingSource", "COMMENT", "Срочно");
                 Ui.Field<Button>(f, "butAddWork").PerformClick();
                 Ui.Ok(f);
             }, f =>
@@ -122,8 +122,7 @@ namespace AccountingProduction.Tests
                 Ui.Ok(f);
             }, f =>
             {
-                // «Редактор изделий»: new sizes and waste; printing added; paint 2 → 4 rescales every material; tape added.
-                Set(f, "rASHODBindingSource", "WIDTH", 2000, "COUNT", 3, "NUM", "A2", "OTHOD", 5);
+                // «Редактор изделий»: printing added; paint 2 → 4 rescales every material; tape added; new sizes and waste.
                 Line(f, "rASHODWORKBindingSource", "WORK_ID", print, "KOL", 3m);
                 Ui.Click(f, "dgWork_CellValidated", new DataGridViewCellEventArgs(Ui.Field<DataGridViewColumn>(f, "kOLDataGridViewNumericBoxColumn").Index, 1));
                 BindingSource materials = Ui.Field<BindingSource>(f, "rASHODPRODUCTBindingSource");
@@ -132,6 +131,7 @@ namespace AccountingProduction.Tests
                 Ui.Click(f, "dgRashodproduct_CellValidating", Validating(kol, materials.Position, "4"));
                 Line(f, "rASHODPRODUCTBindingSource", "SVOISTVAPRODUCT_ID", tape, "KOL", 2m);
                 Ui.Click(f, "dgRashodproduct_CellValidated", new DataGridViewCellEventArgs(kol, materials.Position));
+                Ui.Enter(f, "rASHODBindingSource", "WIDTH", 2000, "COUNT", 3, "NUM", "A2", "OTHOD", 5);
                 Ui.Ok(f);
             }, Ui.Answer(DialogResult.Yes)));
 
@@ -238,9 +238,7 @@ namespace AccountingProduction.Tests
 
             Assert.Equal(DialogResult.OK, Ui.Show(() => new WorkPrihod(Beg, End, Today, null, user), f =>
             {
-                Set(f, "pRIHODBindingSource", "ORG_ID", org, "POSTAVSHIK_ID", post, "NUMNAKL", "N1");
-                Ui.Pick(f, "cbxOrg", org);
-                Ui.Pick(f, "cbxPostavshik", post);
+                Ui.Enter(f, "pRIHODBindingSource", "ORG_ID", org, "POSTAVSHIK_ID", post, "NUMNAKL", "N1");
                 Ui.Click(f, "SelectChange");
                 // A line left without a material is dropped; film comes at the card's price, paint by its sum.
                 Receive(f, "KOL", 1m);
@@ -251,7 +249,7 @@ namespace AccountingProduction.Tests
             }));
 
             Assert.Equal(114m, total);
-            int prihod = Convert.ToInt32(Is(Db.One("SELECT PRIHOD_ID, DT, ORG_ID, POSTAVSHIK_ID, NUMNAKL, USER_ID FROM PRIHOD WHERE NUMNAKL = 'N1'"), null, Today, org, post, "N1", user)[0]);
+            int prihod = Convert.ToInt32(Is(Db.One("SELECT PRIHOD_ID, DT, ORG_ID, POSTAVSHIK_ID, NUMNAKL, USER_ID, SUMMA FROM PRIHOD WHERE NUMNAKL = 'N1'"), null, Today, org, post, "N1", user, 114)[0]);
             DataTable lines = Db.Query("SELECT SVOISTVAPRODUCT_ID, KOL, CEN, SUMMA FROM PRIHODPRODUCT WHERE PRIHOD_ID = @p0 ORDER BY SVOISTVAPRODUCT_ID", prihod);
             Assert.Equal(2, lines.Rows.Count);
             Is(lines.Rows[0], film, 10, 10, 100);
@@ -274,8 +272,7 @@ namespace AccountingProduction.Tests
             Assert.Equal(DialogResult.OK, Ui.Show(() => new WorkPrihod(Beg, End, Today, null, user), f =>
             {
                 Ui.Field<CheckBox>(f, "chkKontract").Checked = true;
-                Set(f, "pRIHODBindingSource", "KONTRACT_ID", k, "NUMNAKL", "N3");
-                Ui.Pick(f, "KONTRACTComboBox", k);
+                Ui.Enter(f, "pRIHODBindingSource", "NUMNAKL", "N3", "KONTRACT_ID", k);
                 shown = new[] { Ui.Field<ComboBox>(f, "cbxOrg").SelectedValue, Ui.Field<ComboBox>(f, "cbxPostavshik").SelectedValue };
                 BindingSource lines = Ui.Field<BindingSource>(f, "pRIHODPRODUCTBindingSource");
                 due = Listed(lines);
@@ -290,7 +287,7 @@ namespace AccountingProduction.Tests
             Assert.Equal(2, due.Rows.Count);
             Is(due.Select("SVOISTVAPRODUCT_ID = " + film).Single(), null, null, null, 15, 9, 135);
             Is(due.Select("SVOISTVAPRODUCT_ID = " + paint).Single(), null, null, null, 10, 3, 30);
-            int prihod = Convert.ToInt32(Db.One("SELECT PRIHOD_ID FROM PRIHOD WHERE NUMNAKL = 'N3' AND KONTRACT_ID = @p0", k)[0]);
+            int prihod = Convert.ToInt32(Db.One("SELECT PRIHOD_ID FROM PRIHOD WHERE NUMNAKL = 'N3' AND KONTRACT_ID = @p0 AND ORG_ID = @p1 AND POSTAVSHIK_ID = @p2", k, org, post)[0]);
             DataTable received = Db.Query("SELECT SVOISTVAPRODUCT_ID, KOL, CEN, SUMMA FROM PRIHODPRODUCT WHERE PRIHOD_ID = @p0 ORDER BY SVOISTVAPRODUCT_ID", prihod);
             Is(received.Rows[0], film, 12, 9, 108);
             Is(received.Rows[1], paint, 10, 3, 30);
@@ -307,9 +304,7 @@ namespace AccountingProduction.Tests
 
             Assert.Equal(DialogResult.OK, Ui.Show(() => new WorkKontract(Beg, End, Today, null, user), f =>
             {
-                Set(f, "kONTRACTBindingSource", "ORG_ID", org, "POSTAVSHIK_ID", post, "NUMKONTR", "К-2");
-                Ui.Pick(f, "cbxOrg", org);
-                Ui.Pick(f, "cbxPostavshik", post);
+                Ui.Enter(f, "kONTRACTBindingSource", "ORG_ID", org, "POSTAVSHIK_ID", post, "NUMKONTR", "К-2");
                 Ui.Click(f, "SelectChange");
                 open = Ui.Field<DataGridView>(f, "dgKontract").Enabled;
                 int kol = Ui.Field<DataGridViewColumn>(f, "kOLDataGridViewTextBoxColumn").Index;
@@ -323,7 +318,7 @@ namespace AccountingProduction.Tests
 
             Assert.True(open);
             Assert.Equal(235m, total);
-            int k = Convert.ToInt32(Is(Db.One("SELECT KONTRACT_ID, DT, ORG_ID, POSTAVSHIK_ID, USER_ID FROM KONTRACT WHERE NUMKONTR = 'К-2'"), null, Today, org, post, user)[0]);
+            int k = Convert.ToInt32(Is(Db.One("SELECT KONTRACT_ID, DT, ORG_ID, POSTAVSHIK_ID, USER_ID, SUMMA FROM KONTRACT WHERE NUMKONTR = 'К-2'"), null, Today, org, post, user, 235)[0]);
             DataTable lines = Db.Query("SELECT SVOISTVAPRODUCT_ID, KOL, CEN, SUMMA FROM KONTRACTPRODUCT WHERE KONTRACT_ID = @p0 ORDER BY SVOISTVAPRODUCT_ID", k);
             Is(lines.Rows[0], film, 20, 10, 200);
             Is(lines.Rows[1], paint, 10, 3.5, 35);
@@ -352,8 +347,7 @@ namespace AccountingProduction.Tests
 
             Assert.Equal(DialogResult.OK, Ui.Show(() => new WorkInventory(Beg, End, Today, null, user), f =>
             {
-                Set(f, "iNVENTORYBindingSource", "ORG_ID", org, "NUMINV", "И-2");
-                Ui.Pick(f, "cbxOrg", org);
+                Ui.Enter(f, "iNVENTORYBindingSource", "NUMINV", "И-2", "ORG_ID", org);
                 BindingSource lines = Ui.Field<BindingSource>(f, "iNVENTORYPRODUCTBindingSource");
                 balance = Listed(lines);
                 // 12 m² of film are found.
@@ -389,8 +383,7 @@ namespace AccountingProduction.Tests
                 // «Сохранить» on the empty card is refused; then the name is typed.
                 Ui.Ok(f);
                 refused = f.Visible;
-                Ui.Field<TextBox>(f, "tITLETextBox").Text = "Гамма";
-                Set(f, "oRGBindingSource", "TITLE", "Гамма", "PHONE", "333-33-33");
+                Ui.Enter(f, "oRGBindingSource", "TITLE", "Гамма", "PHONE", "333-33-33");
                 Ui.Ok(f);
             }, Ui.Answer(DialogResult.OK));
 
@@ -497,20 +490,14 @@ namespace AccountingProduction.Tests
         /// <summary>A reference card filled in (its name typed) and saved.</summary>
         static void Card(Form f, string source, params object[] pairs)
         {
-            Ui.Field<TextBox>(f, "tITLETextBox").Text = (string)pairs[1];
-            if (f is EditEdizm)
-                Ui.Pick(f, "cbxFormula", 3);
-            Set(f, source, pairs);
+            Ui.Enter(f, source, pairs);
             Ui.Ok(f);
         }
 
         /// <summary>The order's organisation, customer and department chosen, which opens its items.</summary>
         void Header(Form f)
         {
-            Set(f, "oRDERBindingSource", "ORG_ID", org, "CLIENT_ID", client, "PODRAZD_ID", pod);
-            Ui.Pick(f, "cbxOrg", org);
-            Ui.Pick(f, "cbxClient", client);
-            Ui.Pick(f, "cbxPodrazd", pod);
+            Ui.Enter(f, "oRDERBindingSource", "ORG_ID", org, "CLIENT_ID", client, "PODRAZD_ID", pod);
             Ui.Click(f, "SelectChange");
         }
 
@@ -541,7 +528,7 @@ namespace AccountingProduction.Tests
         static void Line(Form f, string source, params object[] pairs)
         {
             BindingSource lines = Ui.Field<BindingSource>(f, source);
-            DataGridView grid = Controls(f).OfType<DataGridView>().SingleOrDefault(g => g.DataSource == lines);
+            DataGridView grid = Ui.Controls(f).OfType<DataGridView>().SingleOrDefault(g => g.DataSource == lines);
             if (grid != null)
                 grid.DataSource = null;
             DataRowView row = (DataRowView)lines.AddNew();
@@ -550,11 +537,6 @@ namespace AccountingProduction.Tests
             lines.EndEdit();
             if (grid != null)
                 grid.DataSource = lines;
-        }
-
-        static IEnumerable<Control> Controls(Control parent)
-        {
-            return parent.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(Controls(c)));
         }
 
         static void Fill(DataRowView row, object[] pairs)

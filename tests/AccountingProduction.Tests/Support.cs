@@ -173,6 +173,25 @@ namespace AccountingProduction.Tests
             catch (TargetInvocationException ex) { throw ex.InnerException; }
         }
 
+        /// <summary>Values typed or picked, one after another, into the controls bound to the fields of a form's binding source.</summary>
+        public static void Enter(Form f, string source, params object[] pairs)
+        {
+            BindingSource rows = Field<BindingSource>(f, source);
+            for (int i = 0; i < pairs.Length; i += 2)
+            {
+                Binding binding = Controls(f).SelectMany(c => c.DataBindings.Cast<Binding>()).First(b => b.DataSource == rows && b.BindingMemberInfo.BindingField == (string)pairs[i]);
+                // Focused first, as a user clicks into it, so the value typed before is left.
+                ((Control)binding.Control).Focus();
+                PropertyInfo property = binding.Control.GetType().GetProperty(binding.PropertyName);
+                property.SetValue(binding.Control, property.PropertyType == typeof(object) ? pairs[i + 1] : Convert.ChangeType(pairs[i + 1], property.PropertyType), null);
+            }
+        }
+
+        public static IEnumerable<Control> Controls(Control parent)
+        {
+            return parent.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(Controls(c)));
+        }
+
         /// <summary>A private field of a form (its controls and components).</summary>
         public static T Field<T>(object form, string name)
         {
