@@ -201,6 +201,7 @@ namespace AccountingProduction
             }
             catch
             {
+                productionDataSet.RejectChanges();
                 MessageBox.Show("Нельзя удалить пользователя который используется в программе!", "Внимание!");
             }   
         }

@@ -340,7 +340,8 @@ namespace AccountingProduction
         /// </summary>
         private void WorkPanel_FormClosing(object sender, FormClosingEventArgs e)
         {
-            switch (DialogResult)
+            // Mono's close box leaves a dialog's DialogResult None; .NET Framework's gives Cancel.
+            switch (DialogResult == DialogResult.None && e.CloseReason == CloseReason.UserClosing ? DialogResult.Cancel : DialogResult)
             {
                 case DialogResult.OK:
                     if (MessageBox.Show("Сменить пользователя?", "Внимание!", MessageBoxButtons.OKCancel) == DialogResult.OK)
@@ -373,14 +374,12 @@ namespace AccountingProduction
             // Closing with Retry tells the FormClosing handler, and whoever shows this form, that
             // an update was asked for.
             DialogResult = DialogResult.Retry;
-            Close();
         }
 
         private void сменитьПользователяToolStripMenuItem_Click(object sender, EventArgs e)
         {
             // Closing with OK means the user asked to change user.
             DialogResult = DialogResult.OK;
-            Close();
         }
         private void DisposeDataGrids()
         {

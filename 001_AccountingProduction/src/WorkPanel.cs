@@ -282,8 +282,10 @@ namespace AccountingProduction
                 iNVENTORYTableAdapter.FillByDate(productionDataSet.INVENTORY, BeginDatePicker.Value, dtEnd.Value);
                 oRDERTableAdapter.FillByDate(productionDataSet.ORDER, BeginDatePicker.Value, dtEnd.Value);
 
-                // Applies the filters and builds the first grid once all tables are filled.
+                // Clears the filters once all tables are filled; the search boxes are already
+                // empty, so no TextChanged builds the first grid: it is built here.
                 butRefresh_Click(sender, e);
+                tabGeneral_SelectedIndexChanged(sender, e);
                 // Runs last so the first task is read from the already filled TASKS table.
                 temp.GetFirstTask(tASKSBindingSource, txtInfo, dtInfoBeg);
             }

@@ -133,29 +133,49 @@ namespace AccountingProduction.Tests
         }
 
         [Fact]
-        public void DeleteUsedUserIsRefused()
+        public void DeleteUsedUserIsRefusedThenAnUnusedOneIsDeleted()
         {
             Db.Exec("INSERT INTO [ORDER] (DT, USER_ID) VALUES (@p0, @p1)", DateTime.Today, user);
+            Db.Insert("INSERT INTO USERS (TITLE, [LOGIN], [PASSWORD]) VALUES ('Петров', 'petrov', '456')");
+            List<string> listed = null;
 
-            Ui.Run(() => Click("butDelete_Click"), Behind(Password("123"), Ui.Answer(DialogResult.OK), Ui.Answer(DialogResult.OK)));
+            Ui.Run(() => Click("butDelete_Click", f =>
+            {
+                DataGridView grid = Ui.Field<DataGridView>(f, "dgUsers");
+                listed = grid.Rows.Cast<DataGridViewRow>().Select(r => (string)r.Cells[1].Value).ToList();
+                grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().Single(r => "Петров".Equals(r.Cells[1].Value)).Cells[1];
+                Ui.Click(f, "butDelete_Click");
+            }), Behind(Password("123"), Ui.Answer(DialogResult.OK), Ui.Answer(DialogResult.OK), Password("456"), Ui.Answer(DialogResult.OK)));
 
-            Assert.Equal("Нельзя удалить пользователя который используется в программе!", Ui.Messages.Last());
+            Assert.Equal(new[] { "Вы действительно хотите удалить запись?", "Нельзя удалить пользователя который используется в программе!",
+                "Вы действительно хотите удалить запись?" }, Ui.Messages);
+            Assert.Contains("Иванов", listed);
+            Assert.Equal(user, Convert.ToInt32(Db.Scalar("SELECT USER_ID FROM USERS")));
             Assert.Equal(1, Convert.ToInt32(Db.Scalar("SELECT COUNT(*) FROM USERS")));
         }
 
         [Fact]
         public void LogInOpensWorkPanelAndOkShowsFormStartAgain()
         {
+            int order = Db.Insert("INSERT INTO [ORDER] (DT, USER_ID) VALUES (@p0, @p1)", DateTime.Today, user);
             bool visible = false;
             string opened = null;
             int current = 0;
+            object listed = null;
 
             Ui.Run(() => Click("butSelect_Click", f => visible = f.Visible), Behind(Password("123"),
-                Later(f => { opened = f.Name; current = Properties.Settings.Default.user; f.DialogResult = DialogResult.OK; }),
+                Later(f =>
+                {
+                    opened = f.Name;
+                    current = Properties.Settings.Default.user;
+                    listed = Ui.Field<DataGridView>(f, "dgWork").Rows.Cast<DataGridViewRow>().Single().Cells["ORDER_ID"].Value;
+                    f.DialogResult = DialogResult.OK;
+                }),
                 Ui.Answer(DialogResult.OK)));
 
             Assert.Equal("WorkPanel", opened);
             Assert.Equal(user, current);
+            Assert.Equal(order, Convert.ToInt32(listed));
             Assert.Equal("Сменить пользователя?", Ui.Messages.Single());
             Assert.True(visible);
         }

@@ -235,16 +235,23 @@ namespace AccountingProduction.Tests
             Db.Fresh();
             WorkPanel wp = null;
             DialogResult result = DialogResult.None;
-            // The menu item, or else the close box, which closes a dialog with Cancel (set here: Mono's Close() leaves None).
-            Action<Form> close = f => { if (menu != "") Ui.Click(f, menu); else f.DialogResult = DialogResult.Cancel; };
+            bool open = false;
+            // The menu item, or else the close box (its WM_CLOSE is Close()'s); the first question is cancelled.
+            Action<Form> close = f => { if (menu != "") Ui.Click(f, menu); else f.Close(); };
             Ui.Run(() =>
             {
                 Properties.Settings.Default.user = User();
                 wp = new WorkPanel();
                 result = wp.ShowDialog();
-            }, f => f.BeginInvoke(new Action(() => close(f))), Ui.Answer(DialogResult.OK));
+            }, f => f.BeginInvoke(new Action(() =>
+            {
+                close(f);
+                open = f.Visible && !Ui.Field<DataGridView>(f, "dgWork").IsDisposed;
+                close(f);
+            })), Ui.Answer(DialogResult.Cancel), Ui.Answer(DialogResult.OK));
 
-            Assert.Equal(new[] { question }, Ui.Messages);
+            Assert.Equal(new[] { question, question }, Ui.Messages);
+            Assert.True(open);
             Assert.Equal(expected, result);
             Assert.True(Ui.Field<DataGridView>(wp, "dgWork").IsDisposed);
         }
