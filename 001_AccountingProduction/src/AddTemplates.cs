@@ -659,6 +659,7 @@ namespace AccountingProduction
             this.dgProduct.Location = new System.Drawing.Point(3, 18);
             this.dgProduct.MultiSelect = false;
             this.dgProduct.Name = "dgProduct";
+            this.dgProduct.CellFormatting += new System.Windows.Forms.DataGridViewCellFormattingEventHandler(this.temp.ShowLookup);
             this.dgProduct.ReadOnly = true;
             this.dgProduct.RowHeadersVisible = false;
             this.dgProduct.RowTemplate.ErrorText = "Ошибка ввода значения!";

@@ -234,6 +234,7 @@ namespace AccountingProduction
             this.dgTemplateper.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgTemplateper.MultiSelect = false;
             this.dgTemplateper.Name = "dgTemplateper";
+            this.dgTemplateper.CellFormatting += new System.Windows.Forms.DataGridViewCellFormattingEventHandler(this.temp.ShowLookup);
             this.dgTemplateper.RowHeadersVisible = false;
             this.dgTemplateper.RowTemplate.ErrorText = "Ошибка ввода значения!";
             this.dgTemplateper.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;

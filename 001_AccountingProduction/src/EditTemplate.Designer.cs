@@ -287,6 +287,7 @@ namespace AccountingProduction
             this.dgTemplateproduct.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgTemplateproduct.MultiSelect = false;
             this.dgTemplateproduct.Name = "dgTemplateproduct";
+            this.dgTemplateproduct.CellFormatting += new System.Windows.Forms.DataGridViewCellFormattingEventHandler(this.temp.ShowLookup);
             this.dgTemplateproduct.RowHeadersVisible = false;
             this.dgTemplateproduct.RowTemplate.ErrorText = "Ошибка ввода значения!";
             this.dgTemplateproduct.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
@@ -370,6 +371,7 @@ namespace AccountingProduction
             this.dgWork.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgWork.MultiSelect = false;
             this.dgWork.Name = "dgWork";
+            this.dgWork.CellFormatting += new System.Windows.Forms.DataGridViewCellFormattingEventHandler(this.temp.ShowLookup);
             this.dgWork.RowHeadersVisible = false;
             this.dgWork.RowTemplate.ErrorText = "Ошибка ввода значения!";
             this.dgWork.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;

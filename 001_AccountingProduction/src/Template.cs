@@ -256,6 +256,20 @@ namespace AccountingProduction
                 WriteBindings(child);
         }
 
+        // Mono's combo cell shows its raw value: this shows the DisplayMember of the source row whose ValueMember it holds.
+        public void ShowLookup(object sender, DataGridViewCellFormattingEventArgs e)
+        {
+            DataGridViewComboBoxColumn column = ((DataGridView)sender).Columns[e.ColumnIndex] as DataGridViewComboBoxColumn;
+            if (column == null || column.DataSource == null)
+                return;
+            foreach (DataRowView row in (System.Collections.IEnumerable)ListBindingHelper.GetList(column.DataSource, null))
+                if (Equals(row[column.ValueMember], e.Value))
+                {
+                    e.Value = row[column.DisplayMember];
+                    e.FormattingApplied = true;
+                }
+        }
+
         public DateTime GetLastTime(DateTime dt)
         {
             return new DateTime(dt.Year, dt.Month, dt.Day, 23, 59, 59, 0);

@@ -520,6 +520,7 @@ namespace AccountingProduction
             this.dgWork.Location = new System.Drawing.Point(3, 18);
             this.dgWork.MultiSelect = false;
             this.dgWork.Name = "dgWork";
+            this.dgWork.CellFormatting += new System.Windows.Forms.DataGridViewCellFormattingEventHandler(this.temp.ShowLookup);
             this.dgWork.RowHeadersVisible = false;
             this.dgWork.RowTemplate.ErrorText = "Ошибка ввода значения!";
             this.dgWork.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
@@ -586,6 +587,7 @@ namespace AccountingProduction
             this.dgRashodproduct.Location = new System.Drawing.Point(3, 18);
             this.dgRashodproduct.MultiSelect = false;
             this.dgRashodproduct.Name = "dgRashodproduct";
+            this.dgRashodproduct.CellFormatting += new System.Windows.Forms.DataGridViewCellFormattingEventHandler(this.temp.ShowLookup);
             this.dgRashodproduct.RowHeadersVisible = false;
             this.dgRashodproduct.RowTemplate.ErrorText = "Ошибка ввода значения!";
             this.dgRashodproduct.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;

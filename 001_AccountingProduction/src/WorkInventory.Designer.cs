@@ -312,6 +312,7 @@ namespace AccountingProduction
             this.dgInventory.Location = new System.Drawing.Point(0, 0);
             this.dgInventory.MultiSelect = false;
             this.dgInventory.Name = "dgInventory";
+            this.dgInventory.CellFormatting += new System.Windows.Forms.DataGridViewCellFormattingEventHandler(this.temp.ShowLookup);
             this.dgInventory.RowHeadersVisible = false;
             this.dgInventory.RowTemplate.ErrorText = "Ошибка ввода значения!";
             this.dgInventory.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;

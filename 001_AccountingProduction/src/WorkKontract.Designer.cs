@@ -430,6 +430,7 @@ namespace AccountingProduction
             this.dgKontract.Location = new System.Drawing.Point(0, 0);
             this.dgKontract.MultiSelect = false;
             this.dgKontract.Name = "dgKontract";
+            this.dgKontract.CellFormatting += new System.Windows.Forms.DataGridViewCellFormattingEventHandler(this.temp.ShowLookup);
             this.dgKontract.RowHeadersVisible = false;
             this.dgKontract.RowTemplate.ErrorText = "Ошибка ввода значения!";
             this.dgKontract.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;

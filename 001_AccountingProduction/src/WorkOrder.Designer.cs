@@ -788,6 +788,7 @@ namespace AccountingProduction
       this.dgBlud.Location = new System.Drawing.Point(0, 0);
       this.dgBlud.MultiSelect = false;
       this.dgBlud.Name = "dgBlud";
+      this.dgBlud.CellFormatting += new System.Windows.Forms.DataGridViewCellFormattingEventHandler(this.temp.ShowLookup);
       this.dgBlud.ReadOnly = true;
       this.dgBlud.RowHeadersVisible = false;
       this.dgBlud.RowTemplate.ErrorText = "Ошибка ввода значения!";

@@ -402,6 +402,7 @@ namespace AccountingProduction
             this.dgWork.Location = new System.Drawing.Point(150, 50);
             this.dgWork.MultiSelect = false;
             this.dgWork.Name = "dgWork";
+            this.dgWork.CellFormatting += new System.Windows.Forms.DataGridViewCellFormattingEventHandler(this.temp.ShowLookup);
             this.dgWork.ReadOnly = true;
             this.dgWork.RowHeadersVisible = false;
             this.dgWork.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
@@ -829,6 +830,7 @@ namespace AccountingProduction
             this.dgSvt.Location = new System.Drawing.Point(150, 50);
             this.dgSvt.MultiSelect = false;
             this.dgSvt.Name = "dgSvt";
+            this.dgSvt.CellFormatting += new System.Windows.Forms.DataGridViewCellFormattingEventHandler(this.temp.ShowLookup);
             this.dgSvt.ReadOnly = true;
             this.dgSvt.RowHeadersVisible = false;
             this.dgSvt.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;

@@ -459,6 +459,7 @@ namespace AccountingProduction
             this.dgPrihod.Location = new System.Drawing.Point(0, 0);
             this.dgPrihod.MultiSelect = false;
             this.dgPrihod.Name = "dgPrihod";
+            this.dgPrihod.CellFormatting += new System.Windows.Forms.DataGridViewCellFormattingEventHandler(this.temp.ShowLookup);
             this.dgPrihod.RowHeadersVisible = false;
             this.dgPrihod.RowTemplate.ErrorText = "Ошибка ввода значения!";
             this.dgPrihod.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;

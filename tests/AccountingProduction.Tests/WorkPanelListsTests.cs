@@ -77,6 +77,8 @@ namespace AccountingProduction.Tests
                 Assert.Equal("Дата заказа,Организация,Заказчик,Подразделение,Дата выполнения,Стоимость,Редактор,Дата изменения,Комментарий",
                     string.Join(",", F<DataGridView>("dgWork").Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).Select(c => c.HeaderText)));
                 Assert.Equal(new[] { O2, O1 }, Ids("oRDERBindingSource"));
+                // The look-up columns show names.
+                Assert.Equal(new object[] { "Бета", "Петров", "Цех 2" }, new[] { "ORG_ID", "CLIENT_ID", "PODRAZD_ID" }.Select(c => F<DataGridView>("dgWork").Rows[0].Cells[c].FormattedValue));
                 Combo("OrganizationBox", Alfa);
                 Assert.Equal(new[] { O1 }, Ids("oRDERBindingSource"));
                 Combo("cbxClient", Petrov);
