@@ -327,10 +327,13 @@ namespace AccountingProduction
                     if (tEMPLATESIZESBindingSource.Count == 0)
                     {
                         DataRowView templateRow = (DataRowView)tEMPLATEBindingSource.Current;
+                        // Mono's grid takes a first row added to its list for its own new row, and adds more.
+                        dgSize.AllowUserToAddRows = false;
                         DataRowView templateSizeRow = (DataRowView)tEMPLATESIZESBindingSource.AddNew();
                         templateSizeRow["WIDTH"] = templateRow["WIDTH"];
                         templateSizeRow["HEIGHT"] = templateRow["HEIGHT"];
                         tEMPLATESIZESBindingSource.EndEdit();
+                        dgSize.AllowUserToAddRows = true;
                     }
                 }
             }

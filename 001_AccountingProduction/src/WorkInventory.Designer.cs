@@ -298,7 +298,6 @@ namespace AccountingProduction
             this.kOLDataGridViewTextBoxColumn,
             this.cENDataGridViewTextBoxColumn,
             this.sUMMADataGridViewTextBoxColumn});
-            this.dgInventory.DataSource = this.iNVENTORYPRODUCTBindingSource;
             dataGridViewCellStyle8.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
             dataGridViewCellStyle8.BackColor = System.Drawing.Color.Azure;
             dataGridViewCellStyle8.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(204)));

@@ -49,6 +49,8 @@ namespace AccountingProduction
                     this.productionDataSet.INVENTORY.AddINVENTORYRow(this.productionDataSet.INVENTORY.NewINVENTORYRow());
                     this.iNVENTORYBindingSource.MoveLast();
                 }
+                // Mono's grid maps its columns to the list it meets first, and takes a first line that comes later for its own new line.
+                dgInventory.DataSource = iNVENTORYPRODUCTBindingSource;
             }
             catch(Exception ex)
             {

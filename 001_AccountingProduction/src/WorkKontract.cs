@@ -61,6 +61,8 @@ namespace AccountingProduction
                     productionDataSet.KONTRACT.AddKONTRACTRow(productionDataSet.KONTRACT.NewKONTRACTRow());
                     kONTRACTBindingSource.MoveLast();
                 }
+                // Mono's grid maps its columns to the list it meets first, and takes a first line that comes later for its own new line.
+                dgKontract.DataSource = kONTRACTPRODUCTBindingSource;
             }
             catch (Exception r)
             {

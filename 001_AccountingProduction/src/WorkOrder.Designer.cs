@@ -775,7 +775,6 @@ namespace AccountingProduction
             this.nUMDataGridViewTextBoxColumn,
             this.nOMERDataGridViewTextBoxColumn,
             this.oTHODDataGridViewTextBoxColumn});
-      this.dgBlud.DataSource = this.rASHODBindingSource;
       dataGridViewCellStyle2.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
       dataGridViewCellStyle2.BackColor = System.Drawing.Color.Azure;
       dataGridViewCellStyle2.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(204)));

@@ -61,6 +61,10 @@ namespace AccountingProduction
         // Mono binds these two to the RASHOD list itself until their member is set again.
         rASHODPRODUCTBindingSource.DataMember = "FK_RASHODPRODUCT_RASHOD";
         rASHODWORKBindingSource.DataMember = "FK_RASHODWORK_RASHOD";
+        // Mono drops the sort with each new list of lines.
+        rASHODBindingSource.Sort = "TYPE_ID, NOMER";
+        // Mono's grid maps its columns to the list it meets first, and takes a first line that comes later for its own new line.
+        dgBlud.DataSource = rASHODBindingSource;
         // The bound combo would otherwise preselect the first ready-made set.
         this.cbxOrderper.SelectedIndex = -1;
       }

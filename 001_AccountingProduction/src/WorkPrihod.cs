@@ -59,6 +59,8 @@ namespace AccountingProduction
                             productionDataSet.PRIHOD.NewPRIHODRow());
                     pRIHODBindingSource.MoveLast();
                 }
+                // Mono's grid maps its columns to the list it meets first, and takes a first line that comes later for its own new line.
+                dgPrihod.DataSource = pRIHODPRODUCTBindingSource;
             }
             catch (Exception ex)
             {

@@ -99,8 +99,6 @@ namespace AccountingProduction.Tests
             }, f =>
             {
                 // AddTemplates: the type, then the template ticked; beginning the tick gives it a size of its own.
-                // Under Mono the sizes grid commits its empty new row whenever its list moves, so that row is off.
-                Ui.Field<DataGridView>(f, "dgSize").AllowUserToAddRows = false;
                 Ui.Pick(f, "cbxType", typ);
                 BindingSource templates = Ui.Field<BindingSource>(f, "tEMPLATEBindingSource");
                 templates.Position = templates.Find("TEMPLATE_ID", t);

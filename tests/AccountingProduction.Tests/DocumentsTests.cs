@@ -164,10 +164,15 @@ namespace AccountingProduction.Tests
         public void ItemsAreMovedUpAndDown()
         {
             int order = Order();
-            int a = Item(order, 1, 0), b = Item(order, 2, 0), c = Item(order, 3, 0), d = Item(order, 4, 0);
+            // Stored last to first, so the grid shows them first to last only by its sort.
+            int d = Item(order, 4, 0), c = Item(order, 3, 0), b = Item(order, 2, 0), a = Item(order, 1, 0);
+            object[][] shown = new object[2][];
 
             Assert.Equal(DialogResult.OK, Ui.Show(() => new WorkOrder(Beg, End, Today, order, user), f =>
             {
+                DataGridView grid = Ui.Field<DataGridView>(f, "dgBlud");
+                Func<string, object[]> column = name => grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[Ui.Field<DataGridViewColumn>(f, name).Index].Value).ToArray();
+                shown[0] = column("wIDTHDataGridViewTextBoxColumn");
                 // The first line can't go up; then B goes up, C goes down.
                 Select(f, a);
                 Ui.Field<Button>(f, "butUp").PerformClick();
@@ -175,8 +180,12 @@ namespace AccountingProduction.Tests
                 Ui.Field<Button>(f, "butUp").PerformClick();
                 Select(f, c);
                 Ui.Field<Button>(f, "butDown").PerformClick();
+                shown[1] = grid.Rows.Cast<DataGridViewRow>().Select(r => ((DataRowView)r.DataBoundItem)["RASHOD_ID"]).ToArray();
                 Ui.Ok(f);
             }));
+
+            Assert.Equal(new object[] { 1000, 1000, 1000, 1000 }, shown[0].Select(Convert.ToInt32).Cast<object>().ToArray());
+            Assert.Equal(new object[] { b, a, d, c }, shown[1].Select(Convert.ToInt32).Cast<object>().ToArray());
 
             Assert.Equal(new object[] { b, a, d, c }, Db.Query("SELECT RASHOD_ID FROM RASHOD WHERE ORDER_ID = @p0 ORDER BY NOMER", order).Rows.Cast<DataRow>().Select(r => r[0]).ToArray());
         }
@@ -234,6 +243,8 @@ namespace AccountingProduction.Tests
         [Fact]
         public void AReceiptIsRecordedAndRepricesItsMaterials()
         {
+            // The month's first receipt has a line.
+            Db.Exec("INSERT INTO PRIHODPRODUCT (PRIHOD_ID, SVOISTVAPRODUCT_ID, KOL, CEN, SUMMA) SELECT PRIHOD_ID, @p0, 0, 0, 0 FROM PRIHOD WHERE NUMNAKL = 'N0'", tape);
             decimal total = 0;
 
             Assert.Equal(DialogResult.OK, Ui.Show(() => new WorkPrihod(Beg, End, Today, null, user), f =>
@@ -250,6 +261,7 @@ namespace AccountingProduction.Tests
                 Ui.Ok(f);
             }));
 
+            Assert.Empty(Ui.Messages);
             Assert.Equal(114m, total);
             int prihod = Convert.ToInt32(Is(Db.One("SELECT PRIHOD_ID, DT, ORG_ID, POSTAVSHIK_ID, NUMNAKL, USER_ID FROM PRIHOD WHERE NUMNAKL = 'N1'"), null, Today, org, post, "N1", user)[0]);
             DataTable lines = Db.Query("SELECT SVOISTVAPRODUCT_ID, KOL, CEN, SUMMA FROM PRIHODPRODUCT WHERE PRIHOD_ID = @p0 ORDER BY SVOISTVAPRODUCT_ID", prihod);
