@@ -116,8 +116,12 @@ namespace AccountingProduction.Tests
             int order = Order();
             int line = Item(order, 1, 0);
 
+            object[] shown = null;
+
             Assert.Equal(DialogResult.OK, Ui.Show(() => new WorkOrder(Beg, End, Today, order, user), f =>
             {
+                DataGridViewRow row = Ui.Field<DataGridView>(f, "dgBlud").Rows[0];
+                shown = new[] { row.Cells["tYPEIDDataGridViewComboBoxColumn"].FormattedValue, row.Cells["tEMPLATEIDDataGridViewComboBoxColumn"].FormattedValue };
                 Ui.Field<Button>(f, "butEditWork").PerformClick();
                 Ui.Ok(f);
             }, f =>
@@ -135,6 +139,7 @@ namespace AccountingProduction.Tests
                 Ui.Ok(f);
             }, Ui.Answer(DialogResult.Yes)));
 
+            Assert.Equal(new object[] { "Баннер", "Макет А" }, shown);
             Assert.Equal(new[] { "Пересчитывать все материалы в макете?" }, Ui.Messages);
             Is(Db.One("SELECT WIDTH, HEIGHT, [COUNT], NUM, OTHOD FROM RASHOD WHERE RASHOD_ID = @p0", line), 2000, 500, 3, "A2", 5);
             Materials(line, film, 1, 1, paint, 4, 4, tape, 2, 2.1);
