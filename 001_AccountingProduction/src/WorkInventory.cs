@@ -48,6 +48,10 @@ namespace AccountingProduction
                     // current, and CurrentChanged then fills in its date, editor and change time.
                     this.productionDataSet.INVENTORY.AddINVENTORYRow(this.productionDataSet.INVENTORY.NewINVENTORYRow());
                     this.iNVENTORYBindingSource.MoveLast();
+                    // Under Mono the month's first document raises no CurrentChanged, and its relation-bound lines follow it only once
+                    // the documents are reset.
+                    iNVENTORYBindingSource_CurrentChanged(sender, e);
+                    this.iNVENTORYBindingSource.ResetBindings(false);
                 }
                 // Mono's grid maps its columns to the list it meets first, and takes a first line that comes later for its own new line.
                 dgInventory.DataSource = iNVENTORYPRODUCTBindingSource;

@@ -60,6 +60,10 @@ namespace AccountingProduction
                     // defaults.
                     productionDataSet.KONTRACT.AddKONTRACTRow(productionDataSet.KONTRACT.NewKONTRACTRow());
                     kONTRACTBindingSource.MoveLast();
+                    // Under Mono the month's first document raises no CurrentChanged, and its relation-bound lines follow it only once
+                    // the documents are reset.
+                    kONTRACTBindingSource_CurrentChanged(sender, e);
+                    kONTRACTBindingSource.ResetBindings(false);
                 }
                 // Mono's grid maps its columns to the list it meets first, and takes a first line that comes later for its own new line.
                 dgKontract.DataSource = kONTRACTPRODUCTBindingSource;

@@ -57,6 +57,10 @@ namespace AccountingProduction
           // fills in its dates and user because DT is still null.
           productionDataSet.ORDER.AddORDERRow(productionDataSet.ORDER.NewORDERRow());
           oRDERBindingSource.MoveLast();
+          // Under Mono the month's first document raises no CurrentChanged, and its relation-bound lines follow it only once
+          // the documents are reset.
+          oRDERBindingSource_CurrentChanged(sender, e);
+          oRDERBindingSource.ResetBindings(false);
         }
         // Mono binds these two to the RASHOD list itself until their member is set again.
         rASHODPRODUCTBindingSource.DataMember = "FK_RASHODPRODUCT_RASHOD";

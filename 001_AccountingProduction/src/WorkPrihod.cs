@@ -58,6 +58,10 @@ namespace AccountingProduction
                     productionDataSet.PRIHOD.AddPRIHODRow(
                             productionDataSet.PRIHOD.NewPRIHODRow());
                     pRIHODBindingSource.MoveLast();
+                    // Under Mono the month's first document raises no CurrentChanged, and its relation-bound lines follow it only once
+                    // the documents are reset.
+                    pRIHODBindingSource_CurrentChanged(sender, e);
+                    pRIHODBindingSource.ResetBindings(false);
                 }
                 // Mono's grid maps its columns to the list it meets first, and takes a first line that comes later for its own new line.
                 dgPrihod.DataSource = pRIHODPRODUCTBindingSource;

@@ -15,10 +15,7 @@ namespace AccountingProduction.Tests
     /// supplier, a type, film (m², by area, 10% waste), paint (pieces, constant), tape (m, by perimeter, 5% waste),
     /// printing at 5, the template «Макет А» 1000×500 with its norms and printing, an order of 2 March with an item
     /// (film 0.5 and paint 2, twice), a receipt of 2 March and one of February of 10 m² of film at 8.
-    /// Under Mono a binding source
-    /// tells of its current row (and its relation-bound lists follow) only when it moves, not when its first row
-    /// comes, so each dialog opens in a month that has a document before the one it shows (and, for the grids that let
-    /// the user add rows, one without lines).
+    /// The contract is the first of its month.
     /// </summary>
     public class DocumentsTests
     {
@@ -315,7 +312,6 @@ namespace AccountingProduction.Tests
         [Fact]
         public void AContractIsRecordedAndItsLinesLockOnceAReceiptUsesIt()
         {
-            Contract("К-0");
             decimal total = 0;
             bool open = false;
 
