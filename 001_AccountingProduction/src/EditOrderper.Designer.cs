@@ -230,7 +230,6 @@ namespace AccountingProduction
             this.cOUNTDataGridViewTextBoxColumn,
             this.nUMDataGridViewTextBoxColumn,
             this.nOMERDataGridViewTextBoxColumn});
-            this.dgTemplateper.DataSource = this.tEMPLATEPERBindingSource;
             this.dgTemplateper.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgTemplateper.MultiSelect = false;
             this.dgTemplateper.Name = "dgTemplateper";

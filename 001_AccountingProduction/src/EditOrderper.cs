@@ -49,6 +49,8 @@ namespace AccountingProduction
             }
             // The lines are tied to the set once its row is current.
             tEMPLATEPERBindingSource.DataSource = oRDERPERBindingSource;
+            // Mono's grid maps its columns to the list it meets first, and takes a first line that comes later for its own new line.
+            dgTemplateper.DataSource = tEMPLATEPERBindingSource;
         }
 
         private void butAddTemplate_Click(object sender, EventArgs e)

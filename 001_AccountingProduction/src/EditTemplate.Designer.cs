@@ -283,7 +283,6 @@ namespace AccountingProduction
             this.sVOISTVAPRODUCTIDDataGridViewComboBoxColumn,
             this.kOLDataGridViewTextBoxColumn,
             this.kOLFDataGridViewTextBoxColumn});
-            this.dgTemplateproduct.DataSource = this.tEMPLATEPRODUCTBindingSource;
             this.dgTemplateproduct.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgTemplateproduct.MultiSelect = false;
             this.dgTemplateproduct.Name = "dgTemplateproduct";
@@ -292,7 +291,7 @@ namespace AccountingProduction
             this.dgTemplateproduct.RowTemplate.ErrorText = "Ошибка ввода значения!";
             this.dgTemplateproduct.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgTemplateproduct.TabIndex = 0;
-            this.dgTemplateproduct.CellValidated += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgTemplateproduct_CellValidated);
+            this.dgTemplateproduct.CellEndEdit += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgTemplateproduct_CellValidated);
             this.dgTemplateproduct.DataError += new System.Windows.Forms.DataGridViewDataErrorEventHandler(this.dgTemplateproduct_DataError);
             // 
             // tEMPLATEPRODUCTIDDataGridViewTextBoxColumn
@@ -367,7 +366,6 @@ namespace AccountingProduction
             this.kOLDataGridViewNumericBoxColumn,
             this.cENDataGridViewNumericBoxColumn,
             this.sUMMADataGridViewNumericBoxColumn});
-            this.dgWork.DataSource = this.tEMPLATEWORKBindingSource;
             this.dgWork.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgWork.MultiSelect = false;
             this.dgWork.Name = "dgWork";
@@ -376,7 +374,7 @@ namespace AccountingProduction
             this.dgWork.RowTemplate.ErrorText = "Ошибка ввода значения!";
             this.dgWork.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgWork.TabIndex = 0;
-            this.dgWork.CellValidated += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgWork_CellValidated);
+            this.dgWork.CellEndEdit += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgWork_CellValidated);
             this.dgWork.DataError += new System.Windows.Forms.DataGridViewDataErrorEventHandler(this.dgWork_DataError);
             // 
             // tEMPLATEWORKIDDataGridViewTextBoxColumn

@@ -42,13 +42,17 @@ namespace AccountingProduction
                 DataRowView row = (DataRowView)tEMPLATEBindingSource.AddNew();
                 row["WIDTH"] = 0;
                 row["HEIGHT"] = 0;
+                // Mono's AddNew leaves the current row where it was, and EndEdit ends the current row.
+                tEMPLATEBindingSource.Position = tEMPLATEBindingSource.IndexOf(row);
                 tEMPLATEBindingSource.EndEdit();
-                tEMPLATEBindingSource.MoveLast();
                 pODRAZD_IDComboBox.SelectedIndex = -1;
             }
             // The material and work lists are tied to the template once its row is current.
             tEMPLATEPRODUCTBindingSource.DataSource = tEMPLATEBindingSource;
             tEMPLATEWORKBindingSource.DataSource = tEMPLATEBindingSource;
+            // Mono's grid maps its columns to the list it meets first, and takes a first line that comes later for its own new line.
+            dgTemplateproduct.DataSource = tEMPLATEPRODUCTBindingSource;
+            dgWork.DataSource = tEMPLATEWORKBindingSource;
         }
 
         private void butOk_Click(object sender, EventArgs e)
@@ -119,6 +123,7 @@ namespace AccountingProduction
             }
         }
 
+        // Wired to CellEndEdit: Mono raises CellValidated before the typed value reaches the line.
         private void dgTemplateproduct_CellValidated(object sender, DataGridViewCellEventArgs e)
         {
             // KOLF is the quantity with the material's waste: KOL 10 at OTHOD 5 gives 10.5.
@@ -136,9 +141,14 @@ namespace AccountingProduction
 
         private void dgTemplateproduct_DataError(object sender, DataGridViewDataErrorEventArgs e)
         {
-            MessageBox.Show("Не во всех добавленных строках выбран материал, некорректные записи будут очищены!", "Внимание!");
+            // Mono fails to commit a picked material: it is written here and the line worked out, as .NET Framework does it.
+            if (temp.PickLookup(sender))
+                dgTemplateproduct_CellValidated(sender, null);
+            else
+                MessageBox.Show("Не во всех добавленных строках выбран материал, некорректные записи будут очищены!", "Внимание!");
         }
 
+        // Wired to CellEndEdit, as dgTemplateproduct_CellValidated.
         private void dgWork_CellValidated(object sender, DataGridViewCellEventArgs e)
         {
             if ((this.ContainsFocus) && (tEMPLATEWORKBindingSource.Current != null))
@@ -171,7 +181,11 @@ namespace AccountingProduction
 
         private void dgWork_DataError(object sender, DataGridViewDataErrorEventArgs e)
         {
-            MessageBox.Show("Не во всех добавленных строках выбрана работа, некорректные записи будут очищены!", "Внимание!");
+            // Mono fails to commit a picked work: it is written here and the line worked out, as .NET Framework does it.
+            if (temp.PickLookup(sender))
+                dgWork_CellValidated(sender, null);
+            else
+                MessageBox.Show("Не во всех добавленных строках выбрана работа, некорректные записи будут очищены!", "Внимание!");
         }
     }
 }

@@ -270,6 +270,19 @@ namespace AccountingProduction
                 }
         }
 
+        // Mono's combo cell takes the picked name for its key and fails to commit it: this writes the picked key and
+        // leaves the edit, as .NET Framework's cell commits a pick.
+        public bool PickLookup(object sender)
+        {
+            DataGridView grid = (DataGridView)sender;
+            ComboBox combo = grid.EditingControl as ComboBox;
+            if (combo == null || combo.SelectedValue == null)
+                return false;
+            grid.CurrentCell.Value = combo.SelectedValue;
+            grid.CancelEdit();
+            return true;
+        }
+
         public DateTime GetLastTime(DateTime dt)
         {
             return new DateTime(dt.Year, dt.Month, dt.Day, 23, 59, 59, 0);
@@ -357,6 +370,8 @@ namespace AccountingProduction
         public void InsertItem(CalendarItem item, BindingSource tasks, object user)
         {
             DataRowView row = (DataRowView)tasks.AddNew();
+            // Mono's AddNew leaves the current row where it was, and EndEdit ends the current row.
+            tasks.Position = tasks.IndexOf(row);
             if (row != null)
             {
                 row["DATE_BEG"] = item.StartDate;

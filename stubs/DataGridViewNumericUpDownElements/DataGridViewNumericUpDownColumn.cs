@@ -114,6 +114,8 @@ namespace DataGridViewNumericUpDownElements
             {
                 loading = true;
                 Text = Convert.ToString(value);
+                // Mono's grid sets the value after preparing the edit: the text is selected again, as a typed key replaces it.
+                Select(0, Text.Length);
                 loading = false;
             }
         }

@@ -53,23 +53,39 @@ namespace AccountingProduction.Tests
         }
 
         [Fact]
-        public void EditTemplateSavesTheTemplateWithItsNormsAndWorks()
+        public void EditTemplateSavesTwoNewTemplatesWithTheirNormsAndWorksAndAnExistingOneWithAnEditedNorm()
         {
-            Assert.Equal(DialogResult.OK, Ui.Show(() => new EditTemplate(null), f =>
-            {
-                Ui.Enter(f, "tEMPLATEBindingSource", "TITLE", "Вывеска", "PODRAZD_ID", pod, "WIDTH", 1000, "HEIGHT", 500, "NUM", "A1", "TEHKARTA", "Резать");
-                ProductionDataSet ds = Ui.Field<ProductionDataSet>(f, "productionDataSet");
-                object key = ((DataRowView)Ui.Field<BindingSource>(f, "tEMPLATEBindingSource").Current)["TEMPLATE_ID"];
-                Line(f, "tEMPLATEPRODUCTBindingSource", ds.TEMPLATEPRODUCT, null, key, svt, 10m);
-                Ui.Click(f, "dgTemplateproduct_CellValidated", new DataGridViewCellEventArgs(3, 0));
-                Line(f, "tEMPLATEWORKBindingSource", ds.TEMPLATEWORK, null, key, work, 2m);
-                Ui.Click(f, "dgWork_CellValidated", new DataGridViewCellEventArgs(2, 0));
-                Ui.Ok(f);
-            }));
+            // Two new templates one after another, as in one session; each line entered in the grids' new line.
+            foreach (string title in new[] { "Вывеска", "Табличка" })
+                Assert.Equal(DialogResult.OK, Ui.Show(() => new EditTemplate(null), f =>
+                {
+                    Ui.Enter(f, "tEMPLATEBindingSource", "TITLE", title, "PODRAZD_ID", pod, "WIDTH", 1000, "HEIGHT", 500, "NUM", "A1", "TEHKARTA", "Резать");
+                    DataGridView norms = Ui.Field<DataGridView>(f, "dgTemplateproduct"), works = Ui.Field<DataGridView>(f, "dgWork");
+                    Ui.Cell(norms, true, "sVOISTVAPRODUCTIDDataGridViewComboBoxColumn", svt);
+                    Ui.Cell(norms, false, "kOLDataGridViewTextBoxColumn", title.Length);
+                    Ui.Cell(works, true, "wORKIDDataGridViewComboBoxColumn", work);
+                    Ui.Cell(works, false, "kOLDataGridViewNumericBoxColumn", 2);
+                    Ui.Ok(f);
+                }));
 
-            int id = Convert.ToInt32(Db.Scalar("SELECT TEMPLATE_ID FROM TEMPLATE WHERE TITLE = 'Вывеска' AND PODRAZD_ID = @p0 AND WIDTH = 1000 AND HEIGHT = 500 AND NUM = 'A1' AND TEHKARTA = 'Резать'", pod));
-            Is(Db.One("SELECT SVOISTVAPRODUCT_ID, KOL, KOLF FROM TEMPLATEPRODUCT WHERE TEMPLATE_ID = @p0", id), svt, 10, 11);
-            Is(Db.One("SELECT WORK_ID, KOL, CEN, SUMMA FROM TEMPLATEWORK WHERE TEMPLATE_ID = @p0", id), work, 2, 250, 500);
+            Assert.Equal(0, Convert.ToInt32(Db.Scalar("SELECT COUNT(*) FROM TEMPLATEPRODUCT WHERE SVOISTVAPRODUCT_ID IS NULL")));
+            int[] ids = Db.Query("SELECT TEMPLATE_ID FROM TEMPLATE WHERE PODRAZD_ID = @p0 AND WIDTH = 1000 AND HEIGHT = 500 AND NUM = 'A1' AND TEHKARTA = 'Резать' ORDER BY TITLE", pod).Rows.Cast<DataRow>().Select(r => Convert.ToInt32(r[0])).ToArray();
+            Is(Db.One("SELECT SVOISTVAPRODUCT_ID, KOL, KOLF FROM TEMPLATEPRODUCT WHERE TEMPLATE_ID = @p0", ids[0]), svt, 7, 7.7);
+            Is(Db.One("SELECT SVOISTVAPRODUCT_ID, KOL, KOLF FROM TEMPLATEPRODUCT WHERE TEMPLATE_ID = @p0", ids[1]), svt, 8, 8.8);
+            foreach (int id in ids)
+                Is(Db.One("SELECT WORK_ID, KOL, CEN, SUMMA FROM TEMPLATEWORK WHERE TEMPLATE_ID = @p0", id), work, 2, 250, 500);
+
+            // The first one again: its lines are shown, and a quantity typed over is saved.
+            object[] shown = null;
+            Ui.Show(() => new EditTemplate(ids[0]), f =>
+            {
+                DataGridView norms = Ui.Field<DataGridView>(f, "dgTemplateproduct");
+                shown = new[] { norms.Rows[0].Cells["sVOISTVAPRODUCTIDDataGridViewComboBoxColumn"].FormattedValue, norms.Rows[0].Cells["kOLDataGridViewTextBoxColumn"].Value };
+                Ui.Cell(norms, false, "kOLDataGridViewTextBoxColumn", 20);
+                Ui.Ok(f);
+            });
+            Assert.Equal(new object[] { "Баннер", 7m }, shown);
+            Is(Db.One("SELECT KOL, KOLF FROM TEMPLATEPRODUCT WHERE TEMPLATE_ID = @p0", ids[0]), 20, 22);
         }
 
         [Fact]
@@ -103,6 +119,15 @@ namespace AccountingProduction.Tests
 
             int id = Convert.ToInt32(Db.Scalar("SELECT ORDERPER_ID FROM ORDERPER WHERE TITLE = 'Набор' AND ORG_ID = @p0 AND PODRAZD_ID = @p1", org, pod));
             Is(Db.One("SELECT TYPE_ID, TEMPLATE_ID, WIDTH, HEIGHT, [COUNT], NUM, NOMER FROM TEMPLATEPER WHERE ORDERPER_ID = @p0", id), typ, t, 1000, 500, 1, "M1", 1);
+
+            // The set opened again shows its line.
+            object[] shown = null;
+            Ui.Show(() => new EditOrderper(id), f =>
+            {
+                shown = Ui.Field<DataGridView>(f, "dgTemplateper").Rows.Cast<DataGridViewRow>().Select(r => r.Cells["tEMPLATEIDDataGridViewComboBoxColumn"].FormattedValue + " " + r.Cells["wIDTHDataGridViewTextBoxColumn"].FormattedValue).ToArray();
+                f.DialogResult = DialogResult.Cancel;
+            });
+            Assert.Equal(new[] { "Макет 1000" }, shown);
         }
 
         [Fact]
@@ -190,14 +215,6 @@ namespace AccountingProduction.Tests
                 shown[i] = (DataTable)f.Controls.OfType<TabControl>().Single().TabPages[0].Controls.OfType<DataGridView>().Single().DataSource;
                 f.DialogResult = DialogResult.OK;
             };
-        }
-
-        /// <summary>A line of a card's grid, made current as the grid's edited row is.</summary>
-        static void Line(Form f, string source, DataTable table, params object[] values)
-        {
-            DataRow row = table.Rows.Add(values);
-            BindingSource lines = Ui.Field<BindingSource>(f, source);
-            lines.Position = lines.Find(table.Columns[0].ColumnName, row[0]);
         }
 
         static int Count(string table)

@@ -187,6 +187,22 @@ namespace AccountingProduction.Tests
             }
         }
 
+        /// <summary>
+        /// A grid cell typed into or picked from, as a user does: the cell of the grid's new line (Mono then stands on the
+        /// line it adds) or of the current line is clicked, its editor given the value, and Enter pressed.
+        /// </summary>
+        public static void Cell(DataGridView grid, bool newLine, string column, object value)
+        {
+            grid.CurrentCell = grid.Rows[newLine ? grid.NewRowIndex : grid.CurrentCell.RowIndex].Cells[column];
+            grid.BeginEdit(true);
+            ComboBox combo = grid.EditingControl as ComboBox;
+            if (combo != null)
+                combo.SelectedValue = value;
+            else
+                grid.EditingControl.Text = Convert.ToString(value);
+            grid.EndEdit();
+        }
+
         public static IEnumerable<Control> Controls(Control parent)
         {
             return parent.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(Controls(c)));

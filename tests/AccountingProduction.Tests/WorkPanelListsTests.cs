@@ -358,6 +358,7 @@ namespace AccountingProduction.Tests
         public void ATemplateIsCopiedAndOpenedInItsEditor()
         {
             object opened = null;
+            object[] shown = null;
             Run(() =>
             {
                 Tab(2);
@@ -365,11 +366,21 @@ namespace AccountingProduction.Tests
                 Assert.Equal(new[] { true, true, false, false }, F<ContextMenuStrip>("cmCopy").Items.Cast<ToolStripItem>().Select(i => i.Available));
                 Select("tEMPLATEBindingSource", "TEMPLATE_ID", T1);
                 F<ContextMenuStrip>("cmCopy").Items[0].PerformClick();
-            }, f => { opened = Ui.Field<object>(f, "template"); f.DialogResult = DialogResult.Cancel; });
+            }, f =>
+            {
+                opened = Ui.Field<object>(f, "template");
+                // The copy's lines are shown, and a quantity typed over is saved.
+                DataGridView norms = Ui.Field<DataGridView>(f, "dgTemplateproduct");
+                shown = new[] { norms.Rows[0].Cells["sVOISTVAPRODUCTIDDataGridViewComboBoxColumn"].FormattedValue, norms.Rows[0].Cells["kOLDataGridViewTextBoxColumn"].Value };
+                Ui.Cell(norms, false, "kOLDataGridViewTextBoxColumn", 2);
+                Ui.Ok(f);
+            });
             int copy = Convert.ToInt32(Db.Scalar("SELECT MAX(TEMPLATE_ID) FROM TEMPLATE"));
             Assert.NotEqual(T1, copy);
             Assert.Equal(copy, Convert.ToInt32(opened));
-            AssertTemplateCopy(copy, Pod1);
+            Assert.Equal(new object[] { "Пленка", 0.5m }, shown);
+            AssertTemplateCopy(T1, Pod1);
+            Assert.Equal(new object[] { "Макет А", 2m, 2.2m, 1m }, Db.Query("SELECT t.TITLE, p.KOL, p.KOLF, w.KOL FROM TEMPLATE t JOIN TEMPLATEPRODUCT p ON p.TEMPLATE_ID = t.TEMPLATE_ID JOIN TEMPLATEWORK w ON w.TEMPLATE_ID = t.TEMPLATE_ID WHERE t.TEMPLATE_ID = @p0", copy).Rows[0].ItemArray);
         }
 
         [Fact]

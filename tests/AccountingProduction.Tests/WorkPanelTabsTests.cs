@@ -131,32 +131,39 @@ namespace AccountingProduction.Tests
         }
 
         [Fact]
-        public void ATaskDrawnOnTheCalendarIsSaved()
+        public void TasksDrawnOnTheCalendarAreSavedEachWithItsIdAndMovingOneChangesOnlyIt()
         {
             Db.Fresh();
             int user = User();
-            CalendarItem item = null;
+            CalendarItem[] items = null;
             string info = null;
             Ui.Run(() =>
             {
                 WorkPanel wp = Open(DateTime.Today, user);
                 Calendar calendar = CalendarTab(wp, Tomorrow);
-                Mouse(calendar, "OnMouseDown", Tomorrow.AddHours(10));
-                Mouse(calendar, "OnMouseMove", Tomorrow.AddHours(11));
-                Mouse(calendar, "OnMouseUp", Tomorrow.AddHours(11));
-                calendar.Controls.OfType<TextBox>().Single().Text = "Встреча с заказчиком";
-                // A click elsewhere keeps the typed text.
-                Mouse(calendar, "OnMouseDown", Tomorrow.AddDays(1));
-                item = calendar.Items.Single();
+                foreach (int hour in new[] { 10, 13, 16 })
+                {
+                    Mouse(calendar, "OnMouseDown", Tomorrow.AddHours(hour));
+                    Mouse(calendar, "OnMouseMove", Tomorrow.AddHours(hour + 1));
+                    Mouse(calendar, "OnMouseUp", Tomorrow.AddHours(hour + 1));
+                    calendar.Controls.OfType<TextBox>().Single().Text = "Задание " + hour;
+                    // A click elsewhere keeps the typed text.
+                    Mouse(calendar, "OnMouseDown", Tomorrow.AddDays(1));
+                }
                 info = Ui.Field<TextBox>(wp, "txtInfo").Text;
+                // The third one moved three hours later.
+                Mouse(calendar, "OnMouseDown", Tomorrow.AddHours(16));
+                Mouse(calendar, "OnMouseUp", Tomorrow.AddHours(19));
+                items = calendar.Items.ToArray();
             });
 
             Assert.Empty(Ui.Messages);
-            System.Data.DataRow row = Db.Query("SELECT TASK_ID, USER_ID, DATE_BEG, DATE_END, COMMENT FROM TASKS").Rows.Cast<System.Data.DataRow>().Single();
-            Assert.Equal(Convert.ToInt32(item.Tag), Convert.ToInt32(row["TASK_ID"]));
-            Assert.Equal(user, Convert.ToInt32(row["USER_ID"]));
-            Assert.Equal(new object[] { Tomorrow.AddHours(10), Tomorrow.AddHours(12), "Встреча с заказчиком" }, new[] { row["DATE_BEG"], row["DATE_END"], row["COMMENT"] });
-            Assert.Equal("Встреча с заказчиком", info);
+            System.Data.DataTable rows = Db.Query("SELECT TASK_ID, USER_ID, DATE_BEG, DATE_END, COMMENT FROM TASKS ORDER BY TASK_ID");
+            Assert.Equal(rows.Rows.Cast<System.Data.DataRow>().Select(r => Convert.ToInt32(r["TASK_ID"])), items.Select(i => Convert.ToInt32(i.Tag)));
+            Assert.Equal(new object[] { user, user, user }, rows.Rows.Cast<System.Data.DataRow>().Select(r => (object)Convert.ToInt32(r["USER_ID"])));
+            Assert.Equal(new object[] { Tomorrow.AddHours(10), Tomorrow.AddHours(12), "Задание 10", Tomorrow.AddHours(13), Tomorrow.AddHours(15), "Задание 13", Tomorrow.AddHours(19), Tomorrow.AddHours(21), "Задание 16" },
+                rows.Rows.Cast<System.Data.DataRow>().SelectMany(r => new[] { r["DATE_BEG"], r["DATE_END"], r["COMMENT"] }));
+            Assert.Equal("Задание 10", info);
         }
 
         [Fact]
