@@ -541,9 +541,6 @@ namespace AccountingProduction.Tests
                         ((NumericUpDown)c).Value = Convert.ToDecimal(fields[i + 1]);
                     else
                         c.Text = (string)fields[i + 1];
-                    // Under Mono bound controls don't push their values: the bound row is set as well.
-                    Binding b = c.DataBindings[0];
-                    ((DataRowView)((BindingSource)b.DataSource).Current)[b.BindingMemberInfo.BindingField] = fields[i + 1];
                 }
                 Ui.Field<Button>(f, "butOk").PerformClick();
             };
