@@ -51,6 +51,8 @@ namespace AccountingProduction
                 oRDERPERBindingSource.Position = oRDERPERBindingSource.Find("ORDERPER_ID", order);
             }
             cbxType.SelectedIndex = -1;
+            // Mono's currency manager keeps its old position when the sizes follow another template, and its grid moves there; a refresh corrects it first.
+            tEMPLATESIZESBindingSource.CurrencyManager.MetaDataChanged += (s, a) => tEMPLATESIZESBindingSource.CurrencyManager.Refresh();
             if (podrazd != null)
             {
                 // The filter is built by concatenation, so podrazd must render as a plain numeric
@@ -63,6 +65,10 @@ namespace AccountingProduction
         {
             try
             {
+                // Under Mono a click into the sizes grid's new line leaves empty sizes: they are ended and dropped first.
+                tEMPLATESIZESBindingSource.EndEdit();
+                foreach (DataRow size in productionDataSet.TEMPLATESIZES.Select("WIDTH IS NULL"))
+                    size.Delete();
                 // GetChanges returns only rows in Modified state, which here means templates whose
                 // VIBOR was ticked in the grid. The result is a separate copy and is null when
                 // nothing was touched.

@@ -114,6 +114,8 @@ namespace AccountingProduction
         // Метод проверки изменений
         private void CheckChanges()
         {
+            // Under Mono the grid's new line is still pending here (Validate ends no edit): it is ended so that an empty one is dropped too.
+            kONTRACTPRODUCTBindingSource.EndEdit();
             // Выбор записей с value равным "NULL"
             DataRow[] dr = productionDataSet.KONTRACTPRODUCT.Select(@"SVOISTVAPRODUCT_ID IS NULL");
 

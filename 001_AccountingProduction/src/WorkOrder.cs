@@ -125,6 +125,9 @@ namespace AccountingProduction
       if (rowrashodpr.Length != 0)
         for (int i = 0; i < rowrashodpr.Length; i++)
           rowrashodpr[i].Delete();
+      // Under Mono a click into the item editor's works grid commits empty work lines: they are dropped like the materials'.
+      foreach (DataRow row in productionDataSet.RASHODWORK.Select("WORK_ID IS NULL"))
+        row.Delete();
     }
     //функция устанавливает свойство обновления значений
     private void SetChanges()

@@ -110,6 +110,8 @@ namespace AccountingProduction
 
         private void CheckChanges()
         {
+            // Under Mono the grid's new line is still pending here (Validate ends no edit): it is ended so that an empty one is dropped too.
+            pRIHODPRODUCTBindingSource.EndEdit();
             //Удаление записей о приходах материалов, в которых не указан материал
             DataRow[] prihodProdDelRow = productionDataSet.PRIHODPRODUCT.Select("SVOISTVAPRODUCT_ID IS NULL");
             if (prihodProdDelRow.Length != 0)

@@ -54,6 +54,7 @@ namespace AccountingProduction.Tests
         [Fact]
         public void AnOrderIsMadeFromTemplatesWithMaterialsByFormulaAndWorks()
         {
+            int other = Db.Insert("INSERT INTO TEMPLATE (PODRAZD_ID, TITLE, WIDTH, HEIGHT, NUM) VALUES (@p0, 'Макет Б', 800, 600, 'B1')", pod);
             Assert.Equal(DialogResult.OK, Ui.Show(() => new WorkOrder(Beg, End, Today, null, user), f =>
             {
                 Header(f);
@@ -70,20 +71,25 @@ namespace AccountingProduction.Tests
                 Line(f, "tEMPLATESIZESBindingSource", "WIDTH", 3000, "HEIGHT", 1000);
                 Ui.Click(f, "dgTemplate_CellBeginEdit", new DataGridViewCellCancelEventArgs(Ui.Field<DataGridViewColumn>(f, "vIBORDataGridViewCheckBoxColumn").Index, templates.Position));
                 Set(f, "tEMPLATEBindingSource", "VIBOR", true);
+                // «Макет Б» has no sizes yet: it is chosen after «Макет А» and ticked with its own size.
+                Pick(f, "dgTemplate", templates.Find("TEMPLATE_ID", other));
+                Ui.Click(f, "dgTemplate_CellBeginEdit", new DataGridViewCellCancelEventArgs(Ui.Field<DataGridViewColumn>(f, "vIBORDataGridViewCheckBoxColumn").Index, templates.Position));
+                Set(f, "tEMPLATEBindingSource", "VIBOR", true);
                 Ui.Ok(f);
             }));
 
             Assert.Empty(Ui.Messages);
             int order = Convert.ToInt32(Is(Db.One("SELECT ORDER_ID, DT, DT_CLOSE, ORG_ID, CLIENT_ID, PODRAZD_ID, USER_ID, COMMENT FROM [ORDER] WHERE ORDER_ID <> @p0", first), null, Today, Today, org, client, pod, user, "Срочно")[0]);
             DataTable lines = Db.Query("SELECT RASHOD_ID, TYPE_ID, TEMPLATE_ID, WIDTH, HEIGHT, [COUNT], NUM, NOMER FROM RASHOD WHERE ORDER_ID = @p0 ORDER BY NOMER", order);
-            Assert.Equal(2, lines.Rows.Count);
+            Assert.Equal(3, lines.Rows.Count);
             Is(lines.Rows[0], null, typ, tmpl, 2000, 500, 3, "A1", 1);
             Is(lines.Rows[1], null, typ, tmpl, 3000, 1000, 1, "A1", 2);
+            Is(lines.Rows[2], null, typ, other, 800, 600, 1, "B1", 3);
             // Film by area, paint constant, tape by the perimeter of the item: (W + H) / 500.
             Materials(lines.Rows[0][0], film, 1, 1.1, paint, 2, 2.2, tape, 5, 5);
             Materials(lines.Rows[1][0], film, 3, 3.3, paint, 2, 2.2, tape, 8, 8);
-            foreach (DataRow line in lines.Rows)
-                Is(Db.One("SELECT WORK_ID, KOL, CEN, SUMMA FROM RASHODWORK WHERE RASHOD_ID = @p0", line[0]), print, 1, 5, 5);
+            for (int i = 0; i < 2; i++)
+                Is(Db.One("SELECT WORK_ID, KOL, CEN, SUMMA FROM RASHODWORK WHERE RASHOD_ID = @p0", lines.Rows[i][0]), print, 1, 5, 5);
         }
 
         [Fact]
@@ -133,6 +139,9 @@ namespace AccountingProduction.Tests
                 Line(f, "rASHODPRODUCTBindingSource", "SVOISTVAPRODUCT_ID", tape, "KOL", 2m);
                 Ui.Click(f, "dgRashodproduct_CellValidated", new DataGridViewCellEventArgs(kol, materials.Position));
                 Ui.Enter(f, "rASHODBindingSource", "WIDTH", 2000, "COUNT", 3, "NUM", "A2", "OTHOD", 5);
+                // A click into each grid's new line, left untouched, saves no line.
+                Pick(f, "dgWork", -1);
+                Pick(f, "dgRashodproduct", -1);
                 Ui.Ok(f);
             }, Ui.Answer(DialogResult.Yes)));
 
@@ -140,7 +149,9 @@ namespace AccountingProduction.Tests
             Assert.Equal(new[] { "Пересчитывать все материалы в макете?" }, Ui.Messages);
             Is(Db.One("SELECT WIDTH, HEIGHT, [COUNT], NUM, OTHOD FROM RASHOD WHERE RASHOD_ID = @p0", line), 2000, 500, 3, "A2", 5);
             Materials(line, film, 1, 1, paint, 4, 4, tape, 2, 2.1);
-            Is(Db.Query("SELECT WORK_ID, KOL, CEN, SUMMA FROM RASHODWORK WHERE RASHOD_ID = @p0 ORDER BY RASHODWORK_ID", line).Rows[1], print, 3, 5, 15);
+            DataTable works = Db.Query("SELECT WORK_ID, KOL, CEN, SUMMA FROM RASHODWORK WHERE RASHOD_ID = @p0 ORDER BY RASHODWORK_ID", line);
+            Assert.Equal(2, works.Rows.Count);
+            Is(works.Rows[1], print, 3, 5, 15);
             Is(Db.One("SELECT USER_ID FROM [ORDER] WHERE ORDER_ID = @p0 AND DT_CHANGE IS NOT NULL", order), user);
         }
 
@@ -326,6 +337,7 @@ namespace AccountingProduction.Tests
                 Line(f, "kONTRACTPRODUCTBindingSource", "SVOISTVAPRODUCT_ID", paint, "KOL", 10m, "CEN", 3.5m);
                 Ui.Click(f, "dgKontrakt_CellValidated", new DataGridViewCellEventArgs(kol, 1));
                 total = Ui.Field<NumericUpDown>(f, "sUMMANumericUpDown").Value;
+                Pick(f, "dgKontract", -1);
                 Ui.Ok(f);
             }));
 
@@ -333,6 +345,7 @@ namespace AccountingProduction.Tests
             Assert.Equal(235m, total);
             int k = Convert.ToInt32(Is(Db.One("SELECT KONTRACT_ID, DT, ORG_ID, POSTAVSHIK_ID, USER_ID, SUMMA FROM KONTRACT WHERE NUMKONTR = 'К-2'"), null, Today, org, post, user, 235)[0]);
             DataTable lines = Db.Query("SELECT SVOISTVAPRODUCT_ID, KOL, CEN, SUMMA FROM KONTRACTPRODUCT WHERE KONTRACT_ID = @p0 ORDER BY SVOISTVAPRODUCT_ID", k);
+            Assert.Equal(2, lines.Rows.Count);
             Is(lines.Rows[0], film, 20, 10, 200);
             Is(lines.Rows[1], paint, 10, 3.5, 35);
 
@@ -550,6 +563,14 @@ namespace AccountingProduction.Tests
             lines.EndEdit();
             if (grid != null)
                 grid.DataSource = lines;
+        }
+
+        /// <summary>A grid's line clicked, as a user does (-1: its new line).</summary>
+        static void Pick(Form f, string grid, int row)
+        {
+            DataGridView lines = Ui.Field<DataGridView>(f, grid);
+            lines.Focus();
+            lines.CurrentCell = lines.Rows[row < 0 ? lines.NewRowIndex : row].Cells[lines.Columns.Cast<DataGridViewColumn>().First(c => c.Visible).Index];
         }
 
         static void Fill(DataRowView row, object[] pairs)
