@@ -271,14 +271,16 @@ namespace AccountingProduction
         }
 
         // Mono's combo cell takes the picked name for its key and fails to commit it: this writes the picked key and
-        // leaves the edit, as .NET Framework's cell commits a pick.
+        // leaves the edit, as .NET Framework's cell commits a pick. A new line that Mono's grid left without a row of its
+        // list gets one.
         public bool PickLookup(object sender)
         {
             DataGridView grid = (DataGridView)sender;
             ComboBox combo = grid.EditingControl as ComboBox;
             if (combo == null || combo.SelectedValue == null)
                 return false;
-            grid.CurrentCell.Value = combo.SelectedValue;
+            DataRowView row = (DataRowView)grid.CurrentRow.DataBoundItem ?? (DataRowView)((BindingSource)grid.DataSource).AddNew();
+            row[grid.CurrentCell.OwningColumn.DataPropertyName] = combo.SelectedValue;
             grid.CancelEdit();
             return true;
         }

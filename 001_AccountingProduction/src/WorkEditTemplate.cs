@@ -44,6 +44,7 @@ namespace AccountingProduction
             rASHODWORKBindingSource.EndEdit();
         }
 
+        // Wired to CellEndEdit: Mono raises CellValidated before the typed value reaches the line.
         private void dgRashodproduct_CellValidated(object sender, DataGridViewCellEventArgs e)
         {
             // Nothing is computed until both a quantity and a material are chosen.
@@ -71,6 +72,9 @@ namespace AccountingProduction
 
         private void dgRashodproduct_DataError(object sender, DataGridViewDataErrorEventArgs e)
         {
+            // Mono fails to commit a picked material: it is written here, as .NET Framework's cell commits a pick.
+            if (temp.PickLookup(sender))
+                return;
             MessageBox.Show("Не во всех добавленных строках выбран материал, некорректные записи будут очищены!", "Внимание!");
         }
 
@@ -110,6 +114,7 @@ namespace AccountingProduction
             }
         }
 
+        // Wired to CellEndEdit: Mono raises CellValidated before the typed value reaches the line.
         private void dgWork_CellValidated(object sender, DataGridViewCellEventArgs e)
         {
             if ((this.ContainsFocus) && (rASHODWORKBindingSource.Current != null))
@@ -144,6 +149,9 @@ namespace AccountingProduction
 
         private void dgWork_DataError(object sender, DataGridViewDataErrorEventArgs e)
         {
+            // Mono fails to commit a picked work: it is written here, as .NET Framework's cell commits a pick.
+            if (temp.PickLookup(sender))
+                return;
             MessageBox.Show("Не во всех добавленных строках выбрана работа, некорректные записи будут очищены!", "Внимание!");
         }
     }

@@ -317,7 +317,7 @@ namespace AccountingProduction
             this.dgInventory.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgInventory.Size = new System.Drawing.Size(660, 400);
             this.dgInventory.TabIndex = 2;
-            this.dgInventory.CellValidated += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgInventory_CellValidated);
+            this.dgInventory.CellEndEdit += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgInventory_CellValidated);
             this.dgInventory.DataError += new System.Windows.Forms.DataGridViewDataErrorEventHandler(this.dgInventory_DataError);
             // 
             // iNVENTORYPRODUCTIDDataGridViewTextBoxColumn

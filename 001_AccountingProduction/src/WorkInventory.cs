@@ -193,6 +193,7 @@ namespace AccountingProduction
             }
         }
 
+        // Wired to CellEndEdit: Mono raises CellValidated before the typed value reaches the line.
         private void dgInventory_CellValidated(object sender, DataGridViewCellEventArgs e)
         {
             // This compares a grid column index with a table column index, so it holds only while
@@ -244,6 +245,9 @@ namespace AccountingProduction
 
         private void dgInventory_DataError(object sender, DataGridViewDataErrorEventArgs e)
         {
+            // Mono fails to commit a picked material: it is written here, as .NET Framework's cell commits a pick.
+            if (temp.PickLookup(sender))
+                return;
             MessageBox.Show("Не во всех добавленных строках выбран материал, некорректные записи будут очищены!", "Внимание!");
         }
     }

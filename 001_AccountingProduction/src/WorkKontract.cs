@@ -114,7 +114,9 @@ namespace AccountingProduction
         // Метод проверки изменений
         private void CheckChanges()
         {
-            // Under Mono the grid's new line is still pending here (Validate ends no edit): it is ended so that an empty one is dropped too.
+            // Under Mono the grid's new line is still pending here (Validate ends no edit): the grid lets it go (an untouched one is
+            // cancelled) and it is ended, so that an empty one is dropped too and none is added again.
+            dgKontract.CurrentCell = null;
             kONTRACTPRODUCTBindingSource.EndEdit();
             // Выбор записей с value равным "NULL"
             DataRow[] dr = productionDataSet.KONTRACTPRODUCT.Select(@"SVOISTVAPRODUCT_ID IS NULL");
@@ -179,6 +181,7 @@ namespace AccountingProduction
         }
 
         // Метод заполнения ценой и суммой при изменении
+        // Wired to CellEndEdit: Mono raises CellValidated before the typed value reaches the line.
         private void dgKontrakt_CellValidated(object sender, DataGridViewCellEventArgs e)
         {
             // ContainsFocus is false until the form holds focus, so cell events raised while data
@@ -338,6 +341,9 @@ namespace AccountingProduction
         // Обработка ошибки неправильного ввода значения в DataGridView
         private void dgKontract_DataError(object sender, DataGridViewDataErrorEventArgs e)
         {
+            // Mono fails to commit a picked material: it is written here, as .NET Framework's cell commits a pick.
+            if (temp.PickLookup(sender))
+                return;
             // The message only warns; rows without material are deleted in CheckChanges on save.
             MessageBox.Show("Не во всех добавленных строках выбран материал, некорректные записи будут очищены!", "Внимание!");
         }

@@ -464,7 +464,7 @@ namespace AccountingProduction
             this.dgPrihod.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgPrihod.Size = new System.Drawing.Size(660, 294);
             this.dgPrihod.TabIndex = 2;
-            this.dgPrihod.CellValidated += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgPrihod_CellValidated);
+            this.dgPrihod.CellEndEdit += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgPrihod_CellValidated);
             this.dgPrihod.CellValueChanged += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgPrihod_CellValueChanged);
             this.dgPrihod.DataError += new System.Windows.Forms.DataGridViewDataErrorEventHandler(this.dgPrihod_DataError);
             // 

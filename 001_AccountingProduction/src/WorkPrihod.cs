@@ -110,7 +110,9 @@ namespace AccountingProduction
 
         private void CheckChanges()
         {
-            // Under Mono the grid's new line is still pending here (Validate ends no edit): it is ended so that an empty one is dropped too.
+            // Under Mono the grid's new line is still pending here (Validate ends no edit): the grid lets it go (an untouched one is
+            // cancelled) and it is ended, so that an empty one is dropped too and none is added again.
+            dgPrihod.CurrentCell = null;
             pRIHODPRODUCTBindingSource.EndEdit();
             //Удаление записей о приходах материалов, в которых не указан материал
             DataRow[] prihodProdDelRow = productionDataSet.PRIHODPRODUCT.Select("SVOISTVAPRODUCT_ID IS NULL");
@@ -190,6 +192,7 @@ namespace AccountingProduction
 
         //--------------------------------Прихода---------------------------------------------------------------------------------
 
+        // Wired to CellEndEdit: Mono raises CellValidated before the typed value reaches the line.
         private void dgPrihod_CellValidated(object sender, DataGridViewCellEventArgs e)
         {           
             //Пересчет сумм
@@ -489,6 +492,9 @@ namespace AccountingProduction
         //Check empty row in invoice
         private void dgPrihod_DataError(object sender, DataGridViewDataErrorEventArgs e)
         {            
+            // Mono fails to commit a picked material: it is written here, as .NET Framework's cell commits a pick.
+            if (temp.PickLookup(sender))
+                return;
             // The rows it warns about are removed by CheckChanges when saving.
             MessageBox.Show("Не во всех добавленных строках выбран материал, некорректные записи будут очищены!", "Внимание!");                        
         }

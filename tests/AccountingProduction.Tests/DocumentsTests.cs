@@ -264,9 +264,12 @@ namespace AccountingProduction.Tests
             {
                 Ui.Enter(f, "pRIHODBindingSource", "ORG_ID", org, "POSTAVSHIK_ID", post, "NUMNAKL", "N1");
                 Ui.Click(f, "SelectChange");
-                // A line left without a material is dropped; film comes at the card's price, paint by its sum.
+                // Film picked and typed in the grid's new line comes at the card's price; a line left without a material is
+                // dropped; paint comes by its sum.
+                DataGridView grid = Ui.Field<DataGridView>(f, "dgPrihod");
+                Ui.Cell(grid, true, "sVOISTVAPRODUCTIDDataGridViewTextBoxColumn", film);
+                Ui.Cell(grid, false, "kOLDataGridViewTextBoxColumn", 10);
                 Receive(f, "KOL", 1m);
-                Receive(f, "SVOISTVAPRODUCT_ID", film, "KOL", 10m);
                 Receive(f, "SVOISTVAPRODUCT_ID", paint, "KOL", 4m, "SUMMA", 14m);
                 total = Ui.Field<NumericUpDown>(f, "sUMMANumericUpDown").Value;
                 Ui.Ok(f);
@@ -332,8 +335,9 @@ namespace AccountingProduction.Tests
                 Ui.Click(f, "SelectChange");
                 open = Ui.Field<DataGridView>(f, "dgKontract").Enabled;
                 int kol = Ui.Field<DataGridViewColumn>(f, "kOLDataGridViewTextBoxColumn").Index;
-                Line(f, "kONTRACTPRODUCTBindingSource", "SVOISTVAPRODUCT_ID", film, "KOL", 20m);
-                Ui.Click(f, "dgKontrakt_CellValidated", new DataGridViewCellEventArgs(kol, 0));
+                DataGridView grid = Ui.Field<DataGridView>(f, "dgKontract");
+                Ui.Cell(grid, true, "sVOISTVAPRODUCTIDDataGridViewTextBoxColumn", film);
+                Ui.Cell(grid, false, "kOLDataGridViewTextBoxColumn", 20);
                 Line(f, "kONTRACTPRODUCTBindingSource", "SVOISTVAPRODUCT_ID", paint, "KOL", 10m, "CEN", 3.5m);
                 Ui.Click(f, "dgKontrakt_CellValidated", new DataGridViewCellEventArgs(kol, 1));
                 total = Ui.Field<NumericUpDown>(f, "sUMMANumericUpDown").Value;
