@@ -65,7 +65,9 @@ namespace AccountingProduction
         {
             try
             {
-                // Under Mono a click into the sizes grid's new line leaves empty sizes: they are ended and dropped first.
+                // Under Mono the grids' row edits are still open here (no validation ends them): they are ended first, and
+                // the empty sizes that a click into the sizes grid's new line leaves are dropped.
+                tEMPLATEBindingSource.EndEdit();
                 tEMPLATESIZESBindingSource.EndEdit();
                 foreach (DataRow size in productionDataSet.TEMPLATESIZES.Select("WIDTH IS NULL"))
                     size.Delete();

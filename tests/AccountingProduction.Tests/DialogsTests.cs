@@ -110,10 +110,7 @@ namespace AccountingProduction.Tests
                 // AddTemplates: the type, then the template ticked; beginning the tick gives it a size of its own.
                 Ui.Pick(f, "cbxType", typ);
                 BindingSource templates = Ui.Field<BindingSource>(f, "tEMPLATEBindingSource");
-                templates.Position = templates.Find("TEMPLATE_ID", t);
-                Ui.Click(f, "dgTemplate_CellBeginEdit", new DataGridViewCellCancelEventArgs(Ui.Field<DataGridViewColumn>(f, "vIBORDataGridViewCheckBoxColumn").Index, templates.Position));
-                ((DataRowView)templates.Current)["VIBOR"] = true;
-                templates.EndEdit();
+                Ui.Tick(Ui.Field<DataGridView>(f, "dgTemplate"), templates.Find("TEMPLATE_ID", t), "vIBORDataGridViewCheckBoxColumn");
                 Ui.Ok(f);
             }));
 

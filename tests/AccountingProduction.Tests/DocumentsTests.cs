@@ -69,12 +69,9 @@ namespace AccountingProduction.Tests
                 templates.Position = templates.Find("TEMPLATE_ID", tmpl);
                 Line(f, "tEMPLATESIZESBindingSource", "WIDTH", 2000, "HEIGHT", 500, "COUNT", 3);
                 Line(f, "tEMPLATESIZESBindingSource", "WIDTH", 3000, "HEIGHT", 1000);
-                Ui.Click(f, "dgTemplate_CellBeginEdit", new DataGridViewCellCancelEventArgs(Ui.Field<DataGridViewColumn>(f, "vIBORDataGridViewCheckBoxColumn").Index, templates.Position));
-                Set(f, "tEMPLATEBindingSource", "VIBOR", true);
+                Ui.Tick(Ui.Field<DataGridView>(f, "dgTemplate"), templates.Position, "vIBORDataGridViewCheckBoxColumn");
                 // «Макет Б» has no sizes yet: it is chosen after «Макет А» and ticked with its own size.
-                Pick(f, "dgTemplate", templates.Find("TEMPLATE_ID", other));
-                Ui.Click(f, "dgTemplate_CellBeginEdit", new DataGridViewCellCancelEventArgs(Ui.Field<DataGridViewColumn>(f, "vIBORDataGridViewCheckBoxColumn").Index, templates.Position));
-                Set(f, "tEMPLATEBindingSource", "VIBOR", true);
+                Ui.Tick(Ui.Field<DataGridView>(f, "dgTemplate"), templates.Find("TEMPLATE_ID", other), "vIBORDataGridViewCheckBoxColumn");
                 Ui.Ok(f);
             }));
 
@@ -305,9 +302,8 @@ namespace AccountingProduction.Tests
                 BindingSource lines = Ui.Field<BindingSource>(f, "pRIHODPRODUCTBindingSource");
                 due = Listed(lines);
                 // Only 12 of the 15 m² still due come.
-                lines.Position = lines.Find("SVOISTVAPRODUCT_ID", film);
-                Set(f, "pRIHODPRODUCTBindingSource", "KOL", 12m);
-                Ui.Click(f, "dgPrihod_CellValidated", new DataGridViewCellEventArgs(Ui.Field<DataGridViewColumn>(f, "kOLDataGridViewTextBoxColumn").Index, lines.Position));
+                Pick(f, "dgPrihod", lines.Find("SVOISTVAPRODUCT_ID", film));
+                Ui.Cell(Ui.Field<DataGridView>(f, "dgPrihod"), false, "kOLDataGridViewTextBoxColumn", 12);
                 Ui.Ok(f);
             }));
 
@@ -381,9 +377,8 @@ namespace AccountingProduction.Tests
                 BindingSource lines = Ui.Field<BindingSource>(f, "iNVENTORYPRODUCTBindingSource");
                 balance = Listed(lines);
                 // 12 m² of film are found.
-                lines.Position = lines.Find("SVOISTVAPRODUCT_ID", film);
-                Set(f, "iNVENTORYPRODUCTBindingSource", "KOL", 12m);
-                Ui.Click(f, "dgInventory_CellValidated", new DataGridViewCellEventArgs(Ui.Field<DataGridViewColumn>(f, "kOLDataGridViewTextBoxColumn").Index, lines.Position));
+                Pick(f, "dgInventory", lines.Find("SVOISTVAPRODUCT_ID", film));
+                Ui.Cell(Ui.Field<DataGridView>(f, "dgInventory"), false, "kOLDataGridViewTextBoxColumn", 12);
                 Ui.Ok(f);
             }));
 
@@ -541,14 +536,6 @@ namespace AccountingProduction.Tests
         {
             return (DataGridViewCellValidatingEventArgs)Activator.CreateInstance(typeof(DataGridViewCellValidatingEventArgs),
                 BindingFlags.Instance | BindingFlags.NonPublic, null, new object[] { column, row, value }, null);
-        }
-
-        /// <summary>The current row of a binding source edited, as its bound controls or grid cells would.</summary>
-        static void Set(Form f, string source, params object[] pairs)
-        {
-            BindingSource rows = Ui.Field<BindingSource>(f, source);
-            Fill((DataRowView)rows.Current, pairs);
-            rows.EndEdit();
         }
 
         /// <summary>

@@ -203,6 +203,16 @@ namespace AccountingProduction.Tests
             grid.EndEdit();
         }
 
+        /// <summary>A grid's check box cell ticked, as a user clicks it.</summary>
+        public static void Tick(DataGridView grid, int row, string column)
+        {
+            grid.CurrentCell = grid.Rows[row].Cells[column];
+            grid.BeginEdit(true);
+            ((IDataGridViewEditingCell)grid.CurrentCell).EditingCellFormattedValue = true;
+            grid.NotifyCurrentCellDirty(true);
+            grid.EndEdit();
+        }
+
         public static IEnumerable<Control> Controls(Control parent)
         {
             return parent.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(Controls(c)));
