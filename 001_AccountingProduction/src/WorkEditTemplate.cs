@@ -36,6 +36,9 @@ namespace AccountingProduction
 
         private void butOk_Click(object sender, EventArgs e)
         {
+            // Under Mono the grids' new lines are still pending here: the grids let them go (an untouched one is cancelled).
+            dgRashodproduct.CurrentCell = null;
+            dgWork.CurrentCell = null;
             // Validate commits the open cell before EndEdit pushes the rows into the dataset.
             this.Validate();
             temp.WriteBindings(this);

@@ -127,14 +127,12 @@ namespace AccountingProduction.Tests
             }, f =>
             {
                 // «Редактор изделий»: printing added; paint 2 → 4 rescales every material; tape added; new sizes and waste.
-                Line(f, "rASHODWORKBindingSource", "WORK_ID", print, "KOL", 3m);
-                Ui.Click(f, "dgWork_CellValidated", new DataGridViewCellEventArgs(Ui.Field<DataGridViewColumn>(f, "kOLDataGridViewNumericBoxColumn").Index, 1));
+                Entry(f, "dgWork", "WORK_ID", print, "KOL", 3m);
                 BindingSource materials = Ui.Field<BindingSource>(f, "rASHODPRODUCTBindingSource");
                 int kol = Ui.Field<DataGridViewColumn>(f, "kOLDataGridViewTextBoxColumn").Index;
                 materials.Position = materials.Find("SVOISTVAPRODUCT_ID", paint);
                 Ui.Click(f, "dgRashodproduct_CellValidating", Validating(kol, materials.Position, "4"));
-                Line(f, "rASHODPRODUCTBindingSource", "SVOISTVAPRODUCT_ID", tape, "KOL", 2m);
-                Ui.Click(f, "dgRashodproduct_CellValidated", new DataGridViewCellEventArgs(kol, materials.Position));
+                Entry(f, "dgRashodproduct", "SVOISTVAPRODUCT_ID", tape, "KOL", 2m);
                 Ui.Enter(f, "rASHODBindingSource", "WIDTH", 2000, "COUNT", 3, "NUM", "A2", "OTHOD", 5);
                 // A click into each grid's new line, left untouched, saves no line.
                 Pick(f, "dgWork", -1);
@@ -263,11 +261,9 @@ namespace AccountingProduction.Tests
                 Ui.Click(f, "SelectChange");
                 // Film picked and typed in the grid's new line comes at the card's price; a line left without a material is
                 // dropped; paint comes by its sum.
-                DataGridView grid = Ui.Field<DataGridView>(f, "dgPrihod");
-                Ui.Cell(grid, true, "sVOISTVAPRODUCTIDDataGridViewTextBoxColumn", film);
-                Ui.Cell(grid, false, "kOLDataGridViewTextBoxColumn", 10);
+                Entry(f, "dgPrihod", "SVOISTVAPRODUCT_ID", film, "KOL", 10m);
+                Entry(f, "dgPrihod", "SVOISTVAPRODUCT_ID", paint, "SUMMA", 14m, "KOL", 4m);
                 Receive(f, "KOL", 1m);
-                Receive(f, "SVOISTVAPRODUCT_ID", paint, "KOL", 4m, "SUMMA", 14m);
                 total = Ui.Field<NumericUpDown>(f, "sUMMANumericUpDown").Value;
                 Ui.Ok(f);
             }));
@@ -331,11 +327,8 @@ namespace AccountingProduction.Tests
                 Ui.Click(f, "SelectChange");
                 open = Ui.Field<DataGridView>(f, "dgKontract").Enabled;
                 int kol = Ui.Field<DataGridViewColumn>(f, "kOLDataGridViewTextBoxColumn").Index;
-                DataGridView grid = Ui.Field<DataGridView>(f, "dgKontract");
-                Ui.Cell(grid, true, "sVOISTVAPRODUCTIDDataGridViewTextBoxColumn", film);
-                Ui.Cell(grid, false, "kOLDataGridViewTextBoxColumn", 20);
-                Line(f, "kONTRACTPRODUCTBindingSource", "SVOISTVAPRODUCT_ID", paint, "KOL", 10m, "CEN", 3.5m);
-                Ui.Click(f, "dgKontrakt_CellValidated", new DataGridViewCellEventArgs(kol, 1));
+                Entry(f, "dgKontract", "SVOISTVAPRODUCT_ID", film, "KOL", 20m);
+                Entry(f, "dgKontract", "SVOISTVAPRODUCT_ID", paint, "KOL", 10m, "CEN", 3.5m);
                 total = Ui.Field<NumericUpDown>(f, "sUMMANumericUpDown").Value;
                 Pick(f, "dgKontract", -1);
                 Ui.Ok(f);
@@ -554,6 +547,17 @@ namespace AccountingProduction.Tests
             lines.EndEdit();
             if (grid != null)
                 grid.DataSource = lines;
+        }
+
+        /// <summary>A line entered in a grid's new line, cell by cell, as a user does: its first cell, then the others of the line that took it.</summary>
+        static void Entry(Form f, string name, params object[] pairs)
+        {
+            DataGridView grid = Ui.Field<DataGridView>(f, name);
+            Func<string, string> column = field => grid.Columns.Cast<DataGridViewColumn>().First(c => c.DataPropertyName == field).Name;
+            Ui.Cell(grid, true, column((string)pairs[0]), pairs[1]);
+            DataGridViewRow line = grid.Rows.Cast<DataGridViewRow>().Last(r => r.DataBoundItem != null && Convert.ToString(((DataRowView)r.DataBoundItem)[(string)pairs[0]]) == Convert.ToString(pairs[1]));
+            for (int i = 2; i < pairs.Length; i += 2)
+                Ui.Cell(grid, line.Index, column((string)pairs[i]), pairs[i + 1]);
         }
 
         /// <summary>A grid's line clicked, as a user does (-1: its new line).</summary>

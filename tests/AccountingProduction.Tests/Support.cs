@@ -193,7 +193,12 @@ namespace AccountingProduction.Tests
         /// </summary>
         public static void Cell(DataGridView grid, bool newLine, string column, object value)
         {
-            grid.CurrentCell = grid.Rows[newLine ? grid.NewRowIndex : grid.CurrentCell.RowIndex].Cells[column];
+            Cell(grid, newLine ? grid.NewRowIndex : grid.CurrentCell.RowIndex, column, value);
+        }
+
+        public static void Cell(DataGridView grid, int row, string column, object value)
+        {
+            grid.CurrentCell = grid.Rows[row].Cells[column];
             grid.BeginEdit(true);
             ComboBox combo = grid.EditingControl as ComboBox;
             if (combo != null)
