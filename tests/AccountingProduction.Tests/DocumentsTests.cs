@@ -326,7 +326,6 @@ namespace AccountingProduction.Tests
                 Ui.Enter(f, "kONTRACTBindingSource", "ORG_ID", org, "POSTAVSHIK_ID", post, "NUMKONTR", "К-2");
                 Ui.Click(f, "SelectChange");
                 open = Ui.Field<DataGridView>(f, "dgKontract").Enabled;
-                int kol = Ui.Field<DataGridViewColumn>(f, "kOLDataGridViewTextBoxColumn").Index;
                 Entry(f, "dgKontract", "SVOISTVAPRODUCT_ID", film, "KOL", 20m);
                 Entry(f, "dgKontract", "SVOISTVAPRODUCT_ID", paint, "KOL", 10m, "CEN", 3.5m);
                 total = Ui.Field<NumericUpDown>(f, "sUMMANumericUpDown").Value;
