@@ -9,19 +9,35 @@ namespace AccountingProduction.Services {
         }
         
         public int activate(AccountingProduction.Services.programInfo request) {
-            return base.Channel.activate(request);
+            return Call(() => base.Channel.activate(request));
         }
         
         public int error(AccountingProduction.Services.errorInfo request) {
-            return base.Channel.error(request);
+            return Call(() => base.Channel.error(request));
         }
         
         public int import(AccountingProduction.Services.taskInfo request, ref string id) {
-            return base.Channel.import(request, ref id);
+            string sent = id;
+            int res = Call(() => base.Channel.import(request, ref sent));
+            id = sent;
+            return res;
         }
         
         public int remove(string id, string app) {
-            return base.Channel.remove(id, app);
+            return Call(() => base.Channel.remove(id, app));
+        }
+        
+        // Under Mono a call made on a window's thread at times waits out its timeout for a completion that is posted back
+        // to that same, waiting thread: the call is made without the window's synchronization context.
+        int Call(System.Func<int> call) {
+            System.Threading.SynchronizationContext context = System.Threading.SynchronizationContext.Current;
+            System.Threading.SynchronizationContext.SetSynchronizationContext(null);
+            try {
+                return call();
+            }
+            finally {
+                System.Threading.SynchronizationContext.SetSynchronizationContext(context);
+            }
         }
     }
 }
