@@ -12,6 +12,7 @@ namespace AccountingProduction
         public EditEdizm(object id)
         {
             InitializeComponent();
+            temp.WatchBindings(this);
             this.id = id;
         }
 

@@ -18,6 +18,7 @@ namespace AccountingProduction
         public EditOrderper(object orderper)
         {
             InitializeComponent();
+            temp.WatchBindings(this);
             this.orderper = orderper;
         }
 

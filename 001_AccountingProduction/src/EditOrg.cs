@@ -12,6 +12,7 @@ namespace AccountingProduction
         public EditOrg(object id)
         {
             InitializeComponent();
+            temp.WatchBindings(this);
             this.id = id;
         }
 

@@ -12,6 +12,7 @@ namespace AccountingProduction
         public EditPostavshik(object id)
         {
             InitializeComponent();
+            temp.WatchBindings(this);
             this.id = id;
         }
 

@@ -18,6 +18,7 @@ namespace AccountingProduction
         public EditTask(object task, object user)
         {
             InitializeComponent();
+            temp.WatchBindings(this);
             this.task = task;
             this.user = user;
         }

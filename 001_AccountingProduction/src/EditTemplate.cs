@@ -18,6 +18,7 @@ namespace AccountingProduction
         public EditTemplate(object template)
         {
             InitializeComponent();
+            temp.WatchBindings(this);
             this.template = template;
         }
 

@@ -15,6 +15,7 @@ namespace AccountingProduction
         public EditUser(object user)
         {
             InitializeComponent();
+            temp.WatchBindings(this);
             this.user = user;
         }
 

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Security.Cryptography;
 using System.Text;
@@ -241,14 +242,36 @@ namespace AccountingProduction
             }
         }
 
-        // Mono's Validate and EndEdit write no bound control's value into its row: this writes each value that differs.
+        // Each bound control's value after the last push of its row into it (or pull from it).
+        Dictionary<Binding, object> pushed = new Dictionary<Binding, object>();
+
+        // Mono's Binding drops the formattingEnabled that every designer's binding asks for, so a failed push (an empty date)
+        // stops the rest: this enables it again, and notes each control's value after each push for WriteBindings.
+        public void WatchBindings(Control control)
+        {
+            foreach (Binding binding in control.DataBindings)
+            {
+                binding.BindingComplete += (sender, e) => pushed[e.Binding] = BoundValue(e.Binding);
+                binding.FormattingEnabled = true;
+            }
+            foreach (Control child in control.Controls)
+                WatchBindings(child);
+        }
+
+        object BoundValue(Binding binding)
+        {
+            return binding.Control.GetType().GetProperty(binding.PropertyName).GetValue(binding.Control, null);
+        }
+
+        // Mono's Validate and EndEdit write no bound control's value into its row: this writes each value that was changed
+        // since its last push (as .NET Framework's Validate does) and differs from its row.
         public void WriteBindings(Control control)
         {
             foreach (Binding binding in control.DataBindings)
             {
-                if (binding.BindingManagerBase.Count == 0)
+                object value = BoundValue(binding), old;
+                if (binding.BindingManagerBase.Count == 0 || !pushed.TryGetValue(binding, out old) || Equals(old, value))
                     continue;
-                object value = control.GetType().GetProperty(binding.PropertyName).GetValue(control, null);
                 if (Convert.ToString(value) != Convert.ToString(((DataRowView)binding.BindingManagerBase.Current)[binding.BindingMemberInfo.BindingField]))
                     binding.WriteValue();
             }

@@ -13,6 +13,7 @@ namespace AccountingProduction
         public WorkEditTemplate(ProductionDataSet productionDataSet, object order, object rashod)
         {
             InitializeComponent(productionDataSet);
+            temp.WatchBindings(this);
             this.order = order;
             this.rashod = rashod;
         }

@@ -17,6 +17,7 @@ namespace AccountingProduction
         public WorkInventory(DateTime dtBeg, DateTime dtEnd, object date, object invetory, object user)
         {
             InitializeComponent();
+            temp.WatchBindings(this);
             this.date = date;
             this.invetory = invetory;
             this.user = user;
@@ -34,6 +35,10 @@ namespace AccountingProduction
                 this.fORMULATableAdapter.Fill(this.productionDataSet.FORMULA);
                 this.eDIZMTableAdapter.Fill(this.productionDataSet.EDIZM);
                 this.sVOISTVAPRODUCTTableAdapter.Fill(this.productionDataSet.SVOISTVAPRODUCT);
+                // Under Mono the organisation box can't go back to no choice once it showed another count's organisation:
+                // a new count's header is bound only once it stands on it.
+                if (invetory == null)
+                    this.iNVENTORYBindingSource.SuspendBinding();
                 // Both tables use the same date range, so the selected inventory's lines appear
                 // through the relation.
                 this.iNVENTORYTableAdapter.FillByDate(this.productionDataSet.INVENTORY, dtBeg, dtEnd);
@@ -51,6 +56,7 @@ namespace AccountingProduction
                     // Under Mono the month's first document raises no CurrentChanged, and its relation-bound lines follow it only once
                     // the documents are reset.
                     iNVENTORYBindingSource_CurrentChanged(sender, e);
+                    this.iNVENTORYBindingSource.ResumeBinding();
                     this.iNVENTORYBindingSource.ResetBindings(false);
                 }
                 // Mono's grid maps its columns to the list it meets first, and takes a first line that comes later for its own new line.

@@ -21,6 +21,7 @@ namespace AccountingProduction
         public WorkKontract(DateTime dtBeg, DateTime dtEnd, Object date, Object kontract, Object user)
         {
             InitializeComponent();
+            temp.WatchBindings(this);
             this.date = date;
             this.kontract = kontract;
             this.user = user;

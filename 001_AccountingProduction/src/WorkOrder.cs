@@ -15,6 +15,7 @@ namespace AccountingProduction
     public WorkOrder(DateTime dtBeg, DateTime dtEnd, object date, object order, object user)
     {
       InitializeComponent();
+      temp.WatchBindings(this);
       this.date = date;
       this.order = order;
       this.user = user;

@@ -20,6 +20,7 @@ namespace AccountingProduction
         public WorkPrihod(DateTime dtBeg, DateTime dtEnd, object date, object prihod, object user)
         {
             InitializeComponent();
+            temp.WatchBindings(this);
 
             this.date = date;
             this.prihod = prihod;

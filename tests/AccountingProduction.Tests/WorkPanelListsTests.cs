@@ -301,6 +301,67 @@ namespace AccountingProduction.Tests
         }
 
         [Fact]
+        public void AnOrderWithoutACloseDateIsOpenedAndSavedUntouched()
+        {
+            int o4 = Db.Insert("INSERT INTO [ORDER] (DT, ORG_ID, CLIENT_ID, PODRAZD_ID, SUMMA, USER_ID, DT_CHANGE, COMMENT) VALUES (@p0, @p1, @p2, @p3, 0, @p4, @p0, 'Без срока')", D(3, 12), Beta, Petrov, Pod2, Me);
+            object[] header = null;
+            Run(() =>
+            {
+                Period(3);
+                Select("oRDERBindingSource", "ORDER_ID", o4);
+                Click("butKorWork");
+            }, f => { header = new object[] { Ui.Field<ComboBox>(f, "cbxOrg").SelectedValue, Ui.Field<DateTimePicker>(f, "dTDateTimePicker").Value }; Ui.Ok(f); });
+            Assert.Empty(Ui.Messages);
+            Assert.Equal(new object[] { Beta, D(3, 12) }, header);
+            Assert.Equal(new object[] { D(3, 12), Beta, Petrov, Pod2, DBNull.Value, "Без срока" }, Db.One("SELECT DT, ORG_ID, CLIENT_ID, PODRAZD_ID, DT_CLOSE, COMMENT FROM [ORDER] WHERE ORDER_ID = @p0", o4).ItemArray);
+        }
+
+        [Fact]
+        public void AStockCountIsOpenedAndSavedUntouched()
+        {
+            Db.Exec("INSERT INTO INVENTORYPRODUCT (INVENTORY_ID, SVOISTVAPRODUCT_ID, KOL, CEN, SUMMA) VALUES (@p0, @p1, 3, 10, 30)", I1, Film);
+            object[] header = null;
+            Run(() =>
+            {
+                Period(3);
+                Click("butInv");
+                Select("iNVENTORYBindingSource", "INVENTORY_ID", I1);
+                Click("butKorWork");
+            }, f => { header = new object[] { Ui.Field<DateTimePicker>(f, "dTDateTimePicker").Value, Ui.Field<TextBox>(f, "nUMINVTextBox").Text }; Ui.Ok(f); });
+            Assert.Empty(Ui.Messages);
+            Assert.Equal(new object[] { D(3, 5), "И-1" }, header);
+            Assert.Equal(new object[] { D(3, 5), Alfa, "И-1" }, Db.One("SELECT DT, ORG_ID, NUMINV FROM INVENTORY WHERE INVENTORY_ID = @p0", I1).ItemArray);
+            Assert.Equal(new object[] { Film, 3m }, Db.One("SELECT SVOISTVAPRODUCT_ID, KOL FROM INVENTORYPRODUCT WHERE INVENTORY_ID = @p0", I1).ItemArray);
+        }
+
+        [Fact]
+        public void ANewStockCountOfAMonthWithCountsChoosesItsOrganisation()
+        {
+            Db.Exec("INSERT INTO PRIHODPRODUCT (PRIHOD_ID, SVOISTVAPRODUCT_ID, KOL, CEN, SUMMA) VALUES (@p0, @p1, 4, 10, 40)", N2, Film);
+            // The month's one count is then Beta's: the box has shown an organisation other than the first before the new count.
+            Db.Exec("DELETE FROM INVENTORY WHERE INVENTORY_ID = @p0", I1);
+            bool[] before = null, after = null;
+            Run(() =>
+            {
+                Period(3);
+                Click("butInv");
+                Click("butAddWork");
+            }, f =>
+            {
+                Func<bool[]> state = () => new[] { Ui.Field<ComboBox>(f, "cbxOrg").SelectedIndex == -1, Ui.Field<ComboBox>(f, "cbxOrg").Enabled, Ui.Field<Button>(f, "butAddOrg").Enabled, Ui.Field<DataGridView>(f, "dgInventory").Enabled };
+                before = state();
+                Ui.Enter(f, "iNVENTORYBindingSource", "NUMINV", "И-3", "ORG_ID", Beta);
+                after = state();
+                Ui.Ok(f);
+            });
+            Assert.Empty(Ui.Messages);
+            Assert.Equal(new[] { true, true, true, false }, before);
+            Assert.Equal(new[] { false, false, false, true }, after);
+            int count = Convert.ToInt32(Db.Scalar("SELECT INVENTORY_ID FROM INVENTORY WHERE NUMINV = 'И-3' AND ORG_ID = @p0", Beta));
+            Assert.Equal(new object[] { Film, 4m }, Db.One("SELECT SVOISTVAPRODUCT_ID, KOL FROM INVENTORYPRODUCT WHERE INVENTORY_ID = @p0", count).ItemArray);
+        }
+
+        [Fact]
         public void AnOrderIsSentToTheCalendar()
         {
             Run(() =>
