@@ -352,6 +352,20 @@ namespace AccountingProduction
             e.Cancel = false;
         }
 
+        // Mono's grid leaves a new line after its first one without a row of its list, so a typed size is not taken: the line
+        // gets rows till it has one.
+        private void dgSize_CellValidating(object sender, DataGridViewCellValidatingEventArgs e)
+        {
+            while (dgSize.Rows[e.RowIndex].DataBoundItem == null)
+                tEMPLATESIZESBindingSource.AddNew();
+        }
+
+        // Mono's grid leaves a new size in its edit, and the size is lost once another template is chosen: the edit is ended.
+        private void dgSize_CellEndEdit(object sender, DataGridViewCellEventArgs e)
+        {
+            ((DataRowView)dgSize.Rows[e.RowIndex].DataBoundItem).EndEdit();
+        }
+
         #region стандартная часть
 
         /// <summary> 
@@ -806,6 +820,8 @@ namespace AccountingProduction
             this.dgSize.TabIndex = 6;
             this.dgSize.TabStop = false;
             this.dgSize.RowValidating += new System.Windows.Forms.DataGridViewCellCancelEventHandler(this.dgSize_RowValidating);
+            this.dgSize.CellValidating += new System.Windows.Forms.DataGridViewCellValidatingEventHandler(this.dgSize_CellValidating);
+            this.dgSize.CellEndEdit += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgSize_CellEndEdit);
             // 
             // tEMPLATESIZEIDDataGridViewTextBoxColumn
             // 

@@ -67,8 +67,8 @@ namespace AccountingProduction.Tests
                 Ui.Pick(f, "cbxType", typ);
                 BindingSource templates = Ui.Field<BindingSource>(f, "tEMPLATEBindingSource");
                 templates.Position = templates.Find("TEMPLATE_ID", tmpl);
-                Line(f, "tEMPLATESIZESBindingSource", "WIDTH", 2000, "HEIGHT", 500, "COUNT", 3);
-                Line(f, "tEMPLATESIZESBindingSource", "WIDTH", 3000, "HEIGHT", 1000);
+                Entry(f, "dgSize", "WIDTH", 2000, "HEIGHT", 500, "COUNT", 3);
+                Entry(f, "dgSize", "WIDTH", 3000, "HEIGHT", 1000);
                 Ui.Tick(Ui.Field<DataGridView>(f, "dgTemplate"), templates.Position, "vIBORDataGridViewCheckBoxColumn");
                 // «Макет Б» has no sizes yet: it is chosen after «Макет А» and ticked with its own size.
                 Ui.Tick(Ui.Field<DataGridView>(f, "dgTemplate"), templates.Find("TEMPLATE_ID", other), "vIBORDataGridViewCheckBoxColumn");
