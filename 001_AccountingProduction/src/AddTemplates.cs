@@ -51,8 +51,9 @@ namespace AccountingProduction
                 oRDERPERBindingSource.Position = oRDERPERBindingSource.Find("ORDERPER_ID", order);
             }
             cbxType.SelectedIndex = -1;
-            // Mono's currency manager keeps its old position when the sizes follow another template, and its grid moves there; a refresh corrects it first.
-            tEMPLATESIZESBindingSource.CurrencyManager.MetaDataChanged += (s, a) => tEMPLATESIZESBindingSource.CurrencyManager.Refresh();
+            // Mono's currency manager keeps its old position when the sizes or materials follow another template, and its grid moves there; a refresh corrects it first.
+            foreach (BindingSource lines in new[] { tEMPLATESIZESBindingSource, tEMPLATEPRODUCTBindingSource })
+                lines.CurrencyManager.MetaDataChanged += (s, a) => lines.CurrencyManager.Refresh();
             if (podrazd != null)
             {
                 // The filter is built by concatenation, so podrazd must render as a plain numeric

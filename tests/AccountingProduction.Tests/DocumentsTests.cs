@@ -55,6 +55,7 @@ namespace AccountingProduction.Tests
         public void AnOrderIsMadeFromTemplatesWithMaterialsByFormulaAndWorks()
         {
             int other = Db.Insert("INSERT INTO TEMPLATE (PODRAZD_ID, TITLE, WIDTH, HEIGHT, NUM) VALUES (@p0, 'Макет Б', 800, 600, 'B1')", pod);
+            Db.Exec("INSERT INTO TEMPLATEPRODUCT (TEMPLATE_ID, SVOISTVAPRODUCT_ID, KOL, KOLF) VALUES (@p0, @p1, 4, 4)", other, paint);
             Assert.Equal(DialogResult.OK, Ui.Show(() => new WorkOrder(Beg, End, Today, null, user), f =>
             {
                 Header(f);
@@ -70,7 +71,7 @@ namespace AccountingProduction.Tests
                 Entry(f, "dgSize", "WIDTH", 2000, "HEIGHT", 500, "COUNT", 3);
                 Entry(f, "dgSize", "WIDTH", 3000, "HEIGHT", 1000);
                 Ui.Tick(Ui.Field<DataGridView>(f, "dgTemplate"), templates.Position, "vIBORDataGridViewCheckBoxColumn");
-                // «Макет Б» has no sizes yet: it is chosen after «Макет А» and ticked with its own size.
+                // «Макет Б», with fewer materials and no sizes yet, is chosen after «Макет А» and ticked with its own size.
                 Ui.Tick(Ui.Field<DataGridView>(f, "dgTemplate"), templates.Find("TEMPLATE_ID", other), "vIBORDataGridViewCheckBoxColumn");
                 Ui.Ok(f);
             }));
@@ -85,6 +86,7 @@ namespace AccountingProduction.Tests
             // Film by area, paint constant, tape by the perimeter of the item: (W + H) / 500.
             Materials(lines.Rows[0][0], film, 1, 1.1, paint, 2, 2.2, tape, 5, 5);
             Materials(lines.Rows[1][0], film, 3, 3.3, paint, 2, 2.2, tape, 8, 8);
+            Materials(lines.Rows[2][0], paint, 4, 4);
             for (int i = 0; i < 2; i++)
                 Is(Db.One("SELECT WORK_ID, KOL, CEN, SUMMA FROM RASHODWORK WHERE RASHOD_ID = @p0", lines.Rows[i][0]), print, 1, 5, 5);
         }
