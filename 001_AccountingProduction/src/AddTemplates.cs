@@ -33,7 +33,7 @@ namespace AccountingProduction
         }
 
         /// <summary>
-        /// Holds the templates ticked at the last OK click, or null when none were.
+        /// Holds the templates ticked or unticked at the last OK click, or null when none were.
         /// </summary>
         public ProductionDataSet.TEMPLATEDataTable table;
 
@@ -73,8 +73,8 @@ namespace AccountingProduction
                 foreach (DataRow size in productionDataSet.TEMPLATESIZES.Select("WIDTH IS NULL"))
                     size.Delete();
                 // GetChanges returns only rows in Modified state, which here means templates whose
-                // VIBOR was ticked in the grid. The result is a separate copy and is null when
-                // nothing was touched.
+                // VIBOR was ticked or unticked in the grid; only the ticked ones add lines. The
+                // result is a separate copy and is null when nothing was touched.
                 table = (ProductionDataSet.TEMPLATEDataTable)productionDataSet.TEMPLATE.GetChanges(DataRowState.Modified);
                 if (table != null)
                 {
@@ -88,7 +88,7 @@ namespace AccountingProduction
                     int nomer = GetNextNum(cbxType.SelectedValue);
                     for (int i = 0; i < table.Rows.Count; i++)
                     {
-                        if (!Convert.IsDBNull(table.Rows[i]["VIBOR"]))
+                        if (table.Rows[i]["VIBOR"].Equals(true))
                         {
                             if (isorder)
                             {

@@ -31,6 +31,8 @@ namespace AccountingProduction
                 productionDataSet.USERS.AddUSERSRow(productionDataSet.USERS.NewUSERSRow());
                 uSERSBindingSource.MoveLast();
             }
+            // The confirmation starts as the stored password and is never written back, so a changed password must be typed again.
+            txtConfirmPassword.Text = pASSWORDTextBox.Text;
         }
         private void Password_TextChanged(object sender, EventArgs e)
         {

@@ -416,7 +416,8 @@ namespace AccountingProduction
         {
             int idx = tasks.Find("TASK_ID", item.Tag);
             tasks.Position = idx;
-            DataRowView row = (DataRowView)tasks.Current;
+            // A task not found (-1) moves the position to the first task: no row is taken then.
+            DataRowView row = idx < 0 ? null : (DataRowView)tasks.Current;
             if (row != null)
             {
                 row["DATE_BEG"] = item.StartDate;
@@ -435,7 +436,8 @@ namespace AccountingProduction
         {
             int idx = tasks.Find("TASK_ID", item.Tag);
             tasks.Position = idx;
-            DataRowView row = (DataRowView)tasks.Current;
+            // A task not found (-1) moves the position to the first task: no row is taken then.
+            DataRowView row = idx < 0 ? null : (DataRowView)tasks.Current;
             if (row != null)
             {
                 try

@@ -98,7 +98,8 @@ namespace AccountingProduction
                 kONTRACTPRODUCTBindingSource.EndEdit();
                 // Each inserted KONTRACT row gets the value of GetIDKontract written back into it
                 // right after the insert, so the dataset row carries the id assigned by the
-                // database. The handler is added on every save click.
+                // database. Each save click takes off the handler an earlier one added before adding it.
+                kONTRACTTableAdapter.Adapter.RowUpdated -= new System.Data.SqlServerCe.SqlCeRowUpdatedEventHandler(OnRowUpdated);
                 kONTRACTTableAdapter.Adapter.RowUpdated += new System.Data.SqlServerCe.SqlCeRowUpdatedEventHandler(OnRowUpdated);
                 // Сохраняем изменения в таблицах
                 tableAdapterManager.UpdateAll(productionDataSet);

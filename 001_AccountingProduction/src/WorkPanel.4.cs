@@ -545,6 +545,7 @@ namespace AccountingProduction
                 {
                     // The handler captures the database id of the inserted template row while the
                     // save runs.
+                    tEMPLATETableAdapter.Adapter.RowUpdated -= new SqlCeRowUpdatedEventHandler(OnRowCopyTemplate);
                     tEMPLATETableAdapter.Adapter.RowUpdated += new SqlCeRowUpdatedEventHandler(OnRowCopyTemplate);
                     DataRowView tempTemplate = (DataRowView)tEMPLATEBindingSource.Current;
                     // The new row takes the visible fields of the source. Nullable numeric columns
@@ -655,6 +656,7 @@ namespace AccountingProduction
                         // are then picked out with a filter.
                         tEMPLATEPRODUCTTableAdapter.Fill(productionDataSet.TEMPLATEPRODUCT);
                         tEMPLATEWORKTableAdapter.Fill(productionDataSet.TEMPLATEWORK);
+                        tEMPLATETableAdapter.Adapter.RowUpdated -= new SqlCeRowUpdatedEventHandler(OnRowCopyTemplates);
                         tEMPLATETableAdapter.Adapter.RowUpdated += new SqlCeRowUpdatedEventHandler(OnRowCopyTemplates);
                         // Limits the list to the source department. The count of this filtered
                         // view drives the loop and the progress bar.
@@ -707,6 +709,9 @@ namespace AccountingProduction
                             // Advances both the bar and the index into the filtered template list.
                             CopyProgress.Value++;
                         }
+                        // The children follow the current template alone again, as a single copy reads them.
+                        tEMPLATEPRODUCTBindingSource.RemoveFilter();
+                        tEMPLATEWORKBindingSource.RemoveFilter();
                         this.Validate();
                         tEMPLATEBindingSource.EndEdit();
                         tEMPLATEPRODUCTBindingSource.EndEdit();

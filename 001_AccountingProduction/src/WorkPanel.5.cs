@@ -41,6 +41,7 @@ namespace AccountingProduction
                         tEMPLATEPERTableAdapter.Fill(productionDataSet.TEMPLATEPER);
                         // Subscribed before UpdateAll so each inserted order set gets its stored
                         // ORDERPER_ID written back.
+                        oRDERPERTableAdapter.Adapter.RowUpdated -= new SqlCeRowUpdatedEventHandler(OnRowCopyOrderper);
                         oRDERPERTableAdapter.Adapter.RowUpdated += new SqlCeRowUpdatedEventHandler(OnRowCopyOrderper);
                         // Limits the rows walked below to the source department. The filter is
                         // replaced with the user's search filter once the copy is done.
@@ -204,7 +205,9 @@ namespace AccountingProduction
                             rASHODPRODUCTBindingSource.DataMember = "FK_RASHODPRODUCT_RASHOD";
                             rASHODWORKBindingSource.DataMember = "FK_RASHODWORK_RASHOD";
 
+                            oRDERTableAdapter.Adapter.RowUpdated -= new SqlCeRowUpdatedEventHandler(OnRowCopyOrder);
                             oRDERTableAdapter.Adapter.RowUpdated += new SqlCeRowUpdatedEventHandler(OnRowCopyOrder);
+                            rASHODTableAdapter.Adapter.RowUpdated -= new SqlCeRowUpdatedEventHandler(OnRowCopyRashod);
                             rASHODTableAdapter.Adapter.RowUpdated += new SqlCeRowUpdatedEventHandler(OnRowCopyRashod);
 
                             // The progress bar counts order lines. Material and labour rows are
@@ -223,7 +226,7 @@ namespace AccountingProduction
                             oRow.USER_ID = Convert.ToInt32(user);
                             oRow.DT_CHANGE = DateTime.Now;
                             // The close date is copied as is. It is not derived from the new date.
-                            oRow.DT_CLOSE = Convert.ToDateTime(oView["DT_CLOSE"]);
+                            if (!Convert.IsDBNull(oView["DT_CLOSE"])) { oRow.DT_CLOSE = Convert.ToDateTime(oView["DT_CLOSE"]); }
                             productionDataSet.ORDER.AddORDERRow(oRow);
                             CopyProgress.Value = 0;
                             while (CopyProgress.Value < rASHODBindingSource.Count)

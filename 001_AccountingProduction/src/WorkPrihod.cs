@@ -96,7 +96,9 @@ namespace AccountingProduction
                 pRIHODPRODUCTBindingSource.EndEdit();
 
                 //Установка подписки на событие обновления строки
+                pRIHODTableAdapter.Adapter.RowUpdated -= OnRowUpdated;
                 pRIHODTableAdapter.Adapter.RowUpdated += OnRowUpdated;
+                pRIHODPRODUCTTableAdapter.Adapter.RowUpdated -= OnRowUpdatedProduct;
                 pRIHODPRODUCTTableAdapter.Adapter.RowUpdated += OnRowUpdatedProduct;
 
                 //Сохранение изменений

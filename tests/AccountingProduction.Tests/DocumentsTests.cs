@@ -56,6 +56,7 @@ namespace AccountingProduction.Tests
         {
             int other = Db.Insert("INSERT INTO TEMPLATE (PODRAZD_ID, TITLE, WIDTH, HEIGHT, NUM) VALUES (@p0, 'Макет Б', 800, 600, 'B1')", pod);
             Db.Exec("INSERT INTO TEMPLATEPRODUCT (TEMPLATE_ID, SVOISTVAPRODUCT_ID, KOL, KOLF) VALUES (@p0, @p1, 4, 4)", other, paint);
+            int unticked = Db.Insert("INSERT INTO TEMPLATE (PODRAZD_ID, TITLE, WIDTH, HEIGHT, NUM) VALUES (@p0, 'Макет В', 500, 500, 'C1')", pod);
             Assert.Equal(DialogResult.OK, Ui.Show(() => new WorkOrder(Beg, End, Today, null, user), f =>
             {
                 Header(f);
@@ -73,6 +74,13 @@ namespace AccountingProduction.Tests
                 Ui.Tick(Ui.Field<DataGridView>(f, "dgTemplate"), templates.Position, "vIBORDataGridViewCheckBoxColumn");
                 // «Макет Б», with fewer materials and no sizes yet, is chosen after «Макет А» and ticked with its own size.
                 Ui.Tick(Ui.Field<DataGridView>(f, "dgTemplate"), templates.Find("TEMPLATE_ID", other), "vIBORDataGridViewCheckBoxColumn");
+                // «Макет В» is ticked and then unticked: it adds no line.
+                DataGridView choices = Ui.Field<DataGridView>(f, "dgTemplate");
+                Ui.Tick(choices, templates.Find("TEMPLATE_ID", unticked), "vIBORDataGridViewCheckBoxColumn");
+                choices.BeginEdit(true);
+                ((IDataGridViewEditingCell)choices.CurrentCell).EditingCellFormattedValue = false;
+                choices.NotifyCurrentCellDirty(true);
+                choices.EndEdit();
                 Ui.Ok(f);
             }));
 

@@ -298,6 +298,17 @@ namespace AccountingProduction.Tests
             // The fact quantity is recomputed from the material's waste: 2 − 2 × 10 % = 1.8.
             Assert.Equal(new object[] { Film, 2m, 1.8m }, Db.Query("SELECT SVOISTVAPRODUCT_ID, KOL, KOLF FROM RASHODPRODUCT WHERE RASHOD_ID = @p0", line["RASHOD_ID"]).Rows[0].ItemArray);
             Assert.Equal(new object[] { Print, 1m, 5m, 5m }, Db.Query("SELECT WORK_ID, KOL, CEN, SUMMA FROM RASHODWORK WHERE RASHOD_ID = @p0", line["RASHOD_ID"]).Rows[0].ItemArray);
+
+            // An order without a close date is copied without one.
+            Db.Exec("UPDATE [ORDER] SET DT_CLOSE = NULL WHERE ORDER_ID = @p0", O2);
+            Run(() =>
+            {
+                Period(3);
+                Select("oRDERBindingSource", "ORDER_ID", O2);
+                F<ContextMenuStrip>("cmCopy").Items[3].PerformClick();
+            }, f => { ((CopyForm)f).dtCopy.Value = D(3, 26); Ui.Field<Button>(f, "butOk").PerformClick(); });
+            Assert.Empty(Ui.Messages);
+            Assert.Equal(DBNull.Value, Db.Scalar("SELECT DT_CLOSE FROM [ORDER] WHERE DT = @p0", D(3, 26)));
         }
 
         [Fact]
@@ -454,12 +465,16 @@ namespace AccountingProduction.Tests
                 Click("butTemplate");
                 F<ContextMenuStrip>("cmCopy").Items[1].PerformClick();
                 Assert.Equal(4, Ids("tEMPLATEBindingSource").Length);
+                // A template copied on its own afterwards takes its materials and works.
+                Select("tEMPLATEBindingSource", "TEMPLATE_ID", T1);
+                F<ContextMenuStrip>("cmCopy").Items[0].PerformClick();
             }, Departments(Pod1, Pod2));
             Assert.Empty(Ui.Messages);
             DataTable copies = Db.Query("SELECT TEMPLATE_ID, TITLE, WIDTH, HEIGHT FROM TEMPLATE WHERE PODRAZD_ID = @p0 ORDER BY TITLE", Pod2);
             Assert.Equal(new[] { "Макет А", "Макет Б" }, copies.Rows.Cast<DataRow>().Select(r => r["TITLE"]));
             Assert.Equal(new object[] { 2000, 1000 }, new[] { copies.Rows[1]["WIDTH"], copies.Rows[1]["HEIGHT"] });
             AssertTemplateCopy(Convert.ToInt32(copies.Rows[0]["TEMPLATE_ID"]), Pod2);
+            AssertTemplateCopy(Convert.ToInt32(Db.Scalar("SELECT MAX(TEMPLATE_ID) FROM TEMPLATE")), Pod1);
         }
 
         [Fact]
