@@ -637,6 +637,11 @@ namespace AccountingProduction
             dataGridViewCellStyle6.Format = "N3";
             this.kOLDataGridViewTextBoxColumn.DefaultCellStyle = dataGridViewCellStyle6;
             this.kOLDataGridViewTextBoxColumn.HeaderText = "Количество";
+            this.kOLDataGridViewTextBoxColumn.Maximum = new decimal(new int[] {
+            1215752191,
+            23,
+            0,
+            0});
             this.kOLDataGridViewTextBoxColumn.MinimumWidth = 120;
             this.kOLDataGridViewTextBoxColumn.Name = "kOLDataGridViewTextBoxColumn";
             this.kOLDataGridViewTextBoxColumn.Resizable = System.Windows.Forms.DataGridViewTriState.True;

@@ -71,6 +71,7 @@ namespace AccountingProduction
             {
                 rASHODBindingSource.CancelEdit();
                 rASHODPRODUCTBindingSource.CancelEdit();
+                rASHODWORKBindingSource.CancelEdit();
             }
         }
 
@@ -100,10 +101,11 @@ namespace AccountingProduction
                             // changed to 3 gives 1.5, so every material's KOL and KOLF are
                             // multiplied by 1.5 and rounded to 2 places.
                             decimal proportion = Convert.ToDecimal(e.FormattedValue) / Convert.ToDecimal(c_current["KOL"]);
+                            int position = rASHODPRODUCTBindingSource.Position;
                             for (int i = 0; i < rASHODPRODUCTBindingSource.Count; i++)
                             {
-                                // Moving Position changes the current row, and the loop leaves the
-                                // last row current.
+                                // Moving Position changes the current row, so the edited row is made
+                                // current again after the loop.
                                 rASHODPRODUCTBindingSource.Position = i;
                                 DataRowView c_temp = (DataRowView)rASHODPRODUCTBindingSource.Current;
                                 if ((!(c_temp["KOL"] is DBNull)) && (!(c_temp["SVOISTVAPRODUCT_ID"] is DBNull)))
@@ -113,6 +115,7 @@ namespace AccountingProduction
                                     rASHODPRODUCTBindingSource.EndEdit();
                                 }
                             }
+                            rASHODPRODUCTBindingSource.Position = position;
                         }
                 }
             }

@@ -388,8 +388,6 @@ namespace AccountingProduction
           // are its children.
           tEMPLATEBindingSource.Position = tEMPLATEBindingSource.Find("TEMPLATE_ID", rowper["TEMPLATE_ID"]);
           DataRowView row = (DataRowView)tEMPLATEBindingSource.Current;
-          // The works loop is inside this check, so a template with no products adds no works
-          // either.
           if (tEMPLATEPRODUCTBindingSource.Current != null)
           {
             for (int j = 0; j < tEMPLATEPRODUCTBindingSource.Count; j++)
@@ -412,6 +410,9 @@ namespace AccountingProduction
               row1["KOLF"] = temp.GetKolByFormula(rowedim["FORMULA_ID"], row["WIDTH"], row["HEIGHT"], rowper["WIDTH"], rowper["HEIGHT"], rowprod["KOLF"]);
               rASHODPRODUCTBindingSource.EndEdit();
             }
+          }
+          if (tEMPLATEWORKBindingSource.Current != null)
+          {
             for (int j = 0; j < tEMPLATEWORKBindingSource.Count; j++)
             {
               tEMPLATEWORKBindingSource.Position = j;
@@ -486,12 +487,12 @@ namespace AccountingProduction
 
     private void WorkOrder_KeyDown(object sender, KeyEventArgs e)
     {
-      // KeyPreview is on, so these keys reach here whichever control has focus.
+      // KeyPreview is on, so these keys reach here whichever control has focus; a Delete in a text being edited is left to it.
       switch (e.KeyData)
       {
         case Keys.F3: butAddWork_Click(sender, e); break;
         case Keys.F4: butEditWork_Click(sender, e); break;
-        case Keys.Delete: butDelWork_Click(sender, e); break;
+        case Keys.Delete: if (!(ActiveControl is TextBoxBase || ActiveControl is UpDownBase)) butDelWork_Click(sender, e); break;
       }
     }
 

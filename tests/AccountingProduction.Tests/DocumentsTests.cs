@@ -128,13 +128,13 @@ namespace AccountingProduction.Tests
                 Ui.Ok(f);
             }, f =>
             {
-                // «Редактор изделий»: printing added; paint 2 → 4 rescales every material; tape added; new sizes and waste.
+                // «Редактор изделий»: printing added; paint 2 → 4 rescales every material; 200 m of tape added; new sizes and waste.
                 Entry(f, "dgWork", "WORK_ID", print, "KOL", 3m);
                 BindingSource materials = Ui.Field<BindingSource>(f, "rASHODPRODUCTBindingSource");
                 int kol = Ui.Field<DataGridViewColumn>(f, "kOLDataGridViewTextBoxColumn").Index;
                 materials.Position = materials.Find("SVOISTVAPRODUCT_ID", paint);
                 Ui.Click(f, "dgRashodproduct_CellValidating", Validating(kol, materials.Position, "4"));
-                Entry(f, "dgRashodproduct", "SVOISTVAPRODUCT_ID", tape, "KOL", 2m);
+                Entry(f, "dgRashodproduct", "SVOISTVAPRODUCT_ID", tape, "KOL", 200m);
                 Ui.Enter(f, "rASHODBindingSource", "WIDTH", 2000, "COUNT", 3, "NUM", "A2", "OTHOD", 5);
                 // A click into each grid's new line, left untouched, saves no line.
                 Pick(f, "dgWork", -1);
@@ -145,7 +145,7 @@ namespace AccountingProduction.Tests
             Assert.Equal(new object[] { "Баннер", "Макет А" }, shown);
             Assert.Equal(new[] { "Пересчитывать все материалы в макете?" }, Ui.Messages);
             Is(Db.One("SELECT WIDTH, HEIGHT, [COUNT], NUM, OTHOD FROM RASHOD WHERE RASHOD_ID = @p0", line), 2000, 500, 3, "A2", 5);
-            Materials(line, film, 1, 1, paint, 4, 4, tape, 2, 2.1);
+            Materials(line, film, 1, 1, paint, 4, 4, tape, 200, 210);
             DataTable works = Db.Query("SELECT WORK_ID, KOL, CEN, SUMMA FROM RASHODWORK WHERE RASHOD_ID = @p0 ORDER BY RASHODWORK_ID", line);
             Assert.Equal(2, works.Rows.Count);
             Is(works.Rows[1], print, 3, 5, 15);
@@ -161,6 +161,9 @@ namespace AccountingProduction.Tests
             Assert.Equal(DialogResult.OK, Ui.Show(() => new WorkOrder(Beg, End, Today, order, user), f =>
             {
                 Select(f, deleted);
+                // Delete pressed while typing the comment is the text's, not the line's.
+                Ui.Enter(f, "oRDERBindingSource", "COMMENT", "Срочно");
+                Ui.Click(f, "WorkOrder_KeyDown", new KeyEventArgs(Keys.Delete));
                 Ui.Field<Button>(f, "butDelWork").PerformClick();
                 Ui.Ok(f);
             }));
