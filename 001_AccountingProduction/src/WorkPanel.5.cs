@@ -473,8 +473,8 @@ namespace AccountingProduction
             return productionDataSet.SALDO.Copy();
         }
         /// <summary>
-        /// Builds the balance table in the same way as GetOborotVed, as of the dtThis date. The
-        /// last inventory is still looked up by the end date, dtEnd.
+        /// Builds the balance table in the same way as GetOborotVed, as of the dtThis date, from the
+        /// last inventory on or before it.
         /// </summary>
         private DataTable GetSaldoVed()
         {
@@ -488,7 +488,7 @@ namespace AccountingProduction
                     {
                         oRGBindingSource.Position = i;
                         DataRowView oRGView = (DataRowView)oRGBindingSource.Current;
-                        Object oObj = sALDOTableAdapter.GetLastInventory(Convert.ToInt32(oRGView["ORG_ID"]), Convert.ToDateTime(dtEnd.Value));
+                        Object oObj = sALDOTableAdapter.GetLastInventory(Convert.ToInt32(oRGView["ORG_ID"]), Convert.ToDateTime(dtThis.Value));
                         if (oObj != null)
                         {
                             if (productionDataSet.SALDO.Rows.Count == 0)

@@ -598,11 +598,13 @@ namespace AccountingProduction
 
             // KOL_OB is the area in square metres: WIDTH and HEIGHT are divided by 1,000,000,
             // which treats them as millimetres. For example, 1000 × 500 × 4 items gives 2.000.
-            // CONVERT to decimal avoids integer division.
-            SqlCeDataAdapter ad = new SqlCeDataAdapter(@"select k.TITLE CLIENTNM, SUM(r.COUNT) KOL_IZD, ROUND(SUM((CONVERT(decimal, r.WIDTH) * CONVERT(decimal, r.HEIGHT) / 1000000) * r.COUNT), 3) KOL_OB, SUM(od.SUMMA) SUM_ZAK
+            // CONVERT to decimal avoids integer division. The lines are summed per order first, so
+            // that each order's SUMMA counts once.
+            SqlCeDataAdapter ad = new SqlCeDataAdapter(@"select k.TITLE CLIENTNM, SUM(r.KOL_IZD) KOL_IZD, ROUND(SUM(r.KOL_OB), 3) KOL_OB, SUM(od.SUMMA) SUM_ZAK
 										 from [ORDER] od 
 										 inner join client k on k.client_id = od.client_id 
-										 inner join rashod r on r.order_id = od.order_id
+										 inner join (select r.order_id, SUM(r.COUNT) KOL_IZD, SUM((CONVERT(decimal, r.WIDTH) * CONVERT(decimal, r.HEIGHT) / 1000000) * r.COUNT) KOL_OB
+										             from rashod r group by r.order_id) r on r.order_id = od.order_id
 										 where od.DT >= @dtBeg and od.DT <= @dtEnd", DBConString);
             ad.SelectCommand.Parameters.AddWithValue("@dtBeg", dtBeg);
             ad.SelectCommand.Parameters.AddWithValue("@dtEnd", dtEnd);
@@ -642,11 +644,13 @@ namespace AccountingProduction
             table.Clear();
 
             // The nested join binds template to rashod before rashod is joined to the order. Rows
-            // without a template are dropped, as with the other inner joins.
-            SqlCeDataAdapter ad = new SqlCeDataAdapter(@"select k.TITLE CLIENTNM, t.TITLE MAKNM, SUM(r.COUNT) KOL_IZD, ROUND(SUM((CONVERT(decimal, r.WIDTH) * CONVERT(decimal, r.HEIGHT) / 1000000) * r.COUNT), 3) KOL_OB, SUM(od.SUMMA) SUM_ZAK
+            // without a template are dropped, as with the other inner joins. The lines are summed
+            // per order and template first, so that an order's SUMMA counts once for each template.
+            SqlCeDataAdapter ad = new SqlCeDataAdapter(@"select k.TITLE CLIENTNM, t.TITLE MAKNM, SUM(r.KOL_IZD) KOL_IZD, ROUND(SUM(r.KOL_OB), 3) KOL_OB, SUM(od.SUMMA) SUM_ZAK
 										 from [ORDER] od 
 										 inner join client k on k.client_id = od.client_id 
-										 inner join rashod r 
+										 inner join (select r.order_id, r.template_id, SUM(r.COUNT) KOL_IZD, SUM((CONVERT(decimal, r.WIDTH) * CONVERT(decimal, r.HEIGHT) / 1000000) * r.COUNT) KOL_OB
+										             from rashod r group by r.order_id, r.template_id) r 
                                                                 inner join template t on t.template_id = r.template_id
                                                              on r.order_id = od.order_id
 										 where od.DT >= @dtBeg and od.DT <= @dtEnd", DBConString);
@@ -687,10 +691,12 @@ namespace AccountingProduction
         {
             table.Clear();
 
-            SqlCeDataAdapter ad = new SqlCeDataAdapter(@"select p.TITLE PODRNM, t.TITLE MAKNM, SUM(r.COUNT) KOL_IZD, ROUND(SUM((CONVERT(decimal, r.WIDTH) * CONVERT(decimal, r.HEIGHT) / 1000000) * r.COUNT), 3) KOL_OB, SUM(od.SUMMA) SUM_ZAK
+            // As in VolumeMaket, an order's SUMMA counts once for each template.
+            SqlCeDataAdapter ad = new SqlCeDataAdapter(@"select p.TITLE PODRNM, t.TITLE MAKNM, SUM(r.KOL_IZD) KOL_IZD, ROUND(SUM(r.KOL_OB), 3) KOL_OB, SUM(od.SUMMA) SUM_ZAK
 										 from [ORDER] od 
 										 inner join podrazd p on p.podrazd_id = od.podrazd_id 
-										 inner join rashod r 
+										 inner join (select r.order_id, r.template_id, SUM(r.COUNT) KOL_IZD, SUM((CONVERT(decimal, r.WIDTH) * CONVERT(decimal, r.HEIGHT) / 1000000) * r.COUNT) KOL_OB
+										             from rashod r group by r.order_id, r.template_id) r 
                                                                 inner join template t on t.template_id = r.template_id
                                                              on r.order_id = od.order_id
 										 where od.DT >= @dtBeg and od.DT <= @dtEnd", DBConString);

@@ -11,7 +11,7 @@ namespace AccountingProduction.Tests
     /// <summary>
     /// Two organisations, two suppliers, three materials (film in m², 2 digits, waste added; paint in pieces,
     /// 0 digits; laminate, only on the contract), receipts of March and one of 1 April, a contract, an inventory
-    /// of Альфа on 5 March, and orders of 10 and 20 March and of 1 April with their materials and works.
+    /// of Альфа on 5 March, and orders of 10 and 20 March and of 1 April (two lines of Макет А) with their materials and works.
     /// </summary>
     public class ReportsData
     {
@@ -81,7 +81,9 @@ namespace AccountingProduction.Tests
             int r4 = rashod(order(D(3, 20), Alfa, ivanov, pod2, 300), Banner, T1, 1000, 1000, 3, "M4", 1, 0);
             used(r4, Film, 1, 1);
             used(r4, Paint, 1, 1);
-            used(rashod(order(D(4, 1), Alfa, ivanov, Pod1, 99), Banner, T1, 1000, 500, 1, "M5", 1, 0), Film, 1, 1);
+            int o4 = order(D(4, 1), Alfa, ivanov, Pod1, 99);
+            used(rashod(o4, Banner, T1, 1000, 500, 1, "M5", 1, 0), Film, 1, 1);
+            rashod(o4, Banner, T1, 1000, 500, 2, "M6", 2, 0);
         }
 
         public static DateTime D(int month, int day, int hour = 0)
@@ -295,9 +297,9 @@ namespace AccountingProduction.Tests
 
             Assert.Equal("Объём заказов по заказчикам", report.ReportName);
             Params(report, "dtBeg", Beg.ToShortDateString(), "dtEnd", End.ToShortDateString());
-            // The order sum counts once per line of the order: 1000 × 2 + 300.
+            // Each order's sum counts once, however many lines it has: 1000 + 300.
             Rows(report, "RASHOD", "", "CLIENTNM,KOL_IZD,KOL_OB,SUM_ZAK",
-                R("Иванов", 8, 7, 2300),
+                R("Иванов", 8, 7, 1300),
                 R("Петров", 2, 1.399, 500));                       // 1.234 × 0.567 × 2 = 1.399356
         }
 
@@ -312,6 +314,9 @@ namespace AccountingProduction.Tests
                 R("Иванов", "Макет А", 7, 5, 1300),
                 R("Иванов", "Макет Б", 1, 2, 1000),
                 R("Петров", "Макет Б", 2, 1.399, 500));
+            // The order of 1 April has two lines of Макет А: its sum counts once.
+            report = Print(r => r.VolumeMaket(D(4, 1), D(4, 30), null, null, null));
+            Rows(report, "RASHOD", "", "CLIENTNM,MAKNM,KOL_IZD,KOL_OB,SUM_ZAK", R("Иванов", "Макет А", 3, 1.5, 99));
         }
 
         [Fact]
@@ -326,6 +331,8 @@ namespace AccountingProduction.Tests
                 R("Цех 1", "Макет Б", 1, 2, 1000),
                 R("Цех 2", "Макет А", 3, 3, 300),
                 R("Цех 2", "Макет Б", 2, 1.399, 500));
+            report = Print(r => r.VolumePodrazd(D(4, 1), D(4, 30), null, null, null));
+            Rows(report, "RASHOD", "", "PODRNM,MAKNM,KOL_IZD,KOL_OB,SUM_ZAK", R("Цех 1", "Макет А", 3, 1.5, 99));
         }
 
         [Fact]

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Data;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -70,6 +71,7 @@ namespace AccountingProduction.Tests
             };
             List<string> previews = new List<string>();
             List<int> rows = new List<int>();
+            DataTable saldo = null;
             Action<Form> preview = f => { previews.Add(f.Name + ": " + f.Text); f.DialogResult = DialogResult.OK; };
             Action<Form> film = f => { ((ChooseProduct)f).cbxProduct.SelectedValue = data.Film; f.DialogResult = DialogResult.OK; };
 
@@ -82,11 +84,16 @@ namespace AccountingProduction.Tests
                     DoubleClick(wp, "tvGeneral_NodeMouseDoubleClick", tree.Nodes.Find(r.Node, true).Single());
                     rows.Add(Ui.Field<Report>(Ui.Field<ReportsTemplate>(wp, "call"), "report").GetDataSource(r.Source).Table.Rows.Count);
                 }
+                // Альфа's stock of 4 March comes before its count of 5 March: only the receipt N1.
+                Ui.Field<DateTimePicker>(wp, "dtThis").Value = ReportsData.D(3, 4);
+                DoubleClick(wp, "tvGeneral_NodeMouseDoubleClick", tree.Nodes.Find("nSaldoVed", true).Single());
+                saldo = Ui.Field<Report>(Ui.Field<ReportsTemplate>(wp, "call"), "report").GetDataSource("TMP").Table;
             }, reports.SelectMany(r => r.Choose == "" ? new[] { preview } : new[] { r.Choose == "film" ? film : Ui.Answer(DialogResult.OK), preview }).ToArray());
 
             Assert.Empty(Ui.Messages);
             Assert.Equal(reports.Select(r => "ReportPreview: " + r.Title), previews);
             Assert.All(rows, n => Assert.True(n > 0));
+            Assert.Equal(new[] { 10m, 4m }, saldo.Select("", "KOD").Select(r => Convert.ToDecimal(r["SALDO"])));
         }
 
         [Fact]
