@@ -1,4 +1,4 @@
-// A stand-in for the vendor's web service IProgramWS (001_AccountingProduction/src/Services/IProgramWS.cs) and its
+// A stand-in for the vendor's web service IProgramWS (AccountingProduction/src/Services/IProgramWS.cs) and its
 // update server, run on this machine. Written from the program's callers (Template.cs, FormStart.cs:99):
 // - SOAP 1.1 (basicHttpBinding) at http://127.0.0.1:<port>/ProgramWS, the endpoint in app.config:
 //   activate - a licence server that always refuses (answers 1);
