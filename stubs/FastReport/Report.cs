@@ -1,5 +1,5 @@
 // Stand-in for the FastReport report engine (FastReport.Report), which no package registry here serves.
-// Written from the program's caller (002_AccountingProduction/src/ReportsTemplate.cs): only the members it uses.
+// Written from the program's caller (AccountingProduction/src/ReportsTemplate.cs): only the members it uses.
 // A template (.frx) is read for its title only: <Report ReportName="..."/>. Show() previews the title, the
 // parameter values and the rows of each enabled data source.
 using System;
