@@ -1,6 +1,6 @@
 // Stand-in for the outside WinForms control library System.Windows.Forms.Calendar (Calendar, CalendarItem,
 // CalendarItemEventArgs, CalendarItemCancelEventArgs, MonthView), which no package registry serves.
-// Written from the program's callers (Template.cs, WorkPanel.cs, WorkPanel.6.cs): only the members they use.
+// Written from the program's callers (Template.cs, WorkPanel.cs, WorkPanel.PrintAndTasks.cs): only the members they use.
 using System.Collections.ObjectModel;
 using System.ComponentModel;
 using System.Drawing;
