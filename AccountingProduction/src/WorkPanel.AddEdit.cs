@@ -28,19 +28,19 @@ namespace AccountingProduction
                             // A null id tells the dialog to create a new record. The date range
                             // and the current day are passed in, with the current day cut to its
                             // date part.
-                            WorkOrder rab = new WorkOrder(BeginDatePicker.Value, dtEnd.Value, dtThis.Value.Date, null, user);
+                            WorkOrder rab = new WorkOrder(dtBeg.Value, dtEnd.Value, dtThis.Value.Date, null, user);
                             if (rab.ShowDialog() == DialogResult.OK)
                             {
                                 RefreshDictionary();
                                 // The order list is reloaded only when the dialog returns OK.
                                 // Reloading uses the same date range that is shown, so a record
                                 // dated outside it will not appear.
-                                oRDERTableAdapter.FillByDate(productionDataSet.ORDER, BeginDatePicker.Value, dtEnd.Value);
+                                oRDERTableAdapter.FillByDate(productionDataSet.ORDER, dtBeg.Value, dtEnd.Value);
                             }
                         }
                         if (butPrihod.BackColor == System.Drawing.Color.Gold)
                         {
-                            WorkPrihod rab = new WorkPrihod(BeginDatePicker.Value, dtEnd.Value, dtThis.Value.Date, null, user);
+                            WorkPrihod rab = new WorkPrihod(dtBeg.Value, dtEnd.Value, dtThis.Value.Date, null, user);
                             if (rab.ShowDialog() == DialogResult.OK)
                             {
                                 RefreshDictionary();
@@ -50,7 +50,7 @@ namespace AccountingProduction
                                 // right after.
                                 productionDataSet.PRIHOD.Clear();
                                 kONTRACTTableAdapter.Fill(productionDataSet.KONTRACT);
-                                pRIHODTableAdapter.FillByDate(productionDataSet.PRIHOD, BeginDatePicker.Value, dtEnd.Value);
+                                pRIHODTableAdapter.FillByDate(productionDataSet.PRIHOD, dtBeg.Value, dtEnd.Value);
                                 // Product properties are reloaded too, because a saved receipt can
                                 // change the rows shown there.
                                 sVOISTVAPRODUCTTableAdapter.Fill(productionDataSet.SVOISTVAPRODUCT);
@@ -58,7 +58,7 @@ namespace AccountingProduction
                         }
                         if (butKontract.BackColor == System.Drawing.Color.Gold)
                         {
-                            WorkKontract rab = new WorkKontract(BeginDatePicker.Value, dtEnd.Value, dtThis.Value.Date, null, user);
+                            WorkKontract rab = new WorkKontract(dtBeg.Value, dtEnd.Value, dtThis.Value.Date, null, user);
                             if (rab.ShowDialog() == DialogResult.OK)
                             {
                                 RefreshDictionary();
@@ -66,16 +66,16 @@ namespace AccountingProduction
                                 // contracts, in the same order used for receipts above.
                                 productionDataSet.PRIHOD.Clear();
                                 kONTRACTTableAdapter.Fill(productionDataSet.KONTRACT);
-                                pRIHODTableAdapter.FillByDate(productionDataSet.PRIHOD, BeginDatePicker.Value, dtEnd.Value);
+                                pRIHODTableAdapter.FillByDate(productionDataSet.PRIHOD, dtBeg.Value, dtEnd.Value);
                             }
                         }
                         if (butInv.BackColor == System.Drawing.Color.Gold)
                         {
-                            WorkInventory rab = new WorkInventory(BeginDatePicker.Value, dtEnd.Value, dtThis.Value.Date, null, user);
+                            WorkInventory rab = new WorkInventory(dtBeg.Value, dtEnd.Value, dtThis.Value.Date, null, user);
                             if (rab.ShowDialog() == DialogResult.OK)
                             {
                                 RefreshDictionary();
-                                iNVENTORYTableAdapter.FillByDate(productionDataSet.INVENTORY, BeginDatePicker.Value, dtEnd.Value);
+                                iNVENTORYTableAdapter.FillByDate(productionDataSet.INVENTORY, dtBeg.Value, dtEnd.Value);
                             }
                         }
                         butAddWork.BackColor = System.Drawing.Color.White;
@@ -247,11 +247,11 @@ namespace AccountingProduction
                             // and moves Current, so the key is needed afterwards to find the
                             // record again.
                             object work = ((System.Data.DataRowView)oRDERBindingSource.Current)["ORDER_ID"];
-                            WorkOrder rab = new WorkOrder(BeginDatePicker.Value, dtEnd.Value, dtThis.Value.Date, work, user);
+                            WorkOrder rab = new WorkOrder(dtBeg.Value, dtEnd.Value, dtThis.Value.Date, work, user);
                             if (rab.ShowDialog() == DialogResult.OK)
                             {
                                 RefreshDictionary();
-                                oRDERTableAdapter.FillByDate(productionDataSet.ORDER, BeginDatePicker.Value, dtEnd.Value);
+                                oRDERTableAdapter.FillByDate(productionDataSet.ORDER, dtBeg.Value, dtEnd.Value);
                                 // Find looks up the saved key in the reloaded rows. If the record
                                 // now falls outside the date range, Find returns -1.
                                 oRDERBindingSource.Position = oRDERBindingSource.Find("ORDER_ID", work);
@@ -260,7 +260,7 @@ namespace AccountingProduction
                         if (butPrihod.BackColor == System.Drawing.Color.Gold && pRIHODBindingSource.Current != null)
                         {
                             object prihod = ((System.Data.DataRowView)pRIHODBindingSource.Current)["PRIHOD_ID"];
-                            WorkPrihod rab = new WorkPrihod(BeginDatePicker.Value, dtEnd.Value, dtThis.Value.Date, prihod, user);
+                            WorkPrihod rab = new WorkPrihod(dtBeg.Value, dtEnd.Value, dtThis.Value.Date, prihod, user);
                             if (rab.ShowDialog() == DialogResult.OK)
                             {
                                 RefreshDictionary();
@@ -268,7 +268,7 @@ namespace AccountingProduction
                                 // in the add path, then refilled for the date range.
                                 productionDataSet.PRIHOD.Clear();
                                 kONTRACTTableAdapter.Fill(productionDataSet.KONTRACT);
-                                pRIHODTableAdapter.FillByDate(productionDataSet.PRIHOD, BeginDatePicker.Value, dtEnd.Value);
+                                pRIHODTableAdapter.FillByDate(productionDataSet.PRIHOD, dtBeg.Value, dtEnd.Value);
                                 sVOISTVAPRODUCTTableAdapter.Fill(productionDataSet.SVOISTVAPRODUCT);
                                 // The receipt is reselected only after all four tables are
                                 // reloaded, so the position refers to the final set of rows.
@@ -278,7 +278,7 @@ namespace AccountingProduction
                         if (butKontract.BackColor == System.Drawing.Color.Gold && kONTRACTBindingSource.Current != null)
                         {
                             object kontract = ((System.Data.DataRowView)kONTRACTBindingSource.Current)["KONTRACT_ID"];
-                            WorkKontract rab = new WorkKontract(BeginDatePicker.Value, dtEnd.Value, dtThis.Value.Date, kontract, user);
+                            WorkKontract rab = new WorkKontract(dtBeg.Value, dtEnd.Value, dtThis.Value.Date, kontract, user);
                             if (rab.ShowDialog() == DialogResult.OK)
                             {
                                 RefreshDictionary();
@@ -286,7 +286,7 @@ namespace AccountingProduction
                                 // well, because they are shown alongside the contracts.
                                 productionDataSet.PRIHOD.Clear();
                                 kONTRACTTableAdapter.Fill(productionDataSet.KONTRACT);
-                                pRIHODTableAdapter.FillByDate(productionDataSet.PRIHOD, BeginDatePicker.Value, dtEnd.Value);
+                                pRIHODTableAdapter.FillByDate(productionDataSet.PRIHOD, dtBeg.Value, dtEnd.Value);
                                 // The contract is reselected by its key after both tables are
                                 // refilled.
                                 kONTRACTBindingSource.Position = kONTRACTBindingSource.Find("KONTRACT_ID", kontract);
@@ -295,11 +295,11 @@ namespace AccountingProduction
                         if (butInv.BackColor == System.Drawing.Color.Gold && iNVENTORYBindingSource.Current != null)
                         {
                             object inventory = ((System.Data.DataRowView)iNVENTORYBindingSource.Current)["INVENTORY_ID"];
-                            WorkInventory rab = new WorkInventory(BeginDatePicker.Value, dtEnd.Value, dtThis.Value.Date, inventory, user);
+                            WorkInventory rab = new WorkInventory(dtBeg.Value, dtEnd.Value, dtThis.Value.Date, inventory, user);
                             if (rab.ShowDialog() == DialogResult.OK)
                             {
                                 RefreshDictionary();
-                                iNVENTORYTableAdapter.FillByDate(productionDataSet.INVENTORY, BeginDatePicker.Value, dtEnd.Value);
+                                iNVENTORYTableAdapter.FillByDate(productionDataSet.INVENTORY, dtBeg.Value, dtEnd.Value);
                                 // The inventory record is found again by its saved key within the
                                 // current date range.
                                 iNVENTORYBindingSource.Position = iNVENTORYBindingSource.Find("INVENTORY_ID", inventory);

@@ -198,9 +198,9 @@ namespace AccountingProduction
                         {
                             // The lines are reloaded for the period shown on the form, so the rows
                             // walked below come from the stored data.
-                            rASHODTableAdapter.FillByDate(productionDataSet.RASHOD, BeginDatePicker.Value, dtEnd.Value);
-                            rASHODPRODUCTTableAdapter.FillByDate(productionDataSet.RASHODPRODUCT, BeginDatePicker.Value, dtEnd.Value);
-                            rASHODWORKTableAdapter.FillByDate(productionDataSet.RASHODWORK, BeginDatePicker.Value, dtEnd.Value);
+                            rASHODTableAdapter.FillByDate(productionDataSet.RASHOD, dtBeg.Value, dtEnd.Value);
+                            rASHODPRODUCTTableAdapter.FillByDate(productionDataSet.RASHODPRODUCT, dtBeg.Value, dtEnd.Value);
+                            rASHODWORKTableAdapter.FillByDate(productionDataSet.RASHODWORK, dtBeg.Value, dtEnd.Value);
                             // Mono binds these two to the RASHOD list itself until their member is set again.
                             rASHODPRODUCTBindingSource.DataMember = "FK_RASHODPRODUCT_RASHOD";
                             rASHODWORKBindingSource.DataMember = "FK_RASHODWORK_RASHOD";
@@ -295,7 +295,7 @@ namespace AccountingProduction
                             productionDataSet.RASHODWORK.Clear();
                             productionDataSet.RASHODPRODUCT.Clear();
                             productionDataSet.RASHOD.Clear();
-                            oRDERTableAdapter.FillByDate(productionDataSet.ORDER, BeginDatePicker.Value, dtEnd.Value);
+                            oRDERTableAdapter.FillByDate(productionDataSet.ORDER, dtBeg.Value, dtEnd.Value);
                         }
                     }
                 }
@@ -344,23 +344,23 @@ namespace AccountingProduction
                     show = false;
                     switch (e.Node.Name)
                     {
-                        case "nVedNakl": call.VedNakl(BeginDatePicker.Value, dtEnd.Value, OrganizationBox.SelectedValue, cbxPostavshik.SelectedValue); break;
-                        case "nVedDay": call.VedDay(BeginDatePicker.Value, dtEnd.Value, OrganizationBox.SelectedValue, cbxPostavshik.SelectedValue); break;
-                        case "nVedDate": call.VedDate(BeginDatePicker.Value, dtEnd.Value, OrganizationBox.SelectedValue, cbxPostavshik.SelectedValue); break;
+                        case "nVedNakl": call.VedNakl(dtBeg.Value, dtEnd.Value, OrganizationBox.SelectedValue, cbxPostavshik.SelectedValue); break;
+                        case "nVedDay": call.VedDay(dtBeg.Value, dtEnd.Value, OrganizationBox.SelectedValue, cbxPostavshik.SelectedValue); break;
+                        case "nVedDate": call.VedDate(dtBeg.Value, dtEnd.Value, OrganizationBox.SelectedValue, cbxPostavshik.SelectedValue); break;
                         case "nVedDetail": call.VedDetail(dtThis.Value, OrganizationBox.SelectedValue, cbxPostavshik.SelectedValue, OrganizationBox.Text); break;
-                        case "nNaklDay": call.NaklDay(BeginDatePicker.Value, dtEnd.Value, OrganizationBox.SelectedValue, cbxClient.SelectedValue, cbxPodrazd.SelectedValue); break;
-                        case "nNaklDate": call.NaklDate(BeginDatePicker.Value, dtEnd.Value, OrganizationBox.SelectedValue, cbxClient.SelectedValue, cbxPodrazd.SelectedValue); break;
-                        case "nNaklDateSum": call.NaklDateSum(BeginDatePicker.Value, dtEnd.Value, OrganizationBox.SelectedValue, cbxClient.SelectedValue, cbxPodrazd.SelectedValue); break;
+                        case "nNaklDay": call.NaklDay(dtBeg.Value, dtEnd.Value, OrganizationBox.SelectedValue, cbxClient.SelectedValue, cbxPodrazd.SelectedValue); break;
+                        case "nNaklDate": call.NaklDate(dtBeg.Value, dtEnd.Value, OrganizationBox.SelectedValue, cbxClient.SelectedValue, cbxPodrazd.SelectedValue); break;
+                        case "nNaklDateSum": call.NaklDateSum(dtBeg.Value, dtEnd.Value, OrganizationBox.SelectedValue, cbxClient.SelectedValue, cbxPodrazd.SelectedValue); break;
                         case "nNaklDetail": call.NaklDetail(dtThis.Value, OrganizationBox.SelectedValue, OrganizationBox.Text); break;
                         // The turnover, balance and journal reports receive a table built here
                         // rather than the raw filter values.
-                        case "nOborotVed": call.OborotVed(BeginDatePicker.Value, dtEnd.Value, OrganizationBox.Text, GetOborotVed()); break;
+                        case "nOborotVed": call.OborotVed(dtBeg.Value, dtEnd.Value, OrganizationBox.Text, GetOborotVed()); break;
                         case "nSaldoVed": call.SaldoVed(dtThis.Value.Date, OrganizationBox.Text, GetSaldoVed()); break;
-                        case "nJurnalVed": call.JurnalVed(BeginDatePicker.Value, dtEnd.Value, OrganizationBox.Text, GetJurnalVed()); break;
-                        case "nKolIzd": call.KolIzd(BeginDatePicker.Value, dtEnd.Value, OrganizationBox.SelectedValue, cbxClient.SelectedValue, cbxPodrazd.SelectedValue); break;
-                        case "nVolumeClient": call.VolumeClient(BeginDatePicker.Value, dtEnd.Value, OrganizationBox.SelectedValue, cbxClient.SelectedValue, cbxPodrazd.SelectedValue); break;
-                        case "nVolumeMaket": call.VolumeMaket(BeginDatePicker.Value, dtEnd.Value, OrganizationBox.SelectedValue, cbxClient.SelectedValue, cbxPodrazd.SelectedValue); break;
-                        case "nVolumePodrazd": call.VolumePodrazd(BeginDatePicker.Value, dtEnd.Value, OrganizationBox.SelectedValue, cbxClient.SelectedValue, cbxPodrazd.SelectedValue); break;
+                        case "nJurnalVed": call.JurnalVed(dtBeg.Value, dtEnd.Value, OrganizationBox.Text, GetJurnalVed()); break;
+                        case "nKolIzd": call.KolIzd(dtBeg.Value, dtEnd.Value, OrganizationBox.SelectedValue, cbxClient.SelectedValue, cbxPodrazd.SelectedValue); break;
+                        case "nVolumeClient": call.VolumeClient(dtBeg.Value, dtEnd.Value, OrganizationBox.SelectedValue, cbxClient.SelectedValue, cbxPodrazd.SelectedValue); break;
+                        case "nVolumeMaket": call.VolumeMaket(dtBeg.Value, dtEnd.Value, OrganizationBox.SelectedValue, cbxClient.SelectedValue, cbxPodrazd.SelectedValue); break;
+                        case "nVolumePodrazd": call.VolumePodrazd(dtBeg.Value, dtEnd.Value, OrganizationBox.SelectedValue, cbxClient.SelectedValue, cbxPodrazd.SelectedValue); break;
                     }
                     show = true;
                 }
@@ -403,22 +403,22 @@ namespace AccountingProduction
                         {
                             if (productionDataSet.SALDO.Rows.Count == 0)
                             {
-                                sALDOTableAdapter.FillOborot(productionDataSet.SALDO, Convert.ToInt32(oObj), Convert.ToDateTime(BeginDatePicker.Value), Convert.ToDateTime(dtEnd.Value));
+                                sALDOTableAdapter.FillOborot(productionDataSet.SALDO, Convert.ToInt32(oObj), Convert.ToDateTime(dtBeg.Value), Convert.ToDateTime(dtEnd.Value));
                             }
                             else
                             {
-                                sALDOTableAdapter.FillOborot(_SALDO, Convert.ToInt32(oObj), Convert.ToDateTime(BeginDatePicker.Value), Convert.ToDateTime(dtEnd.Value));
+                                sALDOTableAdapter.FillOborot(_SALDO, Convert.ToInt32(oObj), Convert.ToDateTime(dtBeg.Value), Convert.ToDateTime(dtEnd.Value));
                             }
                         }
                         else
                         {
                             if (productionDataSet.SALDO.Rows.Count == 0)
                             {
-                                sALDOTableAdapter.FillOborotAll(productionDataSet.SALDO, Convert.ToInt32(oRGView["ORG_ID"]), Convert.ToDateTime(BeginDatePicker.Value), Convert.ToDateTime(dtEnd.Value));
+                                sALDOTableAdapter.FillOborotAll(productionDataSet.SALDO, Convert.ToInt32(oRGView["ORG_ID"]), Convert.ToDateTime(dtBeg.Value), Convert.ToDateTime(dtEnd.Value));
                             }
                             else
                             {
-                                sALDOTableAdapter.FillOborotAll(_SALDO, Convert.ToInt32(oRGView["ORG_ID"]), Convert.ToDateTime(BeginDatePicker.Value), Convert.ToDateTime(dtEnd.Value));
+                                sALDOTableAdapter.FillOborotAll(_SALDO, Convert.ToInt32(oRGView["ORG_ID"]), Convert.ToDateTime(dtBeg.Value), Convert.ToDateTime(dtEnd.Value));
                             }
                         }
                         if (_SALDO.Rows.Count != 0)

@@ -69,7 +69,7 @@ namespace AccountingProduction
                                         kONTRACTTableAdapter.Fill(productionDataSet.KONTRACT);
                                         // Receipts are loaded only between the two date pickers,
                                         // never in full. Any reload must pass the same range.
-                                        pRIHODTableAdapter.FillByDate(productionDataSet.PRIHOD, BeginDatePicker.Value, dtEnd.Value);
+                                        pRIHODTableAdapter.FillByDate(productionDataSet.PRIHOD, dtBeg.Value, dtEnd.Value);
                                     }
                                     catch
                                     {
@@ -456,9 +456,9 @@ namespace AccountingProduction
                 // range. The delete handler repeats this order.
                 productionDataSet.PRIHOD.Clear();
                 kONTRACTTableAdapter.Fill(productionDataSet.KONTRACT);
-                pRIHODTableAdapter.FillByDate(productionDataSet.PRIHOD, BeginDatePicker.Value, dtEnd.Value);
-                iNVENTORYTableAdapter.FillByDate(productionDataSet.INVENTORY, BeginDatePicker.Value, dtEnd.Value);
-                oRDERTableAdapter.FillByDate(productionDataSet.ORDER, BeginDatePicker.Value, dtEnd.Value);
+                pRIHODTableAdapter.FillByDate(productionDataSet.PRIHOD, dtBeg.Value, dtEnd.Value);
+                iNVENTORYTableAdapter.FillByDate(productionDataSet.INVENTORY, dtBeg.Value, dtEnd.Value);
+                oRDERTableAdapter.FillByDate(productionDataSet.ORDER, dtBeg.Value, dtEnd.Value);
             }
             catch (Exception e)
             {
@@ -477,11 +477,11 @@ namespace AccountingProduction
             switch (e.Node.Index)
             {
                 case 0: 
-                    cHARTTableAdapter.FillOrg(productionDataSet.CHART, BeginDatePicker.Value, dtEnd.Value);chart.DataBind(); break;
+                    cHARTTableAdapter.FillOrg(productionDataSet.CHART, dtBeg.Value, dtEnd.Value);chart.DataBind(); break;
                 case 1:
-                    cHARTTableAdapter.FillClient(productionDataSet.CHART, BeginDatePicker.Value, dtEnd.Value); chart.DataBind(); break;
+                    cHARTTableAdapter.FillClient(productionDataSet.CHART, dtBeg.Value, dtEnd.Value); chart.DataBind(); break;
                 case 2:
-                    cHARTTableAdapter.FillPodrazd(productionDataSet.CHART, BeginDatePicker.Value, dtEnd.Value); chart.DataBind(); break;
+                    cHARTTableAdapter.FillPodrazd(productionDataSet.CHART, dtBeg.Value, dtEnd.Value); chart.DataBind(); break;
             }
         }
 

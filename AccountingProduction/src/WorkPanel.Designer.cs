@@ -124,7 +124,7 @@ namespace AccountingProduction
             this.lbdtThis = new System.Windows.Forms.Label();
             this.dtThis = new System.Windows.Forms.DateTimePicker();
             this.lbdtBeg = new System.Windows.Forms.Label();
-            this.BeginDatePicker = new System.Windows.Forms.DateTimePicker();
+            this.dtBeg = new System.Windows.Forms.DateTimePicker();
             this.lbPO = new System.Windows.Forms.Label();
             this.dtEnd = new System.Windows.Forms.DateTimePicker();
             this.lbOrg = new System.Windows.Forms.Label();
@@ -1351,7 +1351,7 @@ namespace AccountingProduction
             this.gbSettings.Controls.Add(this.lbOrg);
             this.gbSettings.Controls.Add(this.dtEnd);
             this.gbSettings.Controls.Add(this.lbPO);
-            this.gbSettings.Controls.Add(this.BeginDatePicker);
+            this.gbSettings.Controls.Add(this.dtBeg);
             this.gbSettings.Controls.Add(this.lbdtBeg);
             this.gbSettings.Controls.Add(this.dtThis);
             this.gbSettings.Controls.Add(this.lbdtThis);
@@ -1390,14 +1390,14 @@ namespace AccountingProduction
             this.lbdtBeg.TabIndex = 2;
             this.lbdtBeg.Text = "Период с:";
             // 
-            // BeginDatePicker
+            // dtBeg
             // 
-            this.BeginDatePicker.Format = System.Windows.Forms.DateTimePickerFormat.Short;
-            this.BeginDatePicker.Location = new System.Drawing.Point(104, 47);
-            this.BeginDatePicker.Name = "BeginDatePicker";
-            this.BeginDatePicker.Size = new System.Drawing.Size(142, 22);
-            this.BeginDatePicker.TabIndex = 3;
-            this.BeginDatePicker.ValueChanged += new System.EventHandler(this.Date_ValueChanged);
+            this.dtBeg.Format = System.Windows.Forms.DateTimePickerFormat.Short;
+            this.dtBeg.Location = new System.Drawing.Point(104, 47);
+            this.dtBeg.Name = "dtBeg";
+            this.dtBeg.Size = new System.Drawing.Size(142, 22);
+            this.dtBeg.TabIndex = 3;
+            this.dtBeg.ValueChanged += new System.EventHandler(this.Date_ValueChanged);
             // 
             // lbPO
             // 

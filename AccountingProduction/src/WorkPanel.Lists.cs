@@ -62,7 +62,7 @@ namespace AccountingProduction
             dgWork.ReadOnly = true;
 
             //Filter 
-            oRDERBindingSource.Filter = " DT >= '" + BeginDatePicker.Value + "' AND DT <= '" + dtEnd.Value + "'";
+            oRDERBindingSource.Filter = " DT >= '" + dtBeg.Value + "' AND DT <= '" + dtEnd.Value + "'";
 
             // SelectedIndex -1 means no organization is chosen, so that condition is left out of
             // the filter.
@@ -136,7 +136,7 @@ namespace AccountingProduction
             dgWork.ReadOnly = true;
 
             //Filter 
-            pRIHODBindingSource.Filter = " DT >= '" + BeginDatePicker.Value + "' AND DT <= '" + dtEnd.Value + "'";
+            pRIHODBindingSource.Filter = " DT >= '" + dtBeg.Value + "' AND DT <= '" + dtEnd.Value + "'";
 
             // An empty search box adds no condition, so no LIKE '%%' is put in the filter.
             if (txtNumSearch.Text != "")
@@ -211,7 +211,7 @@ namespace AccountingProduction
             dgWork.ReadOnly = true;
 
             //Filter 
-            kONTRACTBindingSource.Filter = " DT >= '" + BeginDatePicker.Value + "' AND DT <= '" + dtEnd.Value + "'";
+            kONTRACTBindingSource.Filter = " DT >= '" + dtBeg.Value + "' AND DT <= '" + dtEnd.Value + "'";
 
             if (txtNumSearch.Text != "")
             {
@@ -273,7 +273,7 @@ namespace AccountingProduction
             dgWork.ReadOnly = true;
 
             //Filter 
-            iNVENTORYBindingSource.Filter = " DT >= '" + BeginDatePicker.Value + "' AND DT <= '" + dtEnd.Value + "'";
+            iNVENTORYBindingSource.Filter = " DT >= '" + dtBeg.Value + "' AND DT <= '" + dtEnd.Value + "'";
 
             if (txtNumSearch.Text != "")
             {
@@ -585,7 +585,7 @@ namespace AccountingProduction
         /// </summary>
         private void dtThis_ValueChanged(object sender, EventArgs e)
         {
-            BeginDatePicker.Value = new DateTime(dtThis.Value.Year, dtThis.Value.Month, 1, 0, 0, 0);
+            dtBeg.Value = new DateTime(dtThis.Value.Year, dtThis.Value.Month, 1, 0, 0, 0);
 
             dtEnd.Value = new DateTime(dtThis.Value.Year, dtThis.Value.Month, DateTime.DaysInMonth(dtThis.Value.Year, dtThis.Value.Month), 0, 0, 0);
         }
@@ -606,11 +606,11 @@ namespace AccountingProduction
                 // Contracts are refilled in full, not by date, so contract numbers can still be
                 // resolved for receipts in any period.
                 kONTRACTTableAdapter.Fill(productionDataSet.KONTRACT);
-                pRIHODTableAdapter.FillByDate(productionDataSet.PRIHOD, BeginDatePicker.Value, dtEnd.Value);
+                pRIHODTableAdapter.FillByDate(productionDataSet.PRIHOD, dtBeg.Value, dtEnd.Value);
              
-                iNVENTORYTableAdapter.FillByDate(productionDataSet.INVENTORY, BeginDatePicker.Value, dtEnd.Value);
+                iNVENTORYTableAdapter.FillByDate(productionDataSet.INVENTORY, dtBeg.Value, dtEnd.Value);
          
-                oRDERTableAdapter.FillByDate(productionDataSet.ORDER, BeginDatePicker.Value, dtEnd.Value);
+                oRDERTableAdapter.FillByDate(productionDataSet.ORDER, dtBeg.Value, dtEnd.Value);
                
                 // Reapplies the filters to the freshly loaded rows.
                 Filter_IndexChanged(sender, e);

@@ -46,16 +46,16 @@ namespace AccountingProduction
                             // with a null DT and SALDO 10 in one organization and 4 in another
                             // ends up as a single row with SALDO 14.
                             if (productionDataSet.SALDO.Rows.Count == 0)
-                                sALDOTableAdapter.FillJurnal(productionDataSet.SALDO, Convert.ToInt32(id), Convert.ToDateTime(BeginDatePicker.Value), Convert.ToDateTime(dtEnd.Value));
+                                sALDOTableAdapter.FillJurnal(productionDataSet.SALDO, Convert.ToInt32(id), Convert.ToDateTime(dtBeg.Value), Convert.ToDateTime(dtEnd.Value));
                             else
-                                sALDOTableAdapter.FillJurnal(T, Convert.ToInt32(id), Convert.ToDateTime(BeginDatePicker.Value), Convert.ToDateTime(dtEnd.Value));
+                                sALDOTableAdapter.FillJurnal(T, Convert.ToInt32(id), Convert.ToDateTime(dtBeg.Value), Convert.ToDateTime(dtEnd.Value));
                         }
                         else
                         {
                             if (productionDataSet.SALDO.Rows.Count == 0)
-                                sALDOTableAdapter.FillJurnalAll(productionDataSet.SALDO, Convert.ToInt32(view["ORG_ID"]), Convert.ToDateTime(BeginDatePicker.Value), Convert.ToDateTime(dtEnd.Value));
+                                sALDOTableAdapter.FillJurnalAll(productionDataSet.SALDO, Convert.ToInt32(view["ORG_ID"]), Convert.ToDateTime(dtBeg.Value), Convert.ToDateTime(dtEnd.Value));
                             else
-                                sALDOTableAdapter.FillJurnalAll(T, Convert.ToInt32(view["ORG_ID"]), Convert.ToDateTime(BeginDatePicker.Value), Convert.ToDateTime(dtEnd.Value));
+                                sALDOTableAdapter.FillJurnalAll(T, Convert.ToInt32(view["ORG_ID"]), Convert.ToDateTime(dtBeg.Value), Convert.ToDateTime(dtEnd.Value));
                         }
 
                         if (T.Rows.Count != 0)
@@ -392,14 +392,14 @@ namespace AccountingProduction
         }
 
         /// <summary>
-        /// Reloads tasks and chart data for the range from BeginDatePicker to dtEnd, then rebinds both charts
+        /// Reloads tasks and chart data for the range from dtBeg to dtEnd, then rebinds both charts
         /// so they show the fresh rows.
         /// </summary>
         private void tmr_Tick(object sender, EventArgs e)
         {
             this.tASKSTableAdapter.FillUser(productionDataSet.TASKS, Convert.ToInt32(user));
-            this.cHARTTableAdapter.FillPodrazd(productionDataSet.CHART, BeginDatePicker.Value, dtEnd.Value);
-            this.cHARTDATETableAdapter.Fill(productionDataSet.CHARTDATE, BeginDatePicker.Value, dtEnd.Value);
+            this.cHARTTableAdapter.FillPodrazd(productionDataSet.CHART, dtBeg.Value, dtEnd.Value);
+            this.cHARTDATETableAdapter.Fill(productionDataSet.CHARTDATE, dtBeg.Value, dtEnd.Value);
             temp.GetFirstTask(tASKSBindingSource, this.txtInfo, this.dtInfoBeg);
             this.chart.DataBind();
             this.chartCount.DataBind();

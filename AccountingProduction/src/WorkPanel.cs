@@ -83,7 +83,7 @@ namespace AccountingProduction
         private Label lbdtBeg;
         private Label lbdtThis;
         private DateTimePicker dtEnd;
-        private DateTimePicker BeginDatePicker;
+        private DateTimePicker dtBeg;
         private DateTimePicker dtThis;
         private Panel pnlDown;
         private Button butCopy;
@@ -278,9 +278,9 @@ namespace AccountingProduction
                 //Задание датысобытий на период
                 dtThis_ValueChanged(sender, e);
                 kONTRACTTableAdapter.Fill(productionDataSet.KONTRACT);
-                pRIHODTableAdapter.FillByDate(productionDataSet.PRIHOD, BeginDatePicker.Value, dtEnd.Value);
-                iNVENTORYTableAdapter.FillByDate(productionDataSet.INVENTORY, BeginDatePicker.Value, dtEnd.Value);
-                oRDERTableAdapter.FillByDate(productionDataSet.ORDER, BeginDatePicker.Value, dtEnd.Value);
+                pRIHODTableAdapter.FillByDate(productionDataSet.PRIHOD, dtBeg.Value, dtEnd.Value);
+                iNVENTORYTableAdapter.FillByDate(productionDataSet.INVENTORY, dtBeg.Value, dtEnd.Value);
+                oRDERTableAdapter.FillByDate(productionDataSet.ORDER, dtBeg.Value, dtEnd.Value);
 
                 // Clears the filters once all tables are filled; the search boxes are already
                 // empty, so no TextChanged builds the first grid: it is built here.
@@ -344,8 +344,8 @@ namespace AccountingProduction
                     //Вкладка для отчетов
                     case 1:
                         RefreshSources();
-                        cHARTTableAdapter.FillPodrazd(productionDataSet.CHART, BeginDatePicker.Value, dtEnd.Value);
-                        cHARTDATETableAdapter.Fill(productionDataSet.CHARTDATE, BeginDatePicker.Value, dtEnd.Value);
+                        cHARTTableAdapter.FillPodrazd(productionDataSet.CHART, dtBeg.Value, dtEnd.Value);
+                        cHARTDATETableAdapter.Fill(productionDataSet.CHARTDATE, dtBeg.Value, dtEnd.Value);
                         chart.DataBind();
                         chartCount.DataBind();
                         break;
