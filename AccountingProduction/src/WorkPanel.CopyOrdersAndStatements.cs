@@ -148,7 +148,7 @@ namespace AccountingProduction
                         // applied, and the organisation and department conditions are added only
                         // when something is selected in those boxes.
                         oRDERPERBindingSource.Filter = "TITLE LIKE '%" + txtSvtSearch.Text.Replace("'", "''") + "%'";
-                        if (OrganizationBox.SelectedIndex != -1) { oRDERPERBindingSource.Filter += " AND ORG_ID = " + OrganizationBox.SelectedValue; }
+                        if (cbxOrg.SelectedIndex != -1) { oRDERPERBindingSource.Filter += " AND ORG_ID = " + cbxOrg.SelectedValue; }
                         if (cbxPodrazd.SelectedIndex != -1) { oRDERPERBindingSource.Filter += " AND PODRAZD_ID = " + cbxPodrazd.SelectedValue; }
 
                         if (listerror != "")
@@ -344,23 +344,23 @@ namespace AccountingProduction
                     show = false;
                     switch (e.Node.Name)
                     {
-                        case "nVedNakl": call.VedNakl(dtBeg.Value, dtEnd.Value, OrganizationBox.SelectedValue, cbxPostavshik.SelectedValue); break;
-                        case "nVedDay": call.VedDay(dtBeg.Value, dtEnd.Value, OrganizationBox.SelectedValue, cbxPostavshik.SelectedValue); break;
-                        case "nVedDate": call.VedDate(dtBeg.Value, dtEnd.Value, OrganizationBox.SelectedValue, cbxPostavshik.SelectedValue); break;
-                        case "nVedDetail": call.VedDetail(dtThis.Value, OrganizationBox.SelectedValue, cbxPostavshik.SelectedValue, OrganizationBox.Text); break;
-                        case "nNaklDay": call.NaklDay(dtBeg.Value, dtEnd.Value, OrganizationBox.SelectedValue, cbxClient.SelectedValue, cbxPodrazd.SelectedValue); break;
-                        case "nNaklDate": call.NaklDate(dtBeg.Value, dtEnd.Value, OrganizationBox.SelectedValue, cbxClient.SelectedValue, cbxPodrazd.SelectedValue); break;
-                        case "nNaklDateSum": call.NaklDateSum(dtBeg.Value, dtEnd.Value, OrganizationBox.SelectedValue, cbxClient.SelectedValue, cbxPodrazd.SelectedValue); break;
-                        case "nNaklDetail": call.NaklDetail(dtThis.Value, OrganizationBox.SelectedValue, OrganizationBox.Text); break;
+                        case "nVedNakl": call.VedNakl(dtBeg.Value, dtEnd.Value, cbxOrg.SelectedValue, cbxPostavshik.SelectedValue); break;
+                        case "nVedDay": call.VedDay(dtBeg.Value, dtEnd.Value, cbxOrg.SelectedValue, cbxPostavshik.SelectedValue); break;
+                        case "nVedDate": call.VedDate(dtBeg.Value, dtEnd.Value, cbxOrg.SelectedValue, cbxPostavshik.SelectedValue); break;
+                        case "nVedDetail": call.VedDetail(dtThis.Value, cbxOrg.SelectedValue, cbxPostavshik.SelectedValue, cbxOrg.Text); break;
+                        case "nNaklDay": call.NaklDay(dtBeg.Value, dtEnd.Value, cbxOrg.SelectedValue, cbxClient.SelectedValue, cbxPodrazd.SelectedValue); break;
+                        case "nNaklDate": call.NaklDate(dtBeg.Value, dtEnd.Value, cbxOrg.SelectedValue, cbxClient.SelectedValue, cbxPodrazd.SelectedValue); break;
+                        case "nNaklDateSum": call.NaklDateSum(dtBeg.Value, dtEnd.Value, cbxOrg.SelectedValue, cbxClient.SelectedValue, cbxPodrazd.SelectedValue); break;
+                        case "nNaklDetail": call.NaklDetail(dtThis.Value, cbxOrg.SelectedValue, cbxOrg.Text); break;
                         // The turnover, balance and journal reports receive a table built here
                         // rather than the raw filter values.
-                        case "nOborotVed": call.OborotVed(dtBeg.Value, dtEnd.Value, OrganizationBox.Text, GetOborotVed()); break;
-                        case "nSaldoVed": call.SaldoVed(dtThis.Value.Date, OrganizationBox.Text, GetSaldoVed()); break;
-                        case "nJurnalVed": call.JurnalVed(dtBeg.Value, dtEnd.Value, OrganizationBox.Text, GetJurnalVed()); break;
-                        case "nKolIzd": call.KolIzd(dtBeg.Value, dtEnd.Value, OrganizationBox.SelectedValue, cbxClient.SelectedValue, cbxPodrazd.SelectedValue); break;
-                        case "nVolumeClient": call.VolumeClient(dtBeg.Value, dtEnd.Value, OrganizationBox.SelectedValue, cbxClient.SelectedValue, cbxPodrazd.SelectedValue); break;
-                        case "nVolumeMaket": call.VolumeMaket(dtBeg.Value, dtEnd.Value, OrganizationBox.SelectedValue, cbxClient.SelectedValue, cbxPodrazd.SelectedValue); break;
-                        case "nVolumePodrazd": call.VolumePodrazd(dtBeg.Value, dtEnd.Value, OrganizationBox.SelectedValue, cbxClient.SelectedValue, cbxPodrazd.SelectedValue); break;
+                        case "nOborotVed": call.OborotVed(dtBeg.Value, dtEnd.Value, cbxOrg.Text, GetOborotVed()); break;
+                        case "nSaldoVed": call.SaldoVed(dtThis.Value.Date, cbxOrg.Text, GetSaldoVed()); break;
+                        case "nJurnalVed": call.JurnalVed(dtBeg.Value, dtEnd.Value, cbxOrg.Text, GetJurnalVed()); break;
+                        case "nKolIzd": call.KolIzd(dtBeg.Value, dtEnd.Value, cbxOrg.SelectedValue, cbxClient.SelectedValue, cbxPodrazd.SelectedValue); break;
+                        case "nVolumeClient": call.VolumeClient(dtBeg.Value, dtEnd.Value, cbxOrg.SelectedValue, cbxClient.SelectedValue, cbxPodrazd.SelectedValue); break;
+                        case "nVolumeMaket": call.VolumeMaket(dtBeg.Value, dtEnd.Value, cbxOrg.SelectedValue, cbxClient.SelectedValue, cbxPodrazd.SelectedValue); break;
+                        case "nVolumePodrazd": call.VolumePodrazd(dtBeg.Value, dtEnd.Value, cbxOrg.SelectedValue, cbxClient.SelectedValue, cbxPodrazd.SelectedValue); break;
                     }
                     show = true;
                 }
@@ -391,7 +391,7 @@ namespace AccountingProduction
                 {
                     // With no selection the filter is left as is, so every organisation the
                     // binding source exposes is included.
-                    if (OrganizationBox.SelectedIndex != -1) { oRGBindingSource.Filter = "ORG_ID = " + OrganizationBox.SelectedValue; }
+                    if (cbxOrg.SelectedIndex != -1) { oRGBindingSource.Filter = "ORG_ID = " + cbxOrg.SelectedValue; }
                     for (int i = 0; i < oRGBindingSource.Count; i++)
                     {
                         oRGBindingSource.Position = i;
@@ -486,7 +486,7 @@ namespace AccountingProduction
                 productionDataSet.SALDO.Clear();
                 using (ProductionDataSet.SALDODataTable _SALDO = new ProductionDataSet.SALDODataTable())
                 {
-                    if (OrganizationBox.SelectedIndex != -1) { oRGBindingSource.Filter = "ORG_ID = " + OrganizationBox.SelectedValue; }
+                    if (cbxOrg.SelectedIndex != -1) { oRGBindingSource.Filter = "ORG_ID = " + cbxOrg.SelectedValue; }
                     for (int i = 0; i < oRGBindingSource.Count; i++)
                     {
                         oRGBindingSource.Position = i;

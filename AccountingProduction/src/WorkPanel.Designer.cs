@@ -128,7 +128,7 @@ namespace AccountingProduction
             this.lbPO = new System.Windows.Forms.Label();
             this.dtEnd = new System.Windows.Forms.DateTimePicker();
             this.lbOrg = new System.Windows.Forms.Label();
-            this.OrganizationBox = new System.Windows.Forms.ComboBox();
+            this.cbxOrg = new System.Windows.Forms.ComboBox();
             this.lbClient = new System.Windows.Forms.Label();
             this.cbxClient = new System.Windows.Forms.ComboBox();
             this.lbPodrazdelenie = new System.Windows.Forms.Label();
@@ -1347,7 +1347,7 @@ namespace AccountingProduction
             this.gbSettings.Controls.Add(this.lbPodrazdelenie);
             this.gbSettings.Controls.Add(this.cbxClient);
             this.gbSettings.Controls.Add(this.lbClient);
-            this.gbSettings.Controls.Add(this.OrganizationBox);
+            this.gbSettings.Controls.Add(this.cbxOrg);
             this.gbSettings.Controls.Add(this.lbOrg);
             this.gbSettings.Controls.Add(this.dtEnd);
             this.gbSettings.Controls.Add(this.lbPO);
@@ -1426,18 +1426,18 @@ namespace AccountingProduction
             this.lbOrg.TabIndex = 6;
             this.lbOrg.Text = "Организация:";
             // 
-            // OrganizationBox
+            // cbxOrg
             // 
-            this.OrganizationBox.DataSource = this.oRG_FLTBindingSource;
-            this.OrganizationBox.DisplayMember = "TITLE";
-            this.OrganizationBox.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.OrganizationBox.FormattingEnabled = true;
-            this.OrganizationBox.Location = new System.Drawing.Point(104, 101);
-            this.OrganizationBox.Name = "OrganizationBox";
-            this.OrganizationBox.Size = new System.Drawing.Size(142, 22);
-            this.OrganizationBox.TabIndex = 7;
-            this.OrganizationBox.ValueMember = "ORG_ID";
-            this.OrganizationBox.SelectedIndexChanged += new System.EventHandler(this.Filter_IndexChanged);
+            this.cbxOrg.DataSource = this.oRG_FLTBindingSource;
+            this.cbxOrg.DisplayMember = "TITLE";
+            this.cbxOrg.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cbxOrg.FormattingEnabled = true;
+            this.cbxOrg.Location = new System.Drawing.Point(104, 101);
+            this.cbxOrg.Name = "cbxOrg";
+            this.cbxOrg.Size = new System.Drawing.Size(142, 22);
+            this.cbxOrg.TabIndex = 7;
+            this.cbxOrg.ValueMember = "ORG_ID";
+            this.cbxOrg.SelectedIndexChanged += new System.EventHandler(this.Filter_IndexChanged);
             // 
             // lbClient
             // 

@@ -66,9 +66,9 @@ namespace AccountingProduction
 
             // SelectedIndex -1 means no organization is chosen, so that condition is left out of
             // the filter.
-            if (OrganizationBox.SelectedIndex != -1)
+            if (cbxOrg.SelectedIndex != -1)
             {
-                oRDERBindingSource.Filter += " AND ORG_ID = " + OrganizationBox.SelectedValue;
+                oRDERBindingSource.Filter += " AND ORG_ID = " + cbxOrg.SelectedValue;
             }
 
             if (cbxClient.SelectedIndex != -1)
@@ -147,9 +147,9 @@ namespace AccountingProduction
                 pRIHODBindingSource.Filter += " AND NUMNAKL LIKE '%" + txtNumSearch.Text.Replace("'", "''") + "%'";
             }
 
-            if (OrganizationBox.SelectedIndex != -1)
+            if (cbxOrg.SelectedIndex != -1)
             {
-                pRIHODBindingSource.Filter += " AND ORG_ID = " + OrganizationBox.SelectedValue;
+                pRIHODBindingSource.Filter += " AND ORG_ID = " + cbxOrg.SelectedValue;
             }
 
             if (cbxPostavshik.SelectedIndex != -1)
@@ -218,9 +218,9 @@ namespace AccountingProduction
                 kONTRACTBindingSource.Filter += " AND NUMKONTR LIKE '%" + txtNumSearch.Text.Replace("'", "''") + "%'";
             }
 
-            if (OrganizationBox.SelectedIndex != -1)
+            if (cbxOrg.SelectedIndex != -1)
             {
-                kONTRACTBindingSource.Filter += " AND ORG_ID = " + OrganizationBox.SelectedValue;
+                kONTRACTBindingSource.Filter += " AND ORG_ID = " + cbxOrg.SelectedValue;
             }
 
             if (cbxPostavshik.SelectedIndex != -1)
@@ -280,9 +280,9 @@ namespace AccountingProduction
                 iNVENTORYBindingSource.Filter += " AND NUMINV LIKE '%" + txtNumSearch.Text.Replace("'", "''") + "%'";
             }
 
-            if (OrganizationBox.SelectedIndex != -1)
+            if (cbxOrg.SelectedIndex != -1)
             {
-                iNVENTORYBindingSource.Filter += " AND ORG_ID = " + OrganizationBox.SelectedValue;
+                iNVENTORYBindingSource.Filter += " AND ORG_ID = " + cbxOrg.SelectedValue;
             }
 
             if (chkUsers.Checked)
@@ -381,9 +381,9 @@ namespace AccountingProduction
 
             oRDERPERBindingSource.Filter = "TITLE LIKE '%" + txtSvtSearch.Text.Replace("'", "''") + "%'";
 
-            if (OrganizationBox.SelectedIndex != -1)
+            if (cbxOrg.SelectedIndex != -1)
             {
-                oRDERPERBindingSource.Filter += " AND ORG_ID = " + OrganizationBox.SelectedValue;
+                oRDERPERBindingSource.Filter += " AND ORG_ID = " + cbxOrg.SelectedValue;
             }
 
             if (cbxPodrazd.SelectedIndex != -1)
@@ -654,7 +654,7 @@ namespace AccountingProduction
 
                 // These resets happen after all Fill calls, so each combo ends with no selection
                 // whatever the refill left selected.
-                OrganizationBox.SelectedIndex = -1;
+                cbxOrg.SelectedIndex = -1;
                 cbxClient.SelectedIndex = -1;
                 cbxPodrazd.SelectedIndex = -1;
                 cbxType.SelectedIndex = -1;

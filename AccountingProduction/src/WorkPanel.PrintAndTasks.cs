@@ -25,9 +25,9 @@ namespace AccountingProduction
                 {
                     // With no organization selected, the filter stays off and the loop covers
                     // every organization row.
-                    if (OrganizationBox.SelectedIndex != -1)
+                    if (cbxOrg.SelectedIndex != -1)
                     {
-                        oRGBindingSource.Filter = "ORG_ID = " + OrganizationBox.SelectedValue;
+                        oRGBindingSource.Filter = "ORG_ID = " + cbxOrg.SelectedValue;
                     }
                     for (int i = 0; i < oRGBindingSource.Count; i++)
                     {
@@ -143,7 +143,7 @@ namespace AccountingProduction
                     DataRowView cur = (DataRowView)oRDERBindingSource.Current;
                     // This report takes the organization and subdivision from the combo boxes.
                     // Only the date comes from the selected order.
-                    call.SostavOrders(Convert.ToDateTime(cur["DT"]), null, OrganizationBox.SelectedValue, cbxPodrazd.SelectedValue, OrganizationBox.Text, cbxPodrazd.Text);
+                    call.SostavOrders(Convert.ToDateTime(cur["DT"]), null, cbxOrg.SelectedValue, cbxPodrazd.SelectedValue, cbxOrg.Text, cbxPodrazd.Text);
                 }
             }
             catch (Exception ex)
@@ -174,7 +174,7 @@ namespace AccountingProduction
                 if (oRDERBindingSource.Current != null)
                 {
                     DataRowView cur = (DataRowView)oRDERBindingSource.Current;
-                    call.NaklGif(Convert.ToDateTime(cur["DT"]), null, OrganizationBox.SelectedValue, cbxClient.SelectedValue, cbxPodrazd.SelectedValue, cbxType.SelectedValue, OrganizationBox.Text, cbxClient.Text, cbxPodrazd.Text);
+                    call.NaklGif(Convert.ToDateTime(cur["DT"]), null, cbxOrg.SelectedValue, cbxClient.SelectedValue, cbxPodrazd.SelectedValue, cbxType.SelectedValue, cbxOrg.Text, cbxClient.Text, cbxPodrazd.Text);
                 }
             }
             catch (Exception ex)

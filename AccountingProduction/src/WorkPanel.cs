@@ -78,7 +78,7 @@ namespace AccountingProduction
         private Label lbOrg;
         public ComboBox cbxPostavshik;
         public ComboBox cbxPodrazd;
-        public ComboBox OrganizationBox;
+        public ComboBox cbxOrg;
         private Label lbPO;
         private Label lbdtBeg;
         private Label lbdtThis;

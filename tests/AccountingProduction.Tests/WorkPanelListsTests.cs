@@ -79,7 +79,7 @@ namespace AccountingProduction.Tests
                 Assert.Equal(new[] { O2, O1 }, Ids("oRDERBindingSource"));
                 // The look-up columns show names.
                 Assert.Equal(new object[] { "Бета", "Петров", "Цех 2" }, new[] { "ORG_ID", "CLIENT_ID", "PODRAZD_ID" }.Select(c => F<DataGridView>("dgWork").Rows[0].Cells[c].FormattedValue));
-                Combo("OrganizationBox", Alfa);
+                Combo("cbxOrg", Alfa);
                 Assert.Equal(new[] { O1 }, Ids("oRDERBindingSource"));
                 Combo("cbxClient", Petrov);
                 Assert.Empty(Ids("oRDERBindingSource"));
@@ -120,7 +120,7 @@ namespace AccountingProduction.Tests
                 Search("txtNumSearch", "К-2");
                 Assert.Equal(new[] { K2 }, Ids("kONTRACTBindingSource"));
                 Click("butRefresh");
-                Combo("OrganizationBox", Alfa);
+                Combo("cbxOrg", Alfa);
                 Assert.Equal(new[] { K1 }, Ids("kONTRACTBindingSource"));
                 Click("butRefresh");
 
@@ -129,7 +129,7 @@ namespace AccountingProduction.Tests
                 Search("txtNumSearch", "И-1");
                 Assert.Equal(new[] { I1 }, Ids("iNVENTORYBindingSource"));
                 Click("butRefresh");
-                Combo("OrganizationBox", Beta);
+                Combo("cbxOrg", Beta);
                 Assert.Equal(new[] { I2 }, Ids("iNVENTORYBindingSource"));
             });
         }
@@ -210,7 +210,7 @@ namespace AccountingProduction.Tests
                 Assert.False(F<TextBox>("txtSvtSearch").Visible);
                 Click("butAddSvt");
                 int set = Convert.ToInt32(Db.Scalar("SELECT ORDERPER_ID FROM ORDERPER WHERE TITLE = 'Набор 2'"));
-                Combo("OrganizationBox", Beta);
+                Combo("cbxOrg", Beta);
                 Assert.Equal(new[] { set }, Ids("oRDERPERBindingSource"));
                 Click("butKorSvt");
                 Assert.Equal("Набор 3", Db.Scalar("SELECT TITLE FROM ORDERPER WHERE ORDERPER_ID = @p0", set));
