@@ -15,8 +15,7 @@ namespace AccountingProduction
             {
                 // The tab index sets the group: 0 is work documents, 2 is product properties and
                 // templates, 3 is the reference lists. Tab 1 has no add action here.
-                int i = tabGeneral.SelectedIndex;
-                switch (i)
+                switch (tabGeneral.SelectedIndex)
                 {
                     case 0:
                         // The add button turns YellowGreen while a dialog is open and goes back to
