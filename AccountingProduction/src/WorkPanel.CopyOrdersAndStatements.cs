@@ -398,27 +398,27 @@ namespace AccountingProduction
                         DataRowView oRGView = (DataRowView)oRGBindingSource.Current;
                         // A null result means the organisation has no inventory before the end
                         // date, which is why the full-history query is used instead.
-                        Object oObj = sALDOTableAdapter.GetLastInventory(Convert.ToInt32(oRGView["ORG_ID"]), Convert.ToDateTime(dtEnd.Value));
+                        Object oObj = sALDOTableAdapter.GetLastInventory(Convert.ToInt32(oRGView["ORG_ID"]), dtEnd.Value);
                         if (oObj != null)
                         {
                             if (productionDataSet.SALDO.Rows.Count == 0)
                             {
-                                sALDOTableAdapter.FillOborot(productionDataSet.SALDO, Convert.ToInt32(oObj), Convert.ToDateTime(dtBeg.Value), Convert.ToDateTime(dtEnd.Value));
+                                sALDOTableAdapter.FillOborot(productionDataSet.SALDO, Convert.ToInt32(oObj), dtBeg.Value, dtEnd.Value);
                             }
                             else
                             {
-                                sALDOTableAdapter.FillOborot(_SALDO, Convert.ToInt32(oObj), Convert.ToDateTime(dtBeg.Value), Convert.ToDateTime(dtEnd.Value));
+                                sALDOTableAdapter.FillOborot(_SALDO, Convert.ToInt32(oObj), dtBeg.Value, dtEnd.Value);
                             }
                         }
                         else
                         {
                             if (productionDataSet.SALDO.Rows.Count == 0)
                             {
-                                sALDOTableAdapter.FillOborotAll(productionDataSet.SALDO, Convert.ToInt32(oRGView["ORG_ID"]), Convert.ToDateTime(dtBeg.Value), Convert.ToDateTime(dtEnd.Value));
+                                sALDOTableAdapter.FillOborotAll(productionDataSet.SALDO, Convert.ToInt32(oRGView["ORG_ID"]), dtBeg.Value, dtEnd.Value);
                             }
                             else
                             {
-                                sALDOTableAdapter.FillOborotAll(_SALDO, Convert.ToInt32(oRGView["ORG_ID"]), Convert.ToDateTime(dtBeg.Value), Convert.ToDateTime(dtEnd.Value));
+                                sALDOTableAdapter.FillOborotAll(_SALDO, Convert.ToInt32(oRGView["ORG_ID"]), dtBeg.Value, dtEnd.Value);
                             }
                         }
                         if (_SALDO.Rows.Count != 0)
@@ -491,17 +491,17 @@ namespace AccountingProduction
                     {
                         oRGBindingSource.Position = i;
                         DataRowView oRGView = (DataRowView)oRGBindingSource.Current;
-                        Object oObj = sALDOTableAdapter.GetLastInventory(Convert.ToInt32(oRGView["ORG_ID"]), Convert.ToDateTime(dtThis.Value));
+                        Object oObj = sALDOTableAdapter.GetLastInventory(Convert.ToInt32(oRGView["ORG_ID"]), dtThis.Value);
                         if (oObj != null)
                         {
                             if (productionDataSet.SALDO.Rows.Count == 0)
                             {
                                 // Balances from the inventory up to dtThis.
-                                sALDOTableAdapter.FillSaldo(productionDataSet.SALDO, Convert.ToInt32(oObj), Convert.ToDateTime(dtThis.Value));
+                                sALDOTableAdapter.FillSaldo(productionDataSet.SALDO, Convert.ToInt32(oObj), dtThis.Value);
                             }
                             else
                             {
-                                sALDOTableAdapter.FillSaldo(_SALDO, Convert.ToInt32(oObj), Convert.ToDateTime(dtThis.Value));
+                                sALDOTableAdapter.FillSaldo(_SALDO, Convert.ToInt32(oObj), dtThis.Value);
                             }
                         }
                         else
@@ -510,11 +510,11 @@ namespace AccountingProduction
                             {
                                 // With no inventory, the balance is built from all of the
                                 // organisation's movements up to dtThis.
-                                sALDOTableAdapter.FillSaldoAll(productionDataSet.SALDO, Convert.ToInt32(oRGView["ORG_ID"]), Convert.ToDateTime(dtThis.Value));
+                                sALDOTableAdapter.FillSaldoAll(productionDataSet.SALDO, Convert.ToInt32(oRGView["ORG_ID"]), dtThis.Value);
                             }
                             else
                             {
-                                sALDOTableAdapter.FillSaldoAll(_SALDO, Convert.ToInt32(oRGView["ORG_ID"]), Convert.ToDateTime(dtThis.Value));
+                                sALDOTableAdapter.FillSaldoAll(_SALDO, Convert.ToInt32(oRGView["ORG_ID"]), dtThis.Value);
                             }
                         }
                         if (_SALDO.Rows.Count != 0)

@@ -38,7 +38,7 @@ namespace AccountingProduction
 
                         // A non-null result starts the journal from that inventory. Otherwise
                         // FillJurnalAll is driven by the organization id alone.
-                        object id = sALDOTableAdapter.GetLastInventory(Convert.ToInt32(view["ORG_ID"]), Convert.ToDateTime(dtEnd.Value));
+                        object id = sALDOTableAdapter.GetLastInventory(Convert.ToInt32(view["ORG_ID"]), dtEnd.Value);
                         if (id != null)
                         {
                             // The first organization that yields rows fills SALDO directly. Every
@@ -46,16 +46,16 @@ namespace AccountingProduction
                             // with a null DT and SALDO 10 in one organization and 4 in another
                             // ends up as a single row with SALDO 14.
                             if (productionDataSet.SALDO.Rows.Count == 0)
-                                sALDOTableAdapter.FillJurnal(productionDataSet.SALDO, Convert.ToInt32(id), Convert.ToDateTime(dtBeg.Value), Convert.ToDateTime(dtEnd.Value));
+                                sALDOTableAdapter.FillJurnal(productionDataSet.SALDO, Convert.ToInt32(id), dtBeg.Value, dtEnd.Value);
                             else
-                                sALDOTableAdapter.FillJurnal(T, Convert.ToInt32(id), Convert.ToDateTime(dtBeg.Value), Convert.ToDateTime(dtEnd.Value));
+                                sALDOTableAdapter.FillJurnal(T, Convert.ToInt32(id), dtBeg.Value, dtEnd.Value);
                         }
                         else
                         {
                             if (productionDataSet.SALDO.Rows.Count == 0)
-                                sALDOTableAdapter.FillJurnalAll(productionDataSet.SALDO, Convert.ToInt32(view["ORG_ID"]), Convert.ToDateTime(dtBeg.Value), Convert.ToDateTime(dtEnd.Value));
+                                sALDOTableAdapter.FillJurnalAll(productionDataSet.SALDO, Convert.ToInt32(view["ORG_ID"]), dtBeg.Value, dtEnd.Value);
                             else
-                                sALDOTableAdapter.FillJurnalAll(T, Convert.ToInt32(view["ORG_ID"]), Convert.ToDateTime(dtBeg.Value), Convert.ToDateTime(dtEnd.Value));
+                                sALDOTableAdapter.FillJurnalAll(T, Convert.ToInt32(view["ORG_ID"]), dtBeg.Value, dtEnd.Value);
                         }
 
                         if (T.Rows.Count != 0)
