@@ -245,15 +245,15 @@ namespace AccountingProduction
                             // The key is read before the dialog opens. Refilling replaces the rows
                             // and moves Current, so the key is needed afterwards to find the
                             // record again.
-                            object work = ((System.Data.DataRowView)oRDERBindingSource.Current)["ORDER_ID"];
-                            WorkOrder rab = new WorkOrder(dtBeg.Value, dtEnd.Value, dtThis.Value.Date, work, user);
+                            object order = ((System.Data.DataRowView)oRDERBindingSource.Current)["ORDER_ID"];
+                            WorkOrder rab = new WorkOrder(dtBeg.Value, dtEnd.Value, dtThis.Value.Date, order, user);
                             if (rab.ShowDialog() == DialogResult.OK)
                             {
                                 RefreshDictionary();
                                 oRDERTableAdapter.FillByDate(productionDataSet.ORDER, dtBeg.Value, dtEnd.Value);
                                 // Find looks up the saved key in the reloaded rows. If the record
                                 // now falls outside the date range, Find returns -1.
-                                oRDERBindingSource.Position = oRDERBindingSource.Find("ORDER_ID", work);
+                                oRDERBindingSource.Position = oRDERBindingSource.Find("ORDER_ID", order);
                             }
                         }
                         if (butPrihod.BackColor == System.Drawing.Color.Gold && pRIHODBindingSource.Current != null)
@@ -442,8 +442,6 @@ namespace AccountingProduction
                         }
                         if (butWork.BackColor == System.Drawing.Color.Gold && wORKBindingSource.Current != null)
                         {
-                            // This local name matches the one in the order branch, but it holds a
-                            // WORK_ID from the works reference list.
                             object work = ((System.Data.DataRowView)wORKBindingSource.Current)["WORK_ID"];
                             using (EditWork rab = new EditWork(work))
                             {
