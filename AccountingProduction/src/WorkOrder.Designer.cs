@@ -82,7 +82,7 @@ namespace AccountingProduction
       this.oRDERPERBindingSource = new System.Windows.Forms.BindingSource(this.components);
       this.pnlTitle = new System.Windows.Forms.Panel();
       this.pnlGrid = new System.Windows.Forms.Panel();
-      this.dgBlud = new System.Windows.Forms.DataGridView();
+      this.dgOrder = new System.Windows.Forms.DataGridView();
       this.rASHODIDDataGridViewTextBoxColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
       this.oRDERIDDataGridViewTextBoxColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
       this.tYPEIDDataGridViewComboBoxColumn = new System.Windows.Forms.DataGridViewComboBoxColumn();
@@ -148,7 +148,7 @@ namespace AccountingProduction
       ((System.ComponentModel.ISupportInitialize)(this.oRDERPERBindingSource)).BeginInit();
       this.pnlTitle.SuspendLayout();
       this.pnlGrid.SuspendLayout();
-      ((System.ComponentModel.ISupportInitialize)(this.dgBlud)).BeginInit();
+      ((System.ComponentModel.ISupportInitialize)(this.dgOrder)).BeginInit();
       ((System.ComponentModel.ISupportInitialize)(this.tYPEBindingSource)).BeginInit();
       ((System.ComponentModel.ISupportInitialize)(this.tEMPLATEBindingSource)).BeginInit();
       ((System.ComponentModel.ISupportInitialize)(this.rASHODBindingSource)).BeginInit();
@@ -738,23 +738,23 @@ namespace AccountingProduction
       // pnlGrid
       // 
       this.pnlGrid.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-      this.pnlGrid.Controls.Add(this.dgBlud);
+      this.pnlGrid.Controls.Add(this.dgOrder);
       this.pnlGrid.Dock = System.Windows.Forms.DockStyle.Fill;
       this.pnlGrid.Location = new System.Drawing.Point(0, 236);
       this.pnlGrid.Name = "pnlGrid";
       this.pnlGrid.Size = new System.Drawing.Size(924, 375);
       this.pnlGrid.TabIndex = 14;
       // 
-      // dgBlud
+      // dgOrder
       // 
-      this.dgBlud.AllowUserToAddRows = false;
-      this.dgBlud.AllowUserToDeleteRows = false;
-      this.dgBlud.AllowUserToResizeColumns = false;
-      this.dgBlud.AllowUserToResizeRows = false;
-      this.dgBlud.AutoGenerateColumns = false;
-      this.dgBlud.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.AllCells;
-      this.dgBlud.BackgroundColor = System.Drawing.Color.LightGray;
-      this.dgBlud.ColumnHeadersBorderStyle = System.Windows.Forms.DataGridViewHeaderBorderStyle.None;
+      this.dgOrder.AllowUserToAddRows = false;
+      this.dgOrder.AllowUserToDeleteRows = false;
+      this.dgOrder.AllowUserToResizeColumns = false;
+      this.dgOrder.AllowUserToResizeRows = false;
+      this.dgOrder.AutoGenerateColumns = false;
+      this.dgOrder.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.AllCells;
+      this.dgOrder.BackgroundColor = System.Drawing.Color.LightGray;
+      this.dgOrder.ColumnHeadersBorderStyle = System.Windows.Forms.DataGridViewHeaderBorderStyle.None;
       dataGridViewCellStyle1.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
       dataGridViewCellStyle1.BackColor = System.Drawing.Color.Azure;
       dataGridViewCellStyle1.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
@@ -762,9 +762,9 @@ namespace AccountingProduction
       dataGridViewCellStyle1.SelectionBackColor = System.Drawing.Color.Gold;
       dataGridViewCellStyle1.SelectionForeColor = System.Drawing.SystemColors.ControlText;
       dataGridViewCellStyle1.WrapMode = System.Windows.Forms.DataGridViewTriState.True;
-      this.dgBlud.ColumnHeadersDefaultCellStyle = dataGridViewCellStyle1;
-      this.dgBlud.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
-      this.dgBlud.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
+      this.dgOrder.ColumnHeadersDefaultCellStyle = dataGridViewCellStyle1;
+      this.dgOrder.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
+      this.dgOrder.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
             this.rASHODIDDataGridViewTextBoxColumn,
             this.oRDERIDDataGridViewTextBoxColumn,
             this.tYPEIDDataGridViewComboBoxColumn,
@@ -782,20 +782,20 @@ namespace AccountingProduction
       dataGridViewCellStyle2.SelectionBackColor = System.Drawing.Color.Gold;
       dataGridViewCellStyle2.SelectionForeColor = System.Drawing.SystemColors.ControlText;
       dataGridViewCellStyle2.WrapMode = System.Windows.Forms.DataGridViewTriState.False;
-      this.dgBlud.DefaultCellStyle = dataGridViewCellStyle2;
-      this.dgBlud.Dock = System.Windows.Forms.DockStyle.Fill;
-      this.dgBlud.Location = new System.Drawing.Point(0, 0);
-      this.dgBlud.MultiSelect = false;
-      this.dgBlud.Name = "dgBlud";
-      this.dgBlud.CellFormatting += new System.Windows.Forms.DataGridViewCellFormattingEventHandler(this.temp.ShowLookup);
-      this.dgBlud.ReadOnly = true;
-      this.dgBlud.RowHeadersVisible = false;
-      this.dgBlud.RowTemplate.ErrorText = "Ошибка ввода значения!";
-      this.dgBlud.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
-      this.dgBlud.Size = new System.Drawing.Size(922, 373);
-      this.dgBlud.TabIndex = 1;
-      this.dgBlud.TabStop = false;
-      this.dgBlud.CellMouseDoubleClick += new System.Windows.Forms.DataGridViewCellMouseEventHandler(this.dgBlud_CellMouseDoubleClick);
+      this.dgOrder.DefaultCellStyle = dataGridViewCellStyle2;
+      this.dgOrder.Dock = System.Windows.Forms.DockStyle.Fill;
+      this.dgOrder.Location = new System.Drawing.Point(0, 0);
+      this.dgOrder.MultiSelect = false;
+      this.dgOrder.Name = "dgOrder";
+      this.dgOrder.CellFormatting += new System.Windows.Forms.DataGridViewCellFormattingEventHandler(this.temp.ShowLookup);
+      this.dgOrder.ReadOnly = true;
+      this.dgOrder.RowHeadersVisible = false;
+      this.dgOrder.RowTemplate.ErrorText = "Ошибка ввода значения!";
+      this.dgOrder.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
+      this.dgOrder.Size = new System.Drawing.Size(922, 373);
+      this.dgOrder.TabIndex = 1;
+      this.dgOrder.TabStop = false;
+      this.dgOrder.CellMouseDoubleClick += new System.Windows.Forms.DataGridViewCellMouseEventHandler(this.dgOrder_CellMouseDoubleClick);
       // 
       // rASHODIDDataGridViewTextBoxColumn
       // 
@@ -1256,7 +1256,7 @@ namespace AccountingProduction
       ((System.ComponentModel.ISupportInitialize)(this.oRDERPERBindingSource)).EndInit();
       this.pnlTitle.ResumeLayout(false);
       this.pnlGrid.ResumeLayout(false);
-      ((System.ComponentModel.ISupportInitialize)(this.dgBlud)).EndInit();
+      ((System.ComponentModel.ISupportInitialize)(this.dgOrder)).EndInit();
       ((System.ComponentModel.ISupportInitialize)(this.tYPEBindingSource)).EndInit();
       ((System.ComponentModel.ISupportInitialize)(this.tEMPLATEBindingSource)).EndInit();
       ((System.ComponentModel.ISupportInitialize)(this.rASHODBindingSource)).EndInit();
@@ -1306,7 +1306,7 @@ namespace AccountingProduction
     public System.Windows.Forms.ComboBox cbxOrderper;
     private System.Windows.Forms.Panel pnlTitle;
     private System.Windows.Forms.Panel pnlGrid;
-    public System.Windows.Forms.DataGridView dgBlud;
+    public System.Windows.Forms.DataGridView dgOrder;
     private System.Windows.Forms.Panel pnlUp;
     private System.Windows.Forms.ComboBox cbxClient;
     private System.Windows.Forms.ComboBox uSERS_IDComboBox;

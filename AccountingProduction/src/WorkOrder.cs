@@ -69,7 +69,7 @@ namespace AccountingProduction
         // Mono drops the sort with each new list of lines.
         rASHODBindingSource.Sort = "TYPE_ID, NOMER";
         // Mono's grid maps its columns to the list it meets first, and takes a first line that comes later for its own new line.
-        dgBlud.DataSource = rASHODBindingSource;
+        dgOrder.DataSource = rASHODBindingSource;
         // The bound combo would otherwise preselect the first ready-made set.
         this.cbxOrderper.SelectedIndex = -1;
       }
@@ -233,7 +233,7 @@ namespace AccountingProduction
         // no lines.
         if (cbxOrg.SelectedIndex != -1 && cbxPodrazd.SelectedIndex != -1 && cbxClient.SelectedIndex != -1)
         {
-          dgBlud.Enabled = true; dgBlud.BackgroundColor = Color.AliceBlue;
+          dgOrder.Enabled = true; dgOrder.BackgroundColor = Color.AliceBlue;
           cbxOrg.Enabled = false; butAddOrg.Enabled = false;
           cbxPodrazd.Enabled = false; butAddPodrazd.Enabled = false;
           cbxClient.Enabled = false; butAddClient.Enabled = false;
@@ -255,7 +255,7 @@ namespace AccountingProduction
         }
         else
         {
-          dgBlud.Enabled = false; dgBlud.BackgroundColor = Color.LightGray;
+          dgOrder.Enabled = false; dgOrder.BackgroundColor = Color.LightGray;
           cbxOrg.Enabled = true; butAddOrg.Enabled = true;
           cbxPodrazd.Enabled = true; butAddPodrazd.Enabled = true;
           cbxClient.Enabled = true; butAddClient.Enabled = true;
@@ -592,7 +592,7 @@ namespace AccountingProduction
       }
     }
 
-    private void dgBlud_CellMouseDoubleClick(object sender, DataGridViewCellMouseEventArgs e)
+    private void dgOrder_CellMouseDoubleClick(object sender, DataGridViewCellMouseEventArgs e)
     {
       butEditWork_Click(sender, e);
     }

@@ -130,7 +130,7 @@ namespace AccountingProduction.Tests
 
             Assert.Equal(DialogResult.OK, Ui.Show(() => new WorkOrder(Beg, End, Today, order, user), f =>
             {
-                DataGridViewRow row = Ui.Field<DataGridView>(f, "dgBlud").Rows[0];
+                DataGridViewRow row = Ui.Field<DataGridView>(f, "dgOrder").Rows[0];
                 shown = new[] { row.Cells["tYPEIDDataGridViewComboBoxColumn"].FormattedValue, row.Cells["tEMPLATEIDDataGridViewComboBoxColumn"].FormattedValue };
                 Ui.Field<Button>(f, "butEditWork").PerformClick();
                 Ui.Ok(f);
@@ -191,7 +191,7 @@ namespace AccountingProduction.Tests
 
             Assert.Equal(DialogResult.OK, Ui.Show(() => new WorkOrder(Beg, End, Today, order, user), f =>
             {
-                DataGridView grid = Ui.Field<DataGridView>(f, "dgBlud");
+                DataGridView grid = Ui.Field<DataGridView>(f, "dgOrder");
                 Func<string, object[]> column = name => grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[Ui.Field<DataGridViewColumn>(f, name).Index].Value).ToArray();
                 shown[0] = column("wIDTHDataGridViewTextBoxColumn");
                 // The first line can't go up; then B goes up, C goes down.
