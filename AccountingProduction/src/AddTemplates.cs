@@ -429,7 +429,7 @@ namespace AccountingProduction
             this.KOLF = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.tEMPLATEPRODUCTBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.tEMPLATEBindingSource = new System.Windows.Forms.BindingSource(this.components);
-            this.gbMaterial = new System.Windows.Forms.GroupBox();
+            this.gbSize = new System.Windows.Forms.GroupBox();
             this.dgSize = new System.Windows.Forms.DataGridView();
             this.tEMPLATESIZEIDDataGridViewTextBoxColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.tEMPLATEIDDataGridViewTextBoxColumn1 = new System.Windows.Forms.DataGridViewTextBoxColumn();
@@ -482,7 +482,7 @@ namespace AccountingProduction
             ((System.ComponentModel.ISupportInitialize)(this.sVOISTVAPRODUCTBindingSource)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.tEMPLATEPRODUCTBindingSource)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.tEMPLATEBindingSource)).BeginInit();
-            this.gbMaterial.SuspendLayout();
+            this.gbSize.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.dgSize)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.tEMPLATESIZESBindingSource)).BeginInit();
             this.pnlMaster.SuspendLayout();
@@ -627,7 +627,7 @@ namespace AccountingProduction
             // 
             this.pnlDetail.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.pnlDetail.Controls.Add(this.gbProducts);
-            this.pnlDetail.Controls.Add(this.gbMaterial);
+            this.pnlDetail.Controls.Add(this.gbSize);
             this.pnlDetail.Dock = System.Windows.Forms.DockStyle.Bottom;
             this.pnlDetail.Location = new System.Drawing.Point(0, 219);
             this.pnlDetail.Name = "pnlDetail";
@@ -767,18 +767,18 @@ namespace AccountingProduction
             this.tEMPLATEBindingSource.DataMember = "TEMPLATE";
             this.tEMPLATEBindingSource.DataSource = this.productionDataSet;
             // 
-            // gbMaterial
+            // gbSize
             // 
-            this.gbMaterial.Controls.Add(this.dgSize);
-            this.gbMaterial.Dock = System.Windows.Forms.DockStyle.Top;
-            this.gbMaterial.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Bold);
-            this.gbMaterial.ForeColor = System.Drawing.Color.DarkBlue;
-            this.gbMaterial.Location = new System.Drawing.Point(0, 0);
-            this.gbMaterial.Name = "gbMaterial";
-            this.gbMaterial.Size = new System.Drawing.Size(729, 111);
-            this.gbMaterial.TabIndex = 0;
-            this.gbMaterial.TabStop = false;
-            this.gbMaterial.Text = "Размеры и количество изделий к макету";
+            this.gbSize.Controls.Add(this.dgSize);
+            this.gbSize.Dock = System.Windows.Forms.DockStyle.Top;
+            this.gbSize.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Bold);
+            this.gbSize.ForeColor = System.Drawing.Color.DarkBlue;
+            this.gbSize.Location = new System.Drawing.Point(0, 0);
+            this.gbSize.Name = "gbSize";
+            this.gbSize.Size = new System.Drawing.Size(729, 111);
+            this.gbSize.TabIndex = 0;
+            this.gbSize.TabStop = false;
+            this.gbSize.Text = "Размеры и количество изделий к макету";
             // 
             // dgSize
             // 
@@ -1205,7 +1205,7 @@ namespace AccountingProduction
             ((System.ComponentModel.ISupportInitialize)(this.sVOISTVAPRODUCTBindingSource)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.tEMPLATEPRODUCTBindingSource)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.tEMPLATEBindingSource)).EndInit();
-            this.gbMaterial.ResumeLayout(false);
+            this.gbSize.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.dgSize)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.tEMPLATESIZESBindingSource)).EndInit();
             this.pnlMaster.ResumeLayout(false);
@@ -1264,7 +1264,7 @@ namespace AccountingProduction
         ProductionDataSetTableAdapters.TEMPLATEPERTableAdapter tEMPLATEPERTableAdapter;
         System.Windows.Forms.GroupBox gbProducts;
         public System.Windows.Forms.DataGridView dgProduct;
-        System.Windows.Forms.GroupBox gbMaterial;
+        System.Windows.Forms.GroupBox gbSize;
         public System.Windows.Forms.DataGridView dgTemplate;
         public System.Windows.Forms.DataGridView dgSize;
         private DataGridViewNumericUpDownColumn wIDTHDataGridViewTextBoxColumn;
