@@ -12,14 +12,14 @@ namespace AccountingProduction
         private DateTime dtBeg;
         private DateTime dtEnd;
         private object date;
-        private object invetory;
+        private object inventory;
         private object user;
-        public WorkInventory(DateTime dtBeg, DateTime dtEnd, object date, object invetory, object user)
+        public WorkInventory(DateTime dtBeg, DateTime dtEnd, object date, object inventory, object user)
         {
             InitializeComponent();
             temp.WatchBindings(this);
             this.date = date;
-            this.invetory = invetory;
+            this.inventory = inventory;
             this.user = user;
             this.dtBeg = dtBeg;
             this.dtEnd = dtEnd;
@@ -37,15 +37,15 @@ namespace AccountingProduction
                 this.sVOISTVAPRODUCTTableAdapter.Fill(this.productionDataSet.SVOISTVAPRODUCT);
                 // Under Mono the organisation box can't go back to no choice once it showed another count's organisation:
                 // a new count's header is bound only once it stands on it.
-                if (invetory == null)
+                if (inventory == null)
                     this.iNVENTORYBindingSource.SuspendBinding();
                 // Both tables use the same date range, so the selected inventory's lines appear
                 // through the relation.
                 this.iNVENTORYTableAdapter.FillByDate(this.productionDataSet.INVENTORY, dtBeg, dtEnd);
                 this.iNVENTORYPRODUCTTableAdapter.FillByDate(this.productionDataSet.INVENTORYPRODUCT, dtBeg, dtEnd);
-                if (invetory != null)
+                if (inventory != null)
                 {
-                    this.iNVENTORYBindingSource.Position = this.iNVENTORYBindingSource.Find("INVENTORY_ID", invetory);
+                    this.iNVENTORYBindingSource.Position = this.iNVENTORYBindingSource.Find("INVENTORY_ID", inventory);
                 }
                 else
                 {

@@ -144,7 +144,7 @@ namespace AccountingProduction.Tests
                 new { Button = "butOrder", Source = "oRDERBindingSource", Table = "[ORDER]", Key = "ORDER_ID", Dialog = "WorkOrder", Id = "order", Edited = O2 },
                 new { Button = "butPrihod", Source = "pRIHODBindingSource", Table = "PRIHOD", Key = "PRIHOD_ID", Dialog = "WorkPrihod", Id = "prihod", Edited = N2 },
                 new { Button = "butKontract", Source = "kONTRACTBindingSource", Table = "KONTRACT", Key = "KONTRACT_ID", Dialog = "WorkKontract", Id = "kontract", Edited = K2 },
-                new { Button = "butInv", Source = "iNVENTORYBindingSource", Table = "INVENTORY", Key = "INVENTORY_ID", Dialog = "WorkInventory", Id = "invetory", Edited = I2 },
+                new { Button = "butInv", Source = "iNVENTORYBindingSource", Table = "INVENTORY", Key = "INVENTORY_ID", Dialog = "WorkInventory", Id = "inventory", Edited = I2 },
             };
             int added = 0;
             Run(() =>
