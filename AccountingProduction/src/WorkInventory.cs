@@ -173,7 +173,7 @@ namespace AccountingProduction
             }
         }
 
-        private void oRG_IDComboBox_SelectedIndexChanged(object sender, EventArgs e)
+        private void cbxOrg_SelectedIndexChanged(object sender, EventArgs e)
         {
             if (cbxOrg.SelectedIndex != -1)
             {
