@@ -237,9 +237,9 @@ namespace AccountingProduction
 
         private void butAddOrg_Click(object sender, EventArgs e)
         {
-            using (EditOrg temp = new EditOrg(null)) 
+            using (EditOrg editWindow = new EditOrg(null)) 
             {
-                if (temp.ShowDialog() == DialogResult.OK)
+                if (editWindow.ShowDialog() == DialogResult.OK)
                 {
                     this.oRGTableAdapter.Fill(this.productionDataSet.ORG);
                     // Clearing the selection puts the form back into organisation-picking mode,
