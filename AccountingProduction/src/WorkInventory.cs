@@ -98,7 +98,7 @@ namespace AccountingProduction
         /// </summary>
         object MoveInventory()
         {
-            return this.sALDOTableAdapter.GetLastInventory(Convert.ToInt32(this.cbxOrg.SelectedValue), Convert.ToDateTime(dTDateTimePicker.Value));
+            return this.sALDOTableAdapter.GetLastInventory(Convert.ToInt32(this.cbxOrg.SelectedValue), dTDateTimePicker.Value);
         }
         #endregion
         private void butOk_Click(object sender, EventArgs e)
