@@ -435,7 +435,7 @@ namespace AccountingProduction
             this.dgKontract.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgKontract.Size = new System.Drawing.Size(660, 372);
             this.dgKontract.TabIndex = 2;
-            this.dgKontract.CellEndEdit += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgKontrakt_CellValidated);
+            this.dgKontract.CellEndEdit += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgKontract_CellValidated);
             this.dgKontract.DataError += new System.Windows.Forms.DataGridViewDataErrorEventHandler(this.dgKontract_DataError);
             // 
             // kONTRACTPRODUCTIDDataGridViewTextBoxColumn

@@ -184,7 +184,7 @@ namespace AccountingProduction
 
         // Метод заполнения ценой и суммой при изменении
         // Wired to CellEndEdit: Mono raises CellValidated before the typed value reaches the line.
-        private void dgKontrakt_CellValidated(object sender, DataGridViewCellEventArgs e)
+        private void dgKontract_CellValidated(object sender, DataGridViewCellEventArgs e)
         {
             // ContainsFocus is false until the form holds focus, so cell events raised while data
             // is bound before showing do no recalculation.
