@@ -138,17 +138,17 @@ namespace AccountingProduction
         private void SetChanges()
         {
             // Выбор измененных записей KONTRACT
-            ProductionDataSet.KONTRACTDataTable changedTechnologiesTable =
+            ProductionDataSet.KONTRACTDataTable changedKontractTable =
                 (ProductionDataSet.KONTRACTDataTable)this.productionDataSet.KONTRACT.GetChanges(DataRowState.Modified);
 
-            if (changedTechnologiesTable != null)
+            if (changedKontractTable != null)
             {
                 // GetChanges returns a copy, so each row is looked up again through the binding
                 // source, and the stamp lands on the live row. Afterwards the current contract is
                 // the last changed one.
-                for (int i = 0; i < changedTechnologiesTable.Rows.Count; i++)
+                for (int i = 0; i < changedKontractTable.Rows.Count; i++)
                 {
-                    kONTRACTBindingSource.Position = kONTRACTBindingSource.Find("KONTRACT_ID", changedTechnologiesTable.Rows[i]["KONTRACT_ID"]);
+                    kONTRACTBindingSource.Position = kONTRACTBindingSource.Find("KONTRACT_ID", changedKontractTable.Rows[i]["KONTRACT_ID"]);
                     DataRowView curRowView = (DataRowView)kONTRACTBindingSource.Current;
                     curRowView["USER_ID"] = this.user;
                     curRowView["DT_CHANGE"] = DateTime.Now;
@@ -156,16 +156,16 @@ namespace AccountingProduction
             }
 
             // Выбор измененных записей KONTRACTPRODUCT
-            ProductionDataSet.KONTRACTPRODUCTDataTable changedTechnologiesProductTable =
+            ProductionDataSet.KONTRACTPRODUCTDataTable changedKontractProductTable =
                 (ProductionDataSet.KONTRACTPRODUCTDataTable)this.productionDataSet.KONTRACTPRODUCT.GetChanges(DataRowState.Modified);
 
-            if (changedTechnologiesProductTable != null)
+            if (changedKontractProductTable != null)
             {
-                for (int i = 0; i < changedTechnologiesProductTable.Rows.Count; i++)
+                for (int i = 0; i < changedKontractProductTable.Rows.Count; i++)
                 {
                     // A changed material line stamps its parent contract. Only Modified lines are
                     // seen here, not added or deleted ones.
-                    kONTRACTBindingSource.Position = kONTRACTBindingSource.Find("KONTRACT_ID", changedTechnologiesProductTable.Rows[i]["KONTRACT_ID"]);
+                    kONTRACTBindingSource.Position = kONTRACTBindingSource.Find("KONTRACT_ID", changedKontractProductTable.Rows[i]["KONTRACT_ID"]);
                     DataRowView curRowView = (DataRowView)kONTRACTBindingSource.Current;
                     curRowView["USER_ID"] = this.user;
                     curRowView["DT_CHANGE"] = DateTime.Now;
