@@ -522,14 +522,14 @@ namespace AccountingProduction
                 sVOISTVAPRODUCTBindingSource.Position =
                     sVOISTVAPRODUCTBindingSource.Find("SVOISTVAPRODUCT_ID",
                     row["SVOISTVAPRODUCT_ID"]);
-                DataRowView rowKontkract = (DataRowView)sVOISTVAPRODUCTBindingSource.Current;
+                DataRowView rowSvoistva = (DataRowView)sVOISTVAPRODUCTBindingSource.Current;
                 //Limitation of ostatok
                 if (Convert.ToDecimal(row["KOL"]) >
-                    Convert.ToDecimal(rowKontkract["KOL"]))
+                    Convert.ToDecimal(rowSvoistva["KOL"]))
                 {                    
-                    if (Convert.ToDecimal(rowKontkract["KOL"]) > 0)
+                    if (Convert.ToDecimal(rowSvoistva["KOL"]) > 0)
                     {
-                        row["KOL"] = rowKontkract["KOL"];
+                        row["KOL"] = rowSvoistva["KOL"];
                     }
                     else
                     {
