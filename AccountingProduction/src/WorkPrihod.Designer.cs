@@ -68,7 +68,7 @@ namespace AccountingProduction
             this.pnlGrid = new System.Windows.Forms.Panel();
             this.pnlUp = new System.Windows.Forms.Panel();
             this.gbKontract = new System.Windows.Forms.GroupBox();
-            this.KONTRACTComboBox = new System.Windows.Forms.ComboBox();
+            this.cbxKontract = new System.Windows.Forms.ComboBox();
             this.kONTRACTBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.chkKontract = new System.Windows.Forms.CheckBox();
             this.sUMMANumericUpDown = new System.Windows.Forms.NumericUpDown();
@@ -617,7 +617,7 @@ namespace AccountingProduction
             // 
             // gbKontract
             // 
-            this.gbKontract.Controls.Add(this.KONTRACTComboBox);
+            this.gbKontract.Controls.Add(this.cbxKontract);
             this.gbKontract.Controls.Add(this.chkKontract);
             this.gbKontract.Dock = System.Windows.Forms.DockStyle.Bottom;
             this.gbKontract.ForeColor = System.Drawing.Color.DarkBlue;
@@ -628,22 +628,22 @@ namespace AccountingProduction
             this.gbKontract.TabStop = false;
             this.gbKontract.Text = "Приход по контракту";
             // 
-            // KONTRACTComboBox
+            // cbxKontract
             // 
-            this.KONTRACTComboBox.DataBindings.Add(new System.Windows.Forms.Binding("SelectedValue", this.pRIHODBindingSource, "KONTRACT_ID", true));
-            this.KONTRACTComboBox.DataSource = this.kONTRACTBindingSource;
-            this.KONTRACTComboBox.DisplayMember = "TITLE";
-            this.KONTRACTComboBox.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.KONTRACTComboBox.DropDownWidth = 300;
-            this.KONTRACTComboBox.Enabled = false;
-            this.KONTRACTComboBox.Font = new System.Drawing.Font("Tahoma", 10F);
-            this.KONTRACTComboBox.FormattingEnabled = true;
-            this.KONTRACTComboBox.Location = new System.Drawing.Point(10, 49);
-            this.KONTRACTComboBox.Name = "KONTRACTComboBox";
-            this.KONTRACTComboBox.Size = new System.Drawing.Size(378, 24);
-            this.KONTRACTComboBox.TabIndex = 1;
-            this.KONTRACTComboBox.ValueMember = "KONTRACT_ID";
-            this.KONTRACTComboBox.SelectedIndexChanged += new System.EventHandler(this.KONTRACTComboBox_SelectedIndexChanged);
+            this.cbxKontract.DataBindings.Add(new System.Windows.Forms.Binding("SelectedValue", this.pRIHODBindingSource, "KONTRACT_ID", true));
+            this.cbxKontract.DataSource = this.kONTRACTBindingSource;
+            this.cbxKontract.DisplayMember = "TITLE";
+            this.cbxKontract.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cbxKontract.DropDownWidth = 300;
+            this.cbxKontract.Enabled = false;
+            this.cbxKontract.Font = new System.Drawing.Font("Tahoma", 10F);
+            this.cbxKontract.FormattingEnabled = true;
+            this.cbxKontract.Location = new System.Drawing.Point(10, 49);
+            this.cbxKontract.Name = "cbxKontract";
+            this.cbxKontract.Size = new System.Drawing.Size(378, 24);
+            this.cbxKontract.TabIndex = 1;
+            this.cbxKontract.ValueMember = "KONTRACT_ID";
+            this.cbxKontract.SelectedIndexChanged += new System.EventHandler(this.cbxKontract_SelectedIndexChanged);
             // 
             // kONTRACTBindingSource
             // 
@@ -910,7 +910,7 @@ namespace AccountingProduction
         private AccountingProduction.ProductionDataSetTableAdapters.USERSTableAdapter uSERSTableAdapter;
         private System.Windows.Forms.BindingSource uSERSBindingSource;
         private System.Windows.Forms.GroupBox gbKontract;
-        private System.Windows.Forms.ComboBox KONTRACTComboBox;
+        private System.Windows.Forms.ComboBox cbxKontract;
         private System.Windows.Forms.CheckBox chkKontract;
         private System.Windows.Forms.BindingSource pRODUCTBindingSource;
         private AccountingProduction.ProductionDataSetTableAdapters.PRODUCTTableAdapter pRODUCTTableAdapter;

@@ -316,7 +316,7 @@ namespace AccountingProduction
 
                     if (pRIHODPRODUCTBindingSource.Current == null)
                     {
-                        KONTRACTComboBox.Enabled = true;
+                        cbxKontract.Enabled = true;
                     }                    
                 }
                 else
@@ -325,10 +325,10 @@ namespace AccountingProduction
                     butAddOrg.Enabled = true;
                     this.cbxPostavshik.Enabled = true;
                     butAddPost.Enabled = true;
-                    this.KONTRACTComboBox.Enabled = false;
-                    // Clearing the selection raises KONTRACTComboBox_SelectedIndexChanged, which
+                    this.cbxKontract.Enabled = false;
+                    // Clearing the selection raises cbxKontract_SelectedIndexChanged, which
                     // restores the full material list.
-                    this.KONTRACTComboBox.SelectedIndex = -1;
+                    this.cbxKontract.SelectedIndex = -1;
 
                     sVOISTVAPRODUCTIDDataGridViewTextBoxColumn.ReadOnly = false;
                     cENDataGridViewTextBoxColumn.ReadOnly = false;
@@ -339,14 +339,14 @@ namespace AccountingProduction
         }
 
         //Generate data grid by contract
-        private void KONTRACTComboBox_SelectedIndexChanged(object sender, EventArgs e)
+        private void cbxKontract_SelectedIndexChanged(object sender, EventArgs e)
         {
             if (this.ContainsFocus)
             {
-                if (this.KONTRACTComboBox.SelectedIndex != -1)
+                if (this.cbxKontract.SelectedIndex != -1)
                 {
                     this.kONTRACTBindingSource.Position =
-                        this.KONTRACTComboBox.SelectedIndex;
+                        this.cbxKontract.SelectedIndex;
                     DataRowView rowKontract = (DataRowView)this.kONTRACTBindingSource.Current;
                     DataRowView rowPrihod = (DataRowView)this.pRIHODBindingSource.Current;
                     this.cbxOrg.SelectedValue = rowKontract["ORG_ID"];
@@ -397,7 +397,7 @@ namespace AccountingProduction
                         pRIHODBindingSource.EndEdit();
                     }
 
-                    this.KONTRACTComboBox.Enabled = false;
+                    this.cbxKontract.Enabled = false;
                     chkKontract.Enabled = false;
                     chkKontract.Checked = true;
                 }
@@ -421,14 +421,14 @@ namespace AccountingProduction
                 if (pRIHODPRODUCTBindingSource.Current != null)
                 {
                     chkKontract.Enabled = false;
-                    this.KONTRACTComboBox.Enabled = false;
+                    this.cbxKontract.Enabled = false;
                 }
                 else
                 {
                     chkKontract.Enabled = true;
                     if (chkKontract.Checked == true)
                     {
-                        this.KONTRACTComboBox.Enabled = true;
+                        this.cbxKontract.Enabled = true;
                     }
                 }
             }
@@ -508,7 +508,7 @@ namespace AccountingProduction
             // Run once after showing, so control states follow the loaded invoice. The contract
             // handler goes first, because it reloads the material list and sets the checkbox that
             // the later calls read.
-            KONTRACTComboBox_SelectedIndexChanged(sender, e);
+            cbxKontract_SelectedIndexChanged(sender, e);
             pRIHODPRODUCTBindingSource_CurrentChanged(sender, e);
             chkKontract_CheckedChanged(sender, e);
             SelectChange(sender, e);
@@ -546,7 +546,7 @@ namespace AccountingProduction
             if (this.ContainsFocus)
             {
                 // The checkbox follows whether the current invoice has a contract.
-                if (KONTRACTComboBox.SelectedIndex != -1)
+                if (cbxKontract.SelectedIndex != -1)
                 {
                     this.chkKontract.Checked = true;
                 }
