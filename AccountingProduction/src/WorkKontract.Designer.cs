@@ -21,7 +21,7 @@ namespace AccountingProduction
             System.Windows.Forms.Label dT_CHANGELabel;
             System.Windows.Forms.Label oRG_IDLabel;
             System.Windows.Forms.Label dTLabel;
-            System.Windows.Forms.Label nUMINVLabel;
+            System.Windows.Forms.Label nUMKONTRLabel;
             System.Windows.Forms.Label sUMMALabel;
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(WorkKontract));
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle1 = new System.Windows.Forms.DataGridViewCellStyle();
@@ -73,7 +73,7 @@ namespace AccountingProduction
             this.cbxOrg = new System.Windows.Forms.ComboBox();
             this.oRGBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.dTDateTimePicker = new System.Windows.Forms.DateTimePicker();
-            this.nUMINVTextBox = new System.Windows.Forms.TextBox();
+            this.nUMKONTRTextBox = new System.Windows.Forms.TextBox();
             this.sVOISTVAPRODUCTTableAdapter = new AccountingProduction.ProductionDataSetTableAdapters.SVOISTVAPRODUCTTableAdapter();
             this.oRGTableAdapter = new AccountingProduction.ProductionDataSetTableAdapters.ORGTableAdapter();
             this.pOSTAVSHIKTableAdapter = new AccountingProduction.ProductionDataSetTableAdapters.POSTAVSHIKTableAdapter();
@@ -89,7 +89,7 @@ namespace AccountingProduction
             dT_CHANGELabel = new System.Windows.Forms.Label();
             oRG_IDLabel = new System.Windows.Forms.Label();
             dTLabel = new System.Windows.Forms.Label();
-            nUMINVLabel = new System.Windows.Forms.Label();
+            nUMKONTRLabel = new System.Windows.Forms.Label();
             sUMMALabel = new System.Windows.Forms.Label();
             this.pnlDown.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.productionDataSet)).BeginInit();
@@ -156,14 +156,14 @@ namespace AccountingProduction
             dTLabel.TabIndex = 0;
             dTLabel.Text = "Дата создания:";
             // 
-            // nUMINVLabel
+            // nUMKONTRLabel
             // 
-            nUMINVLabel.AutoSize = true;
-            nUMINVLabel.Location = new System.Drawing.Point(66, 43);
-            nUMINVLabel.Name = "nUMINVLabel";
-            nUMINVLabel.Size = new System.Drawing.Size(48, 14);
-            nUMINVLabel.TabIndex = 5;
-            nUMINVLabel.Text = "Номер:";
+            nUMKONTRLabel.AutoSize = true;
+            nUMKONTRLabel.Location = new System.Drawing.Point(66, 43);
+            nUMKONTRLabel.Name = "nUMKONTRLabel";
+            nUMKONTRLabel.Size = new System.Drawing.Size(48, 14);
+            nUMKONTRLabel.TabIndex = 5;
+            nUMKONTRLabel.Text = "Номер:";
             // 
             // sUMMALabel
             // 
@@ -576,8 +576,8 @@ namespace AccountingProduction
             this.pnlUp.Controls.Add(this.cbxOrg);
             this.pnlUp.Controls.Add(dTLabel);
             this.pnlUp.Controls.Add(this.dTDateTimePicker);
-            this.pnlUp.Controls.Add(nUMINVLabel);
-            this.pnlUp.Controls.Add(this.nUMINVTextBox);
+            this.pnlUp.Controls.Add(nUMKONTRLabel);
+            this.pnlUp.Controls.Add(this.nUMKONTRTextBox);
             this.pnlUp.Dock = System.Windows.Forms.DockStyle.Top;
             this.pnlUp.Location = new System.Drawing.Point(0, 0);
             this.pnlUp.Name = "pnlUp";
@@ -705,16 +705,16 @@ namespace AccountingProduction
             this.dTDateTimePicker.TabIndex = 1;
             this.dTDateTimePicker.ValueChanged += new System.EventHandler(this.SelectChange);
             // 
-            // nUMINVTextBox
+            // nUMKONTRTextBox
             // 
-            this.nUMINVTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.kONTRACTBindingSource, "NUMKONTR", true));
-            this.nUMINVTextBox.Font = new System.Drawing.Font("Tahoma", 10F);
-            this.nUMINVTextBox.Location = new System.Drawing.Point(120, 38);
-            this.nUMINVTextBox.MaxLength = 50;
-            this.nUMINVTextBox.Name = "nUMINVTextBox";
-            this.nUMINVTextBox.Size = new System.Drawing.Size(144, 24);
-            this.nUMINVTextBox.TabIndex = 6;
-            this.nUMINVTextBox.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            this.nUMKONTRTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.kONTRACTBindingSource, "NUMKONTR", true));
+            this.nUMKONTRTextBox.Font = new System.Drawing.Font("Tahoma", 10F);
+            this.nUMKONTRTextBox.Location = new System.Drawing.Point(120, 38);
+            this.nUMKONTRTextBox.MaxLength = 50;
+            this.nUMKONTRTextBox.Name = "nUMKONTRTextBox";
+            this.nUMKONTRTextBox.Size = new System.Drawing.Size(144, 24);
+            this.nUMKONTRTextBox.TabIndex = 6;
+            this.nUMKONTRTextBox.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
             // 
             // sVOISTVAPRODUCTTableAdapter
             // 
@@ -832,7 +832,7 @@ namespace AccountingProduction
         private System.Windows.Forms.Button butAddOrg;
         private System.Windows.Forms.ComboBox cbxOrg;
         private System.Windows.Forms.DateTimePicker dTDateTimePicker;
-        private System.Windows.Forms.TextBox nUMINVTextBox;
+        private System.Windows.Forms.TextBox nUMKONTRTextBox;
         private System.Windows.Forms.BindingSource sVOISTVAPRODUCTBindingSource;
         private AccountingProduction.ProductionDataSetTableAdapters.SVOISTVAPRODUCTTableAdapter sVOISTVAPRODUCTTableAdapter;
         private System.Windows.Forms.BindingSource oRGBindingSource;

@@ -22,7 +22,7 @@ namespace AccountingProduction
             System.Windows.Forms.Label dT_CHANGELabel;
             System.Windows.Forms.Label oRG_IDLabel;
             System.Windows.Forms.Label dTLabel;
-            System.Windows.Forms.Label nUMINVLabel;
+            System.Windows.Forms.Label nUMNAKLLabel;
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(WorkPrihod));
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle1 = new System.Windows.Forms.DataGridViewCellStyle();
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle2 = new System.Windows.Forms.DataGridViewCellStyle();
@@ -82,7 +82,7 @@ namespace AccountingProduction
             this.cbxOrg = new System.Windows.Forms.ComboBox();
             this.oRGBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.dTDateTimePicker = new System.Windows.Forms.DateTimePicker();
-            this.nUMINVTextBox = new System.Windows.Forms.TextBox();
+            this.nUMNAKLTextBox = new System.Windows.Forms.TextBox();
             this.pRODUCTBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.pRODUCTTableAdapter = new AccountingProduction.ProductionDataSetTableAdapters.PRODUCTTableAdapter();
             this.eDIZMBindingSource = new System.Windows.Forms.BindingSource(this.components);
@@ -95,7 +95,7 @@ namespace AccountingProduction
             dT_CHANGELabel = new System.Windows.Forms.Label();
             oRG_IDLabel = new System.Windows.Forms.Label();
             dTLabel = new System.Windows.Forms.Label();
-            nUMINVLabel = new System.Windows.Forms.Label();
+            nUMNAKLLabel = new System.Windows.Forms.Label();
             this.pnlDown.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.productionDataSet)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.pRIHODBindingSource)).BeginInit();
@@ -172,14 +172,14 @@ namespace AccountingProduction
             dTLabel.TabIndex = 0;
             dTLabel.Text = "Дата создания:";
             // 
-            // nUMINVLabel
+            // nUMNAKLLabel
             // 
-            nUMINVLabel.AutoSize = true;
-            nUMINVLabel.Location = new System.Drawing.Point(66, 42);
-            nUMINVLabel.Name = "nUMINVLabel";
-            nUMINVLabel.Size = new System.Drawing.Size(48, 14);
-            nUMINVLabel.TabIndex = 5;
-            nUMINVLabel.Text = "Номер:";
+            nUMNAKLLabel.AutoSize = true;
+            nUMNAKLLabel.Location = new System.Drawing.Point(66, 42);
+            nUMNAKLLabel.Name = "nUMNAKLLabel";
+            nUMNAKLLabel.Size = new System.Drawing.Size(48, 14);
+            nUMNAKLLabel.TabIndex = 5;
+            nUMNAKLLabel.Text = "Номер:";
             // 
             // pnlDown
             // 
@@ -607,8 +607,8 @@ namespace AccountingProduction
             this.pnlUp.Controls.Add(this.cbxOrg);
             this.pnlUp.Controls.Add(dTLabel);
             this.pnlUp.Controls.Add(this.dTDateTimePicker);
-            this.pnlUp.Controls.Add(nUMINVLabel);
-            this.pnlUp.Controls.Add(this.nUMINVTextBox);
+            this.pnlUp.Controls.Add(nUMNAKLLabel);
+            this.pnlUp.Controls.Add(this.nUMNAKLTextBox);
             this.pnlUp.Dock = System.Windows.Forms.DockStyle.Top;
             this.pnlUp.Location = new System.Drawing.Point(0, 0);
             this.pnlUp.Name = "pnlUp";
@@ -783,16 +783,16 @@ namespace AccountingProduction
             this.dTDateTimePicker.TabIndex = 1;
             this.dTDateTimePicker.ValueChanged += new System.EventHandler(this.SelectChange);
             // 
-            // nUMINVTextBox
+            // nUMNAKLTextBox
             // 
-            this.nUMINVTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.pRIHODBindingSource, "NUMNAKL", true));
-            this.nUMINVTextBox.Font = new System.Drawing.Font("Tahoma", 10F);
-            this.nUMINVTextBox.Location = new System.Drawing.Point(120, 37);
-            this.nUMINVTextBox.MaxLength = 50;
-            this.nUMINVTextBox.Name = "nUMINVTextBox";
-            this.nUMINVTextBox.Size = new System.Drawing.Size(144, 24);
-            this.nUMINVTextBox.TabIndex = 6;
-            this.nUMINVTextBox.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            this.nUMNAKLTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.pRIHODBindingSource, "NUMNAKL", true));
+            this.nUMNAKLTextBox.Font = new System.Drawing.Font("Tahoma", 10F);
+            this.nUMNAKLTextBox.Location = new System.Drawing.Point(120, 37);
+            this.nUMNAKLTextBox.MaxLength = 50;
+            this.nUMNAKLTextBox.Name = "nUMNAKLTextBox";
+            this.nUMNAKLTextBox.Size = new System.Drawing.Size(144, 24);
+            this.nUMNAKLTextBox.TabIndex = 6;
+            this.nUMNAKLTextBox.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
             // 
             // pRODUCTBindingSource
             // 
@@ -899,7 +899,7 @@ namespace AccountingProduction
         private System.Windows.Forms.Button butAddOrg;
         private System.Windows.Forms.ComboBox cbxOrg;
         private System.Windows.Forms.DateTimePicker dTDateTimePicker;
-        private System.Windows.Forms.TextBox nUMINVTextBox;
+        private System.Windows.Forms.TextBox nUMNAKLTextBox;
         private System.Windows.Forms.BindingSource oRGBindingSource;
         private AccountingProduction.ProductionDataSetTableAdapters.POSTAVSHIKTableAdapter pOSTAVSHIKTableAdapter;
         private System.Windows.Forms.BindingSource pOSTAVSHIKBindingSource;
