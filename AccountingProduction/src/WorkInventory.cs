@@ -12,14 +12,14 @@ namespace AccountingProduction
         private DateTime dtBeg;
         private DateTime dtEnd;
         private object date;
-        private object invetory;
+        private object inventory;
         private object user;
-        public WorkInventory(DateTime dtBeg, DateTime dtEnd, object date, object invetory, object user)
+        public WorkInventory(DateTime dtBeg, DateTime dtEnd, object date, object inventory, object user)
         {
             InitializeComponent();
             temp.WatchBindings(this);
             this.date = date;
-            this.invetory = invetory;
+            this.inventory = inventory;
             this.user = user;
             this.dtBeg = dtBeg;
             this.dtEnd = dtEnd;
@@ -37,15 +37,15 @@ namespace AccountingProduction
                 this.sVOISTVAPRODUCTTableAdapter.Fill(this.productionDataSet.SVOISTVAPRODUCT);
                 // Under Mono the organisation box can't go back to no choice once it showed another count's organisation:
                 // a new count's header is bound only once it stands on it.
-                if (invetory == null)
+                if (inventory == null)
                     this.iNVENTORYBindingSource.SuspendBinding();
                 // Both tables use the same date range, so the selected inventory's lines appear
                 // through the relation.
                 this.iNVENTORYTableAdapter.FillByDate(this.productionDataSet.INVENTORY, dtBeg, dtEnd);
                 this.iNVENTORYPRODUCTTableAdapter.FillByDate(this.productionDataSet.INVENTORYPRODUCT, dtBeg, dtEnd);
-                if (invetory != null)
+                if (inventory != null)
                 {
-                    this.iNVENTORYBindingSource.Position = this.iNVENTORYBindingSource.Find("INVENTORY_ID", invetory);
+                    this.iNVENTORYBindingSource.Position = this.iNVENTORYBindingSource.Find("INVENTORY_ID", inventory);
                 }
                 else
                 {
@@ -98,7 +98,7 @@ namespace AccountingProduction
         /// </summary>
         object MoveInventory()
         {
-            return this.sALDOTableAdapter.GetLastInventory(Convert.ToInt32(this.cbxOrg.SelectedValue), Convert.ToDateTime(dTDateTimePicker.Value));
+            return this.sALDOTableAdapter.GetLastInventory(Convert.ToInt32(this.cbxOrg.SelectedValue), dTDateTimePicker.Value);
         }
         #endregion
         private void butOk_Click(object sender, EventArgs e)
@@ -173,7 +173,7 @@ namespace AccountingProduction
             }
         }
 
-        private void oRG_IDComboBox_SelectedIndexChanged(object sender, EventArgs e)
+        private void cbxOrg_SelectedIndexChanged(object sender, EventArgs e)
         {
             if (cbxOrg.SelectedIndex != -1)
             {
@@ -237,9 +237,9 @@ namespace AccountingProduction
 
         private void butAddOrg_Click(object sender, EventArgs e)
         {
-            using (EditOrg temp = new EditOrg(null)) 
+            using (EditOrg editWindow = new EditOrg(null)) 
             {
-                if (temp.ShowDialog() == DialogResult.OK)
+                if (editWindow.ShowDialog() == DialogResult.OK)
                 {
                     this.oRGTableAdapter.Fill(this.productionDataSet.ORG);
                     // Clearing the selection puts the form back into organisation-picking mode,

@@ -22,7 +22,7 @@ namespace AccountingProduction
             System.Windows.Forms.Label dT_CHANGELabel;
             System.Windows.Forms.Label oRG_IDLabel;
             System.Windows.Forms.Label dTLabel;
-            System.Windows.Forms.Label nUMINVLabel;
+            System.Windows.Forms.Label nUMNAKLLabel;
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(WorkPrihod));
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle1 = new System.Windows.Forms.DataGridViewCellStyle();
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle2 = new System.Windows.Forms.DataGridViewCellStyle();
@@ -68,7 +68,7 @@ namespace AccountingProduction
             this.pnlGrid = new System.Windows.Forms.Panel();
             this.pnlUp = new System.Windows.Forms.Panel();
             this.gbKontract = new System.Windows.Forms.GroupBox();
-            this.KONTRACTComboBox = new System.Windows.Forms.ComboBox();
+            this.cbxKontract = new System.Windows.Forms.ComboBox();
             this.kONTRACTBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.chkKontract = new System.Windows.Forms.CheckBox();
             this.sUMMANumericUpDown = new System.Windows.Forms.NumericUpDown();
@@ -82,7 +82,7 @@ namespace AccountingProduction
             this.cbxOrg = new System.Windows.Forms.ComboBox();
             this.oRGBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.dTDateTimePicker = new System.Windows.Forms.DateTimePicker();
-            this.nUMINVTextBox = new System.Windows.Forms.TextBox();
+            this.nUMNAKLTextBox = new System.Windows.Forms.TextBox();
             this.pRODUCTBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.pRODUCTTableAdapter = new AccountingProduction.ProductionDataSetTableAdapters.PRODUCTTableAdapter();
             this.eDIZMBindingSource = new System.Windows.Forms.BindingSource(this.components);
@@ -95,7 +95,7 @@ namespace AccountingProduction
             dT_CHANGELabel = new System.Windows.Forms.Label();
             oRG_IDLabel = new System.Windows.Forms.Label();
             dTLabel = new System.Windows.Forms.Label();
-            nUMINVLabel = new System.Windows.Forms.Label();
+            nUMNAKLLabel = new System.Windows.Forms.Label();
             this.pnlDown.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.productionDataSet)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.pRIHODBindingSource)).BeginInit();
@@ -172,14 +172,14 @@ namespace AccountingProduction
             dTLabel.TabIndex = 0;
             dTLabel.Text = "Дата создания:";
             // 
-            // nUMINVLabel
+            // nUMNAKLLabel
             // 
-            nUMINVLabel.AutoSize = true;
-            nUMINVLabel.Location = new System.Drawing.Point(66, 42);
-            nUMINVLabel.Name = "nUMINVLabel";
-            nUMINVLabel.Size = new System.Drawing.Size(48, 14);
-            nUMINVLabel.TabIndex = 5;
-            nUMINVLabel.Text = "Номер:";
+            nUMNAKLLabel.AutoSize = true;
+            nUMNAKLLabel.Location = new System.Drawing.Point(66, 42);
+            nUMNAKLLabel.Name = "nUMNAKLLabel";
+            nUMNAKLLabel.Size = new System.Drawing.Size(48, 14);
+            nUMNAKLLabel.TabIndex = 5;
+            nUMNAKLLabel.Text = "Номер:";
             // 
             // pnlDown
             // 
@@ -607,8 +607,8 @@ namespace AccountingProduction
             this.pnlUp.Controls.Add(this.cbxOrg);
             this.pnlUp.Controls.Add(dTLabel);
             this.pnlUp.Controls.Add(this.dTDateTimePicker);
-            this.pnlUp.Controls.Add(nUMINVLabel);
-            this.pnlUp.Controls.Add(this.nUMINVTextBox);
+            this.pnlUp.Controls.Add(nUMNAKLLabel);
+            this.pnlUp.Controls.Add(this.nUMNAKLTextBox);
             this.pnlUp.Dock = System.Windows.Forms.DockStyle.Top;
             this.pnlUp.Location = new System.Drawing.Point(0, 0);
             this.pnlUp.Name = "pnlUp";
@@ -617,7 +617,7 @@ namespace AccountingProduction
             // 
             // gbKontract
             // 
-            this.gbKontract.Controls.Add(this.KONTRACTComboBox);
+            this.gbKontract.Controls.Add(this.cbxKontract);
             this.gbKontract.Controls.Add(this.chkKontract);
             this.gbKontract.Dock = System.Windows.Forms.DockStyle.Bottom;
             this.gbKontract.ForeColor = System.Drawing.Color.DarkBlue;
@@ -628,22 +628,22 @@ namespace AccountingProduction
             this.gbKontract.TabStop = false;
             this.gbKontract.Text = "Приход по контракту";
             // 
-            // KONTRACTComboBox
+            // cbxKontract
             // 
-            this.KONTRACTComboBox.DataBindings.Add(new System.Windows.Forms.Binding("SelectedValue", this.pRIHODBindingSource, "KONTRACT_ID", true));
-            this.KONTRACTComboBox.DataSource = this.kONTRACTBindingSource;
-            this.KONTRACTComboBox.DisplayMember = "TITLE";
-            this.KONTRACTComboBox.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.KONTRACTComboBox.DropDownWidth = 300;
-            this.KONTRACTComboBox.Enabled = false;
-            this.KONTRACTComboBox.Font = new System.Drawing.Font("Tahoma", 10F);
-            this.KONTRACTComboBox.FormattingEnabled = true;
-            this.KONTRACTComboBox.Location = new System.Drawing.Point(10, 49);
-            this.KONTRACTComboBox.Name = "KONTRACTComboBox";
-            this.KONTRACTComboBox.Size = new System.Drawing.Size(378, 24);
-            this.KONTRACTComboBox.TabIndex = 1;
-            this.KONTRACTComboBox.ValueMember = "KONTRACT_ID";
-            this.KONTRACTComboBox.SelectedIndexChanged += new System.EventHandler(this.KONTRACTComboBox_SelectedIndexChanged);
+            this.cbxKontract.DataBindings.Add(new System.Windows.Forms.Binding("SelectedValue", this.pRIHODBindingSource, "KONTRACT_ID", true));
+            this.cbxKontract.DataSource = this.kONTRACTBindingSource;
+            this.cbxKontract.DisplayMember = "TITLE";
+            this.cbxKontract.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cbxKontract.DropDownWidth = 300;
+            this.cbxKontract.Enabled = false;
+            this.cbxKontract.Font = new System.Drawing.Font("Tahoma", 10F);
+            this.cbxKontract.FormattingEnabled = true;
+            this.cbxKontract.Location = new System.Drawing.Point(10, 49);
+            this.cbxKontract.Name = "cbxKontract";
+            this.cbxKontract.Size = new System.Drawing.Size(378, 24);
+            this.cbxKontract.TabIndex = 1;
+            this.cbxKontract.ValueMember = "KONTRACT_ID";
+            this.cbxKontract.SelectedIndexChanged += new System.EventHandler(this.cbxKontract_SelectedIndexChanged);
             // 
             // kONTRACTBindingSource
             // 
@@ -783,16 +783,16 @@ namespace AccountingProduction
             this.dTDateTimePicker.TabIndex = 1;
             this.dTDateTimePicker.ValueChanged += new System.EventHandler(this.SelectChange);
             // 
-            // nUMINVTextBox
+            // nUMNAKLTextBox
             // 
-            this.nUMINVTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.pRIHODBindingSource, "NUMNAKL", true));
-            this.nUMINVTextBox.Font = new System.Drawing.Font("Tahoma", 10F);
-            this.nUMINVTextBox.Location = new System.Drawing.Point(120, 37);
-            this.nUMINVTextBox.MaxLength = 50;
-            this.nUMINVTextBox.Name = "nUMINVTextBox";
-            this.nUMINVTextBox.Size = new System.Drawing.Size(144, 24);
-            this.nUMINVTextBox.TabIndex = 6;
-            this.nUMINVTextBox.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            this.nUMNAKLTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.pRIHODBindingSource, "NUMNAKL", true));
+            this.nUMNAKLTextBox.Font = new System.Drawing.Font("Tahoma", 10F);
+            this.nUMNAKLTextBox.Location = new System.Drawing.Point(120, 37);
+            this.nUMNAKLTextBox.MaxLength = 50;
+            this.nUMNAKLTextBox.Name = "nUMNAKLTextBox";
+            this.nUMNAKLTextBox.Size = new System.Drawing.Size(144, 24);
+            this.nUMNAKLTextBox.TabIndex = 6;
+            this.nUMNAKLTextBox.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
             // 
             // pRODUCTBindingSource
             // 
@@ -899,7 +899,7 @@ namespace AccountingProduction
         private System.Windows.Forms.Button butAddOrg;
         private System.Windows.Forms.ComboBox cbxOrg;
         private System.Windows.Forms.DateTimePicker dTDateTimePicker;
-        private System.Windows.Forms.TextBox nUMINVTextBox;
+        private System.Windows.Forms.TextBox nUMNAKLTextBox;
         private System.Windows.Forms.BindingSource oRGBindingSource;
         private AccountingProduction.ProductionDataSetTableAdapters.POSTAVSHIKTableAdapter pOSTAVSHIKTableAdapter;
         private System.Windows.Forms.BindingSource pOSTAVSHIKBindingSource;
@@ -910,7 +910,7 @@ namespace AccountingProduction
         private AccountingProduction.ProductionDataSetTableAdapters.USERSTableAdapter uSERSTableAdapter;
         private System.Windows.Forms.BindingSource uSERSBindingSource;
         private System.Windows.Forms.GroupBox gbKontract;
-        private System.Windows.Forms.ComboBox KONTRACTComboBox;
+        private System.Windows.Forms.ComboBox cbxKontract;
         private System.Windows.Forms.CheckBox chkKontract;
         private System.Windows.Forms.BindingSource pRODUCTBindingSource;
         private AccountingProduction.ProductionDataSetTableAdapters.PRODUCTTableAdapter pRODUCTTableAdapter;
