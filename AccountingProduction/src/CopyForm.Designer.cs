@@ -12,7 +12,7 @@ namespace AccountingProduction
         private System.Windows.Forms.Button Cancel;
         private System.Windows.Forms.Button butOk;
         private ProductionDataSet productionDataSet;
-        private System.Windows.Forms.BindingSource pODRAZDBindingSourceAt;
+        private System.Windows.Forms.BindingSource pODRAZDBindingSourceFrom;
         private ProductionDataSetTableAdapters.PODRAZDTableAdapter pODRAZDTableAdapter;
         private ProductionDataSetTableAdapters.TableAdapterManager tableAdapterManager;
         private System.Windows.Forms.Panel pnlCopyPodrazd;
@@ -57,7 +57,7 @@ namespace AccountingProduction
             this.productionDataSet = new AccountingProduction.ProductionDataSet();
             this.lbPodrazd = new System.Windows.Forms.Label();
             this.cbxPodrazdS = new System.Windows.Forms.ComboBox();
-            this.pODRAZDBindingSourceAt = new System.Windows.Forms.BindingSource(this.components);
+            this.pODRAZDBindingSourceFrom = new System.Windows.Forms.BindingSource(this.components);
             this.pnlCopyDT = new System.Windows.Forms.Panel();
             this.dtCopy = new System.Windows.Forms.DateTimePicker();
             this.lbDateCopy = new System.Windows.Forms.Label();
@@ -70,7 +70,7 @@ namespace AccountingProduction
             this.pnlCopyPodrazd.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.pODRAZDBindingSourceTo)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.productionDataSet)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.pODRAZDBindingSourceAt)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pODRAZDBindingSourceFrom)).BeginInit();
             this.pnlCopyDT.SuspendLayout();
             this.pnlDown.SuspendLayout();
             this.SuspendLayout();
@@ -141,7 +141,7 @@ namespace AccountingProduction
             // 
             // cbxPodrazdS
             // 
-            this.cbxPodrazdS.DataSource = this.pODRAZDBindingSourceAt;
+            this.cbxPodrazdS.DataSource = this.pODRAZDBindingSourceFrom;
             this.cbxPodrazdS.DisplayMember = "TITLE";
             this.cbxPodrazdS.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbxPodrazdS.FormattingEnabled = true;
@@ -151,10 +151,10 @@ namespace AccountingProduction
             this.cbxPodrazdS.TabIndex = 39;
             this.cbxPodrazdS.ValueMember = "PODRAZD_ID";
             // 
-            // pODRAZDBindingSourceAt
+            // pODRAZDBindingSourceFrom
             // 
-            this.pODRAZDBindingSourceAt.DataMember = "PODRAZD";
-            this.pODRAZDBindingSourceAt.DataSource = this.productionDataSet;
+            this.pODRAZDBindingSourceFrom.DataMember = "PODRAZD";
+            this.pODRAZDBindingSourceFrom.DataSource = this.productionDataSet;
             // 
             // pnlCopyDT
             // 
@@ -285,7 +285,7 @@ namespace AccountingProduction
             this.pnlCopyPodrazd.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.pODRAZDBindingSourceTo)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.productionDataSet)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.pODRAZDBindingSourceAt)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pODRAZDBindingSourceFrom)).EndInit();
             this.pnlCopyDT.ResumeLayout(false);
             this.pnlCopyDT.PerformLayout();
             this.pnlDown.ResumeLayout(false);
