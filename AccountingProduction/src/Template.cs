@@ -481,7 +481,7 @@ namespace AccountingProduction
         //////////////////////////////////////////////////////////////////
         public bool ImportTask(DataRow rowtask, DataRowView rowuser)
         {
-            bool error = false;
+            bool imported = false;
             string id = "";
 
             try
@@ -501,7 +501,7 @@ namespace AccountingProduction
 
                 if (ws.import(ti, ref id) == 0)
                 {
-                    error = true;
+                    imported = true;
                 }
 
                 rowtask["IMPORT_ID"] = id;
@@ -510,7 +510,7 @@ namespace AccountingProduction
             {
             }
 
-            return error;
+            return imported;
         }
 
         //////////////////////////////////////////////////////////////////
