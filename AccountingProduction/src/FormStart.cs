@@ -83,8 +83,7 @@ namespace AccountingProduction
                             Properties.Settings.Default.user = Convert.ToInt32(currentView["USER_ID"]);
                             using (WorkPanel plays = new WorkPanel())
                             {
-                                DialogResult qq = plays.ShowDialog();
-                                switch (qq)
+                                switch (plays.ShowDialog())
                                 {
                                     case DialogResult.OK:
                                         {
@@ -154,8 +153,7 @@ namespace AccountingProduction
                     {
                         if (play.ShowDialog() == DialogResult.OK)
                         {
-                            object User = currentView["USER_ID"];
-                            using (EditUser plays = new EditUser(User))
+                            using (EditUser plays = new EditUser(currentView["USER_ID"]))
                             {
                                 if (plays.ShowDialog() == DialogResult.OK)
                                 {
