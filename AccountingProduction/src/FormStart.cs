@@ -179,9 +179,9 @@ namespace AccountingProduction
             {
                 if (dgUsers.SelectedRows.Count != 0)
                 {
-                    DataRowView CurrentView = (DataRowView)uSERSBindingSource.Current;
-                    using (CheckLogin p = new CheckLogin(Convert.ToString(CurrentView["LOGIN"]),
-                        Convert.ToString(CurrentView["PASSWORD"])))
+                    DataRowView currentView = (DataRowView)uSERSBindingSource.Current;
+                    using (CheckLogin p = new CheckLogin(Convert.ToString(currentView["LOGIN"]),
+                        Convert.ToString(currentView["PASSWORD"])))
                     {
                         if (p.ShowDialog() == DialogResult.OK)
                         {
