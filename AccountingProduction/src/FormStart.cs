@@ -12,7 +12,7 @@ namespace AccountingProduction
     public class FormStart : Form
     {
         private IContainer components;
-        private Panel panTitle;
+        private Panel pnlTitle;
         private Panel pnlButtons;
         private Button butActivate;
         private Button butDelete;
@@ -267,7 +267,7 @@ namespace AccountingProduction
             DataGridViewCellStyle headerStyle = new DataGridViewCellStyle();
             DataGridViewCellStyle cellStyle = new DataGridViewCellStyle();
             ComponentResourceManager resources = new ComponentResourceManager(typeof(FormStart));
-            this.panTitle = new Panel();
+            this.pnlTitle = new Panel();
             this.dgUsers = new DataGridView();
             this.uSERIDDataGridViewTextBoxColumn = new DataGridViewTextBoxColumn();
             this.tITLEDataGridViewTextBoxColumn = new DataGridViewTextBoxColumn();
@@ -287,21 +287,21 @@ namespace AccountingProduction
             this.выходToolStripMenuItem = new ToolStripMenuItem();
             this.uSERSTableAdapter = new AccountingProduction.ProductionDataSetTableAdapters.USERSTableAdapter();
             this.tableAdapterManager = new AccountingProduction.ProductionDataSetTableAdapters.TableAdapterManager();
-            this.panTitle.SuspendLayout();
+            this.pnlTitle.SuspendLayout();
             ((ISupportInitialize)(this.dgUsers)).BeginInit();
             ((ISupportInitialize)(this.uSERSBindingSource)).BeginInit();
             ((ISupportInitialize)(this.productionDataSet)).BeginInit();
             this.pnlButtons.SuspendLayout();
             this.SuspendLayout();
             // 
-            // panTitle
+            // pnlTitle
             // 
-            this.panTitle.Controls.Add(this.dgUsers);
-            this.panTitle.Dock = DockStyle.Fill;
-            this.panTitle.Location = new Point(0, 0);
-            this.panTitle.Name = "panTitle";
-            this.panTitle.Size = new Size(331, 207);
-            this.panTitle.TabIndex = 4;
+            this.pnlTitle.Controls.Add(this.dgUsers);
+            this.pnlTitle.Dock = DockStyle.Fill;
+            this.pnlTitle.Location = new Point(0, 0);
+            this.pnlTitle.Name = "pnlTitle";
+            this.pnlTitle.Size = new Size(331, 207);
+            this.pnlTitle.TabIndex = 4;
             // 
             // dgUsers
             // 
@@ -549,7 +549,7 @@ namespace AccountingProduction
             this.AutoScaleMode = AutoScaleMode.Font;
             this.BackColor = Color.AliceBlue;
             this.ClientSize = new Size(491, 207);
-            this.Controls.Add(this.panTitle);
+            this.Controls.Add(this.pnlTitle);
             this.Controls.Add(this.pnlButtons);
             this.Font = new Font("Tahoma", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(204)));
             this.FormBorderStyle = FormBorderStyle.FixedSingle;
@@ -558,7 +558,7 @@ namespace AccountingProduction
             this.StartPosition = FormStartPosition.CenterScreen;
             this.Text = "Выбор пользователя";
             this.Load += new EventHandler(this.FormStart_Load);
-            this.panTitle.ResumeLayout(false);
+            this.pnlTitle.ResumeLayout(false);
             ((ISupportInitialize)(this.dgUsers)).EndInit();
             ((ISupportInitialize)(this.uSERSBindingSource)).EndInit();
             ((ISupportInitialize)(this.productionDataSet)).EndInit();
