@@ -113,7 +113,7 @@ namespace AccountingProduction
             this.butProduct = new System.Windows.Forms.Button();
             this.butWork = new System.Windows.Forms.Button();
             this.tabCalendar = new System.Windows.Forms.TabPage();
-            this.sсCalendar = new System.Windows.Forms.SplitContainer();
+            this.scCalendar = new System.Windows.Forms.SplitContainer();
             this.pnlCalendar = new System.Windows.Forms.Panel();
             this.monthView = new System.Windows.Forms.Calendar.MonthView();
             this.pnlTask = new System.Windows.Forms.Panel();
@@ -272,10 +272,10 @@ namespace AccountingProduction
             this.pnlUpSpr.SuspendLayout();
             this.pnlLeftSpr.SuspendLayout();
             this.tabCalendar.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.sсCalendar)).BeginInit();
-            this.sсCalendar.Panel1.SuspendLayout();
-            this.sсCalendar.Panel2.SuspendLayout();
-            this.sсCalendar.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.scCalendar)).BeginInit();
+            this.scCalendar.Panel1.SuspendLayout();
+            this.scCalendar.Panel2.SuspendLayout();
+            this.scCalendar.SuspendLayout();
             this.pnlCalendar.SuspendLayout();
             this.pnlTask.SuspendLayout();
             this.gbSettings.SuspendLayout();
@@ -1265,7 +1265,7 @@ namespace AccountingProduction
             // 
             // tabCalendar
             // 
-            this.tabCalendar.Controls.Add(this.sсCalendar);
+            this.tabCalendar.Controls.Add(this.scCalendar);
             this.tabCalendar.Location = new System.Drawing.Point(4, 23);
             this.tabCalendar.Name = "tabCalendar";
             this.tabCalendar.Padding = new System.Windows.Forms.Padding(3);
@@ -1274,23 +1274,23 @@ namespace AccountingProduction
             this.tabCalendar.Text = "Календарь";
             this.tabCalendar.UseVisualStyleBackColor = true;
             // 
-            // sсCalendar
+            // scCalendar
             // 
-            this.sсCalendar.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.sсCalendar.FixedPanel = System.Windows.Forms.FixedPanel.Panel1;
-            this.sсCalendar.Location = new System.Drawing.Point(3, 3);
-            this.sсCalendar.Name = "sсCalendar";
+            this.scCalendar.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.scCalendar.FixedPanel = System.Windows.Forms.FixedPanel.Panel1;
+            this.scCalendar.Location = new System.Drawing.Point(3, 3);
+            this.scCalendar.Name = "scCalendar";
             // 
-            // sсCalendar.Panel1
+            // scCalendar.Panel1
             // 
-            this.sсCalendar.Panel1.Controls.Add(this.pnlCalendar);
+            this.scCalendar.Panel1.Controls.Add(this.pnlCalendar);
             // 
-            // sсCalendar.Panel2
+            // scCalendar.Panel2
             // 
-            this.sсCalendar.Panel2.Controls.Add(this.pnlTask);
-            this.sсCalendar.Size = new System.Drawing.Size(989, 672);
-            this.sсCalendar.SplitterDistance = 260;
-            this.sсCalendar.TabIndex = 0;
+            this.scCalendar.Panel2.Controls.Add(this.pnlTask);
+            this.scCalendar.Size = new System.Drawing.Size(989, 672);
+            this.scCalendar.SplitterDistance = 260;
+            this.scCalendar.TabIndex = 0;
             // 
             // pnlCalendar
             // 
@@ -2274,10 +2274,10 @@ namespace AccountingProduction
             this.pnlUpSpr.PerformLayout();
             this.pnlLeftSpr.ResumeLayout(false);
             this.tabCalendar.ResumeLayout(false);
-            ((System.ComponentModel.ISupportInitialize)(this.sсCalendar)).EndInit();
-            this.sсCalendar.Panel1.ResumeLayout(false);
-            this.sсCalendar.Panel2.ResumeLayout(false);
-            this.sсCalendar.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.scCalendar)).EndInit();
+            this.scCalendar.Panel1.ResumeLayout(false);
+            this.scCalendar.Panel2.ResumeLayout(false);
+            this.scCalendar.ResumeLayout(false);
             this.pnlCalendar.ResumeLayout(false);
             this.pnlTask.ResumeLayout(false);
             this.gbSettings.ResumeLayout(false);

@@ -101,7 +101,7 @@ namespace AccountingProduction
         private Label lbTaskBeg;
         private DateTimePicker dtInfoBeg;
         private TextBox txtInfo;
-        private SplitContainer sсCalendar;
+        private SplitContainer scCalendar;
         private Panel pnlTask;
         private System.Windows.Forms.Calendar.Calendar dgTasks;
         private Panel pnlCalendar;
