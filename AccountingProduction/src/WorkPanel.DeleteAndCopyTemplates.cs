@@ -423,7 +423,7 @@ namespace AccountingProduction
 
         /// <summary>
         /// Reloads only the organisation, supplier, client, department and type lists. It is used
-        /// after a template is edited, where those lists may have changed.
+        /// after a document or template dialog is saved, where those lists may have changed.
         /// </summary>
         private void RefreshDictionary() {
             oRGTableAdapter.Fill(productionDataSet.ORG);
